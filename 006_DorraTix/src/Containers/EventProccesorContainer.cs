@@ -1,0 +1,62 @@
+using System.ComponentModel;
+
+using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.Watchers;
+
+namespace DorraTix.Containers
+{
+    /// <summary>
+    /// LicenseManager.Validate below finds its licence provider through this attribute. Changing
+    /// the provider type changes which check gates this class.
+    /// </summary>
+    [LicenseProvider(typeof(ObjectProccesorWatcher))]
+    internal static class EventProccesorContainer
+    {
+        #region Metodos de inicialización de la clase.
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static EventProccesorContainer()
+        {
+            // Runs before the licence check on first use. If it throws, the type initializer
+            // fails, and each later access raises TypeInitializationException.
+            AttrObserverFilter.MapAccount();
+
+            // Throws LicenseException when no valid licence is granted. Because this runs in the
+            // static constructor, the class stays unusable for the AppDomain.
+            LicenseManager.Validate(typeof(EventProccesorContainer));
+        }
+
+        #endregion
+
+        #region Campos estaticos de la clase.
+
+        #region Campos automaticos de la clase.
+
+        /// <summary>
+        /// Public and static, so one value is shared by all callers. It holds the default struct
+        /// value until assigned.
+        /// </summary>
+        public static SBZCompressUnit.internal_state_s m_ComposerParams;
+
+        #endregion
+
+        #endregion
+
+        #region Metodos de comprobación de la clase.
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool CancelPrincipalVisitor()
+        {
+            // Always returns true and reads no state.
+            return true;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool GetPrincipalVisitor()
+        {
+            return true;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,63 @@
+#region using directives
+
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Resources;
+
+using DorraTix.Shared;
+using DorraTix.Shared.Cfd3;
+using DorraTix.Shared.Cfd3.A;
+using DorraTix.Shared.Cfd3.A.PagosNames;
+using DorraTix.Shared.Cfd3.A.EDNames;
+using DorraTix.Shared.Cfd3.A.ECNames;
+using DorraTix.Shared.Cfd3.A.ECNames2;
+using DorraTix.Shared.Cfd3.A.RECNames;
+using DorraTix.Shared.Cfd3.A.NomipaqNames;
+
+using DorraTix.Shared.Cfd3.B;
+using DorraTix.Shared.Cfd3.B.PagosNames;
+using DorraTix.Shared.Cfd3.B.EDNames;
+using DorraTix.Shared.Cfd3.B.ECNames;
+using DorraTix.Shared.Cfd3.B.ECNames2;
+using DorraTix.Shared.Cfd3.B.RECNames;
+using DorraTix.Shared.Cfd3.B.NomipaqNames;
+
+using DorraTix.BarCodeLibrary; 
+
+#endregion
+
+namespace DorraTix.ElectronicDocumentLibrary.Containers
+{
+    #region methods
+
+    /// <summary>
+    /// The class name here differs from the file name. Look it up by its class name.
+    /// </summary>
+    [System.ComponentModel.LicenseProvider(typeof(DorraTix.Objects.InterpreterIssuerObject))]
+    internal class WatcherRulesContainer : DorraTix.Common.ImporterRules
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal WatcherRulesContainer FlushOrder() { return null; }
+
+        #region constructors
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public WatcherRulesContainer() { }
+
+        /// <summary>
+        /// A failed Validate makes every later use of this type throw TypeInitializationException.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static WatcherRulesContainer() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(Filters.ParamsTestFilter.
+            ResolveTypeHandle(33554741))); }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool InsertSingleton() { return true; }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool TestSingleton() { return true; }
+        #endregion  
+    }
+
+    #endregion
+}

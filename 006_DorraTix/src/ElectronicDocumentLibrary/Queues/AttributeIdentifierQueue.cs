@@ -1,0 +1,38 @@
+using DorraTix.ElectronicDocumentLibrary.Filters;
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace DorraTix.ElectronicDocumentLibrary.Queues
+{
+	/// <summary>
+	/// Runs once per AppDomain. repositoryImporter is a jagged array, null until assigned, and so
+	/// is each inner array. A throw makes each later access raise TypeInitializationException.
+	/// </summary>
+	[LicenseProvider(typeof(Watchers.ObjectProccesorWatcher))]
+	internal static class AttributeIdentifierQueue
+	{
+        public static UInt32[][] repositoryImporter;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static AttributeIdentifierQueue()
+		{
+			AttrObserverFilter.MapAccount();
+			// Validate checks RulesInvocationWrapper's provider and throws LicenseException if the
+			// licence is refused.
+			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+		}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool ConnectPrincipalAttribute()
+		{
+			return true;
+		}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool WritePrincipalAttribute()
+		{
+			return true;
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using DorraTix.ElectronicDocumentLibrary.Document;
+using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.Resources;
+using DorraTix.Shared;
+using DorraTix.Watchers;
+using System.ComponentModel;
+
+namespace DorraTix.ElectronicDocumentLibrary.Stubs
+{
+    /// <summary>
+    /// Licence checks for this class go through ObjectProccesorWatcher, which LicenseManager uses
+    /// as the provider for this type.
+    /// </summary>
+    [LicenseProvider(typeof(ObjectProccesorWatcher))]
+    static class StubUtilsStub
+    {
+        internal static string Cantidad => (string)ResolveDispatcher();
+
+        internal static string Unidad => (string)ResolveDispatcher();
+
+        internal static string Descripcion => (string)ResolveDispatcher();
+
+        internal static string ValorUnitario=> (string)ResolveDispatcher();
+
+        internal static string Importe  => (string)ResolveDispatcher();
+
+        /// <summary>
+        /// Runs once, before the first member is used. If validation throws, every later access to
+        /// the type fails with TypeInitializationException.
+        /// </summary>
+        static StubUtilsStub()
+        {
+            // MapAccount runs before Validate, so whatever it sets up is in place when the
+            // provider is asked.
+            AttrObserverFilter.MapAccount();
+            LicenseManager.Validate(typeof(StubUtilsStub));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool AddField()
+        {
+            return true;
+        }
+
+        internal static bool AwakeField()
+        {
+            return true;
+        }
+
+        internal static string ResolveDispatcher()
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.ComponentModel;
+
+using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.Watchers;
+
+namespace DorraTix.ElectronicDocumentLibrary.Wrappers
+{
+    /// <summary>
+    /// LicenseManager.Validate below finds its licence provider through this attribute. Changing
+    /// the provider type changes which licence check gates this class.
+    /// </summary>
+    [LicenseProvider(typeof(ObjectProccesorWatcher))]
+    internal static class FacadeInvocationWrapper
+    {
+        #region Metodos de inicialización de la clase.
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static FacadeInvocationWrapper()
+        {
+            // Runs before the licence check on every first use of the class. If it throws, the
+            // type initializer fails, and each later access raises TypeInitializationException.
+            AttrObserverFilter.MapAccount();
+
+            // Throws LicenseException when no valid licence is granted. Because this runs in the
+            // static constructor, the class then stays unusable for the rest of the AppDomain.
+            LicenseManager.Validate(typeof(FacadeInvocationWrapper));
+        }
+
+        #endregion
+
+        #region Campos estaticos de la clase.
+
+        #region Campos automaticos de la clase.
+
+        /// <summary>
+        /// Public and static, so one value is shared by all callers. It holds the default struct
+        /// value until something assigns it.
+        /// </summary>
+        public static SBMath.TLInt factoryParams;
+
+        #endregion
+
+        #endregion
+
+        #region Metodos de comprobación de la clase.
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool RemovePrincipalVisitor()
+        {
+            // Always returns true and reads no state.
+            return true;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool StopPrincipalVisitor()
+        {
+            return true;
+        }
+
+        #endregion
+    }
+}

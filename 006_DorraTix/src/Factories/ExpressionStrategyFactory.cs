@@ -1,0 +1,29 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
+
+namespace DorraTix.Factories
+{
+    [LicenseProvider(typeof(Descriptors.ListAttrDescriptor))]
+    internal static class ExpressionStrategyFactory
+    {
+        public static short _AlgoProxy;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static ExpressionStrategyFactory()
+        {
+            // This is a one-time initializer. If Validate throws, this class stays unusable, and
+            // callers get TypeInitializationException on each access.
+            WatcherDescriptorException.ViewInvocation();
+            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556676)));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool CalculateTransactionInfo() => true;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool TestTransactionInfo() => true;
+    }
+}

@@ -1,0 +1,32 @@
+#region
+
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+#endregion
+
+[LicenseProvider(typeof(DorraTix.Watchers.ObjectProccesorWatcher))]
+internal class LicenseProviderEntityNode
+{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static LicenseProviderEntityNode()
+    {
+        DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
+        // A failed license check here makes every later use of this class throw
+        // TypeInitializationException.
+        LicenseManager.Validate(Type.GetTypeFromHandle(DorraTix.ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper.ResolveTypeHandle(33556243)));
+    }
+
+    #region Methods
+    internal static bool ConnectPrincipalMap()
+    {
+        return true;
+    }
+    internal static bool WritePrincipalMap()
+    {
+        // Fixed flag; always false, unlike ConnectPrincipalMap.
+        return false;
+    }
+    #endregion
+}

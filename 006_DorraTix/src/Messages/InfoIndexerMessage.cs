@@ -1,0 +1,37 @@
+using DorraTix.ElectronicDocumentLibrary.Filters;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace DorraTix.Messages
+{
+	/// <summary>
+	/// Runs once, on the first static access, and authenticationImporter starts at zero. If it
+	/// throws, each later access raises TypeInitializationException.
+	/// </summary>
+	[LicenseProvider(typeof(Watchers.ObjectProccesorWatcher))]
+	internal static class InfoIndexerMessage
+	{
+        public static uint authenticationImporter;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static InfoIndexerMessage()
+		{
+			AttrObserverFilter.MapAccount();
+			// Validate checks RulesInvocationWrapper's licence provider and throws
+			// LicenseException if the licence is refused. MapAccount always runs first.
+			LicenseManager.Validate(typeof(ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper));
+		}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool PushPrincipalAttribute()
+		{
+			return true;
+		}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool ReflectPrincipalAttribute()
+		{
+			return true;
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using static System.Threading.Tasks.Task;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using DorraTix.Resources;
+using DorraTix.Superclass.Factory;
+using DorraTix.ElectronicDocumentLibrary.Slots;
+using DorraTix.ElectronicDocumentLibrary.Global;
+using DorraTix.ElectronicDocumentLibrary.Resources;
+using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.Support;
+using DorraTix.ElectronicDocumentLibrary.Activators;
+using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
+using DorraTix.Descriptors;
+
+namespace DorraTix.Shared
+{
+  using static ElectronicDocumentLibrary.Identifiers.ConditionSwitchID;
+  using static Properties.Settings;
+
+  /// <summary>
+  /// The licence provider named here is the one consulted by Validate in the static constructor.
+  /// </summary>
+  [LicenseProvider(typeof(ListAttrDescriptor))]
+  internal sealed class ConnectionStrategy : PrototypePageFilter
+  {
+	#region Métodos internos 
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	internal ConnectionStrategy() { }
+
+	/// <summary>
+	/// This runs once, on first use of the type, so the filter cannot be created before the licence
+	/// check passes.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	static ConnectionStrategy()
+	{
+	  WatcherDescriptorException.ViewInvocation();
+	  // Validation failure here makes every later use of the class throw
+	  // TypeInitializationException, not only the first one.
+	  LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33554610)));
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	internal static bool CountWatcher() { return true; }
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	internal static bool ReadWatcher() { return true; }
+	#endregion
+  }
+}
