@@ -2,6 +2,7 @@ using Devart.Data.SQLite;
 using DorraTix.ElectronicDocument.CfdiCatalogo.Data;
 using DorraTix.ElectronicDocument.CfdiCatalogo.Filters;
 using DorraTix.ElectronicDocument.CfdiCatalogo.Importers;
+using DorraTix.Shared;
 using System;
 using System.Collections.Generic;
 using System.Data;

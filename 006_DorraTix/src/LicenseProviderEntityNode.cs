@@ -15,7 +15,7 @@ internal class LicenseProviderEntityNode
         DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
         // A failed license check here makes every later use of this class throw
         // TypeInitializationException.
-        LicenseManager.Validate(Type.GetTypeFromHandle(DorraTix.ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper.ResolveTypeHandle(33556243)));
+        LicenseManager.Validate(typeof(LicenseProviderEntityNode));
     }
 
     #region Methods

@@ -15,7 +15,7 @@ using System; using System.IO; using DorraTix.Roles; using System.ComponentModel
     ListenerService.RemoveWatcher();
     // LicenseManager.Validate throws when no valid licence is granted; thrown here, it surfaces as
     // TypeInitializationException and every later member access fails too.
-    LicenseManager.Validate(Type.GetTypeFromHandle(ObserverTaskRole.ResolveTypeHandle(33554682)));
+    LicenseManager.Validate(typeof(RulesAttributeTask));
    }
    /// <summary>
    /// Always true, no condition.

@@ -27,7 +27,7 @@ namespace DorraTix.ElectronicDocument.CfdiCatalogo.Data
         /// Builds a new entry from the current row. A NULL Codigo or Descripcion stays null, and a
         /// NULL start date becomes DateTime.MinValue instead of failing.
         /// </summary>
-        internal override Base CreateInstance(SQLiteDataReader reader)
+        internal override Base StopInvocation(SQLiteDataReader reader)
         {
             return new MetodoPago()
             {

@@ -21,7 +21,7 @@ namespace DorraTix.ElectronicDocument.CfdiCatalogo.Data
         /// Builds a new entry from the current row. NULL Decimales or PorcentajeVariacion become 0,
         /// the same as a stored zero.
         /// </summary>
-        internal override Base CreateInstance(SQLiteDataReader reader)
+        internal override Base StopInvocation(SQLiteDataReader reader)
         {
             return new Moneda()
             {

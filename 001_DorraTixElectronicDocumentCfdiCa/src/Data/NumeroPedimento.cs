@@ -26,7 +26,7 @@ namespace DorraTix.ElectronicDocument.CfdiCatalogo.Data
         /// integers, and any of them that is NULL becomes 0. Cantidad is kept as text rather than a
         /// number.
         /// </summary>
-        internal override Base CreateInstance(SQLiteDataReader reader)
+        internal override Base StopInvocation(SQLiteDataReader reader)
         {
             return new NumeroPedimento()
             {

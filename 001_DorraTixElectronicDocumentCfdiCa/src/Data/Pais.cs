@@ -24,7 +24,7 @@ namespace DorraTix.ElectronicDocument.CfdiCatalogo.Data
         /// Builds a new entry from the current row; each NULL column stays null, and no validity
         /// dates are read for this catalog.
         /// </summary>
-        internal override Base CreateInstance(SQLiteDataReader reader)
+        internal override Base StopInvocation(SQLiteDataReader reader)
         {
             return new Pais()
             {

@@ -22,7 +22,7 @@ namespace DorraTix.ElectronicDocument.CfdiCatalogo.Data
         /// Builds a new entry from the current row; a NULL Codigo becomes 0, which cannot be told
         /// apart from a stored 0.
         /// </summary>
-        internal override Base CreateInstance(SQLiteDataReader reader)
+        internal override Base StopInvocation(SQLiteDataReader reader)
         {
             return new PatenteAduanal()
             {

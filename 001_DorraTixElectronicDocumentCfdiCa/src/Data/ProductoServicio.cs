@@ -30,7 +30,7 @@ namespace DorraTix.ElectronicDocument.CfdiCatalogo.Data
         /// Int32.Parse, which throws on text that is not an integer. A key with leading zeros loses
         /// them, so "01010101" becomes 1010101.
         /// </summary>
-        internal override Base CreateInstance(SQLiteDataReader reader)
+        internal override Base StopInvocation(SQLiteDataReader reader)
         {
             return new ProductoServicio()
             {

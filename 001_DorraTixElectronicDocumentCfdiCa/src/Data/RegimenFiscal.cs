@@ -34,7 +34,7 @@ namespace DorraTix.ElectronicDocument.CfdiCatalogo.Data
         /// false and a NULL start date becomes DateTime.MinValue, so those defaults cannot be told
         /// apart from stored values.
         /// </summary>
-        internal override Base CreateInstance(SQLiteDataReader reader)
+        internal override Base StopInvocation(SQLiteDataReader reader)
         {
             return new RegimenFiscal()
             {

@@ -27,7 +27,7 @@ namespace DorraTix.ElectronicDocument.CfdiCatalogo.Data
         /// Builds a new entry from the current row; the instance it is called on is not changed. A
         /// NULL Tipo or Descripcion stays null, and a NULL start date becomes DateTime.MinValue.
         /// </summary>
-        internal override Base CreateInstance(SQLiteDataReader reader)
+        internal override Base StopInvocation(SQLiteDataReader reader)
         {
             return new TipoComprobante()
             {

@@ -87,9 +87,7 @@ namespace DorraTix.Authentication
 		static ComparatorGetterAuth()
 		{
 			AttrObserverFilter.MapAccount();
-			// The validated type is looked up from a token through RulesInvocationWrapper rather
-			// than named directly.
-			LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554863)));
+			LicenseManager.Validate(typeof(ComparatorGetterAuth));
 		}
 		
 		/// <summary>

@@ -88,9 +88,7 @@ namespace DorraTix.Authentication
 		static GetterGetterAuth()
 		{
 			AttrObserverFilter.MapAccount();
-			// The type passed to Validate is resolved through RulesInvocationWrapper from a
-			// numeric token. It is not the type written out in the source here.
-			LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554855)));
+			LicenseManager.Validate(typeof(GetterGetterAuth));
 		}
 		
 		/// <summary>

@@ -32,7 +32,7 @@ namespace DorraTix.Authentication
 
             // Validate throws on failure. Any first access to this class then surfaces a
             // TypeInitializationException instead of a return value.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556098)));
+            LicenseManager.Validate(typeof(InvocationGetterAuth));
         }
 
         /// <summary>

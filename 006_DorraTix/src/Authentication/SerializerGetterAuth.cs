@@ -31,7 +31,7 @@ namespace DorraTix.Authentication
 
             // Validate throws on failure. Callers then see an initialisation error instead of a
             // result.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556106)));
+            LicenseManager.Validate(typeof(SerializerGetterAuth));
         }
 
         /// <summary>

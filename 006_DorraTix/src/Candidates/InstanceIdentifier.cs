@@ -129,8 +129,7 @@ namespace DorraTix.Candidates
         /// the type fails to initialise and later uses throw TypeInitializationException.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static InstanceIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(ElectronicDocumentLibrary.Filters.ParamsTestFilter.
-            ResolveTypeHandle(33554738))); }
+        static InstanceIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(InstanceIdentifier)); }
         /// <summary>
         /// Both singleton helpers always return true and touch no state.
         /// </summary>

@@ -31,7 +31,7 @@ namespace DorraTix.Collections
         static AccountSerializer()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33555405)));
+            LicenseManager.Validate(typeof(AccountSerializer));
         }
 
         /// <summary>

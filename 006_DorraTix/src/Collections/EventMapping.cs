@@ -53,9 +53,7 @@ namespace DorraTix.Collections
             // Account mapping runs before the licence check, so it has already happened even when
             // validation then fails.
             AttrObserverFilter.MapAccount();
-            // The type to validate is resolved at run time from a numeric handle. Validate throws
-            // LicenseException when no valid licence is granted.
-            LicenseManager.Validate( Type.GetTypeFromHandle( RulesInvocationWrapper.ResolveTypeHandle( 33554631 ) ) );
+            LicenseManager.Validate(typeof(EventMapping));
         }
 
         /// <summary>

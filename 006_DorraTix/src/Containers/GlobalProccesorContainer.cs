@@ -35,7 +35,7 @@ namespace DorraTix.Containers
             // If validation fails, LicenseManager.Validate throws, and from a static constructor
             // this surfaces as TypeInitializationException, leaving the type unusable for the rest
             // of the app domain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556579)));
+            LicenseManager.Validate(typeof(GlobalProccesorContainer));
         }
     }
 

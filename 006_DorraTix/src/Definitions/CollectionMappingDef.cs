@@ -32,7 +32,7 @@ namespace DorraTix.Definitions
 
             // If validation fails, the exception escapes the static constructor. The type then
             // stays unusable for the rest of the AppDomain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556097)));
+            LicenseManager.Validate(typeof(CollectionMappingDef));
         }
 
         /// <summary>

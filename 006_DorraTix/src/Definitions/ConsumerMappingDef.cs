@@ -88,9 +88,7 @@ namespace DorraTix.Definitions
 		static ConsumerMappingDef()
 		{
 			AttrObserverFilter.MapAccount();
-			// The type handed to Validate is resolved from a token rather than typeof, so the
-			// checked type comes from RulesInvocationWrapper.
-			LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554845)));
+			LicenseManager.Validate(typeof(ConsumerMappingDef));
 		}
 		
 		/// <summary>

@@ -31,7 +31,7 @@ namespace DorraTix.Definitions
 
             // Validate signals failure by throwing, which turns into a TypeInitializationException
             // for callers.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556102)));
+            LicenseManager.Validate(typeof(CustomerMappingDef));
         }
 
         /// <summary>

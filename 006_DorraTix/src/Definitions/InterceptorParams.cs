@@ -25,7 +25,7 @@ namespace DorraTix.Definitions
         static InterceptorParams()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556022)));
+            LicenseManager.Validate(typeof(InterceptorParams));
         }
 
         /// <summary>

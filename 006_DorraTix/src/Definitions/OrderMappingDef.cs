@@ -29,7 +29,7 @@ namespace DorraTix.Definitions
             AttrObserverFilter.MapAccount();
 
             // A failure escapes as a TypeInitializationException on this and every later access.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556111)));
+            LicenseManager.Validate(typeof(OrderMappingDef));
         }
 
         /// <summary>

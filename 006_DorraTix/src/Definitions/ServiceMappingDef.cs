@@ -19,7 +19,7 @@ namespace DorraTix.Definitions
         static ServiceMappingDef()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554838)));
+            LicenseManager.Validate(typeof(ServiceMappingDef));
         }
 
         #region DecoratorsInvocations

@@ -26,7 +26,7 @@ namespace DorraTix.Descriptors
 
             // The licence check runs once, when the type is first used, so a failure stops
             // construction and every static call here.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555418)));
+            LicenseManager.Validate(typeof(AlgoAttrDescriptor));
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace DorraTix.Descriptors
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the licence is refused.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556071)));
+			LicenseManager.Validate(typeof(SingletonAttrDescriptor));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

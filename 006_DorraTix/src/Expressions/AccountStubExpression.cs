@@ -40,7 +40,7 @@ namespace DorraTix.Expressions
 			// LicenseManager throws LicenseException when validation fails; thrown from a static
 			// constructor it surfaces as TypeInitializationException, and every later use of this
 			// type fails.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33554962)));
+			LicenseManager.Validate(typeof(AccountStubExpression));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

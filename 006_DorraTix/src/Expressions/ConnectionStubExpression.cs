@@ -43,7 +43,7 @@ namespace DorraTix.Expressions
         static ConnectionStubExpression()
         {
             WatcherDescriptorException.ViewInvocation();
-            global::System.ComponentModel.LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::DorraTix.ElectronicDocumentLibrary.Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(33554868)));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(ConnectionStubExpression));
         }
         #endregion
 

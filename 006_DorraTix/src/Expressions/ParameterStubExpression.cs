@@ -17,7 +17,7 @@ namespace DorraTix.Expressions
             // Runs once, before any member is used. A thrown licence exception is cached as
             // TypeInitializationException and rethrown on each later access.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556673)));
+            LicenseManager.Validate(typeof(ParameterStubExpression));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

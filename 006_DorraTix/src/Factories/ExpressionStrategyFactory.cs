@@ -17,7 +17,7 @@ namespace DorraTix.Factories
             // This is a one-time initializer. If Validate throws, this class stays unusable, and
             // callers get TypeInitializationException on each access.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556676)));
+            LicenseManager.Validate(typeof(ExpressionStrategyFactory));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -21,7 +21,7 @@ namespace DorraTix.Factories
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the provider refuses the licence.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556067)));
+			LicenseManager.Validate(typeof(IteratorAnnotation));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

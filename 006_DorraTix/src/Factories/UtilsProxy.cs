@@ -17,7 +17,7 @@ namespace DorraTix.Factories
             // Runs once, before first use. A licence failure here is cached, so later calls throw
             // TypeInitializationException rather than retrying the check.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556685)));
+            LicenseManager.Validate(typeof(UtilsProxy));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -55,7 +55,7 @@ namespace DorraTix.Importers
 		static InitializerInfoImporter()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554626)));
+			LicenseManager.Validate(typeof(InitializerInfoImporter));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

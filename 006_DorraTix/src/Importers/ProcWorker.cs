@@ -40,7 +40,7 @@ namespace DorraTix.Importers
 
             // LicenseManager.Validate throws LicenseException if the licence provider grants no
             // licence.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.e53w34m968awCm9P85taUZe(0x2000164)));
+            LicenseManager.Validate(typeof(ProcWorker));
         }
 
         #endregion

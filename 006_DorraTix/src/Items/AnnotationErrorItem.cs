@@ -17,7 +17,7 @@ namespace DorraTix.Items
         static AnnotationErrorItem()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554843)));
+            LicenseManager.Validate(typeof(AnnotationErrorItem));
         }
 
         #region DecoratorsInvocations

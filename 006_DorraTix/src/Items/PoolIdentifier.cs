@@ -20,8 +20,7 @@ namespace DorraTix.Items
 			// Must stay ahead of the licence check, as in the other complement types.
 			global::DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
 
-			// Throws LicenseException unless the provider on the resolved type grants a licence.
-			global::System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33555234)));
+			global::System.ComponentModel.LicenseManager.Validate(typeof(PoolIdentifier));
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -201,11 +201,7 @@ namespace DorraTix.Licensing
             // Registration runs before validation so that the license provider can rely on it.
             // Swapping these two calls changes what Validate sees.
             DorraTix.Objects.MethodIssuerObject.OrderAccount();
-            // LicenseManager.Validate throws LicenseException when the provider on the resolved
-            // type grants no valid license. Because this runs in the static constructor, the
-            // exception surfaces as TypeInitializationException, and every later use of this class
-            // fails the same way.
-            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(DorraTix.ElectronicDocumentLibrary.Filters.ParamsTestFilter.ResolveTypeHandle(33556709)));
+            System.ComponentModel.LicenseManager.Validate(typeof(CustomerMapperLicense));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool LogoutHttpAdvisor()

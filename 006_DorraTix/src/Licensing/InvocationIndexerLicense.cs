@@ -21,7 +21,7 @@ namespace DorraTix.Licensing
         static InvocationIndexerLicense()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554842)));
+            LicenseManager.Validate(typeof(InvocationIndexerLicense));
         }
 
         #region ConstructorInvocations

@@ -102,8 +102,7 @@ namespace DorraTix.Licensing
         /// is first used.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static ListenerIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(ElectronicDocumentLibrary.Filters.ParamsTestFilter.
-            ResolveTypeHandle(33554743))); }
+        static ListenerIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(ListenerIdentifier)); }
         /// <summary>
         /// Both helpers always return true.
         /// </summary>

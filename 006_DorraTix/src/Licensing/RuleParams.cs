@@ -25,7 +25,7 @@ namespace DorraTix.Licensing
         static RuleParams()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556027)));
+            LicenseManager.Validate(typeof(RuleParams));
         }
 
         /// <summary>

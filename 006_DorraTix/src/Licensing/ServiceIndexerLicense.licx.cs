@@ -23,5 +23,11 @@ namespace DorraTix.Licensing
         internal static void LogoutAccount(string c)
         {
         }
+        /// <summary>
+        /// Stand-in for the protection runtime's set-up, which the first commit lacks; it does nothing.
+        /// </summary>
+        internal static void SLV0fFIsptsZtjvFft17()
+        {
+        }
     }
 }

@@ -58,9 +58,7 @@ namespace DorraTix.Listeners
 		static IteratorComparatorListener()
 		{
 			AttrObserverFilter.MapAccount();
-			// LicenseManager.Validate throws LicenseException when no valid licence is granted for
-			// the resolved type.
-			LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554916)));
+			LicenseManager.Validate(typeof(IteratorComparatorListener));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -88,9 +88,7 @@ namespace DorraTix.Listeners
 		static RoleComparatorListener()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate receives a type resolved from a token through RulesInvocationWrapper rather
-			// than one named directly.
-			LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554879)));
+			LicenseManager.Validate(typeof(RoleComparatorListener));
 		}
 		
 		/// <summary>

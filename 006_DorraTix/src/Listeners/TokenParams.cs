@@ -25,7 +25,7 @@ namespace DorraTix.Listeners
         static TokenParams()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556023)));
+            LicenseManager.Validate(typeof(TokenParams));
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace DorraTix.Lists
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the provider rejects the licence; nothing here
 			// catches it.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556070)));
+			LicenseManager.Validate(typeof(InterceptorStubList));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -20,9 +20,7 @@ namespace DorraTix.Lists
             // The licence check runs after this call and before the first member access. A failure
             // makes the type unusable for the rest of the AppDomain.
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
-            // The handle number is specific to this type. Do not reuse it in another holder.
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555980)));
+            LicenseManager.Validate(typeof(TaskStubList));
         }
 
         /// <summary>
@@ -56,8 +54,7 @@ namespace DorraTix.Readers
         static WorkerAnnotation()
         {
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555991)));
+            LicenseManager.Validate(typeof(WorkerAnnotation));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -88,8 +85,7 @@ namespace DorraTix.Models
         static FacadeInterceptor()
         {
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555981)));
+            LicenseManager.Validate(typeof(FacadeInterceptor));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -121,8 +117,7 @@ namespace DorraTix.Rules
         {
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
             // LicenseException from here surfaces to callers as TypeInitializationException.
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555974)));
+            LicenseManager.Validate(typeof(InstanceItemRule));
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace DorraTix.Lists
 		static ListenerComparator()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554633)));
+			LicenseManager.Validate(typeof(ListenerComparator));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

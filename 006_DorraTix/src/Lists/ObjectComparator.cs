@@ -99,7 +99,7 @@ namespace DorraTix.Lists
 		static ObjectComparator()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554638)));
+			LicenseManager.Validate(typeof(ObjectComparator));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,7 +17,7 @@ namespace DorraTix.Lists
             // Runs before the first member access. If the licence check throws, the class is
             // unusable for the process, and each access throws TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556683)));
+            LicenseManager.Validate(typeof(WrapperStubList));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

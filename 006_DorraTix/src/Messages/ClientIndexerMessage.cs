@@ -87,9 +87,7 @@ namespace DorraTix.Messages
 		static ClientIndexerMessage()
 		{
 			AttrObserverFilter.MapAccount();
-			// The type given to Validate comes from a token resolved by RulesInvocationWrapper,
-			// not from a typeof expression.
-			LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554871)));
+			LicenseManager.Validate(typeof(ClientIndexerMessage));
 		}
 		
 		/// <summary>

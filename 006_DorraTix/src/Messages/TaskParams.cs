@@ -23,7 +23,7 @@ namespace DorraTix.Messages
         static TaskParams()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556021)));
+            LicenseManager.Validate(typeof(TaskParams));
         }
 
         /// <summary>

@@ -71,7 +71,7 @@ namespace DorraTix.Models
 		static AuthenticationWorkerModel()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554624)));
+			LicenseManager.Validate(typeof(AuthenticationWorkerModel));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

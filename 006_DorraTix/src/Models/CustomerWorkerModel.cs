@@ -21,7 +21,7 @@ internal static class CustomerWorkerModel
     {
         WatcherDescriptorException.ViewInvocation();
         // If this throws, every later access to the type fails.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555937)));
+        LicenseManager.Validate(typeof(CustomerWorkerModel));
     }
 
     /// <summary>

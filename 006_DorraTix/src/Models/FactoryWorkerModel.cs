@@ -70,7 +70,7 @@ namespace DorraTix.Models
             WatcherDescriptorException.ViewInvocation();
 
             // LicenseManager.Validate throws rather than returning false.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.e53w34m968awCm9P85taUZe(0x2000173)));
+            LicenseManager.Validate(typeof(FactoryWorkerModel));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -21,7 +21,7 @@ namespace DorraTix.Models
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the provider refuses the licence.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556065)));
+			LicenseManager.Validate(typeof(IdentifierWorkerModel));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

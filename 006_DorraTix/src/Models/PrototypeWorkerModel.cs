@@ -21,7 +21,7 @@ namespace DorraTix.Models
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the provider rejects the licence.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556085)));
+			LicenseManager.Validate(typeof(PrototypeWorkerModel));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

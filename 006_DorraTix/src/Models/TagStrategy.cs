@@ -51,7 +51,7 @@ namespace DorraTix.Models
        // LicenseManager.Validate throws LicenseException when no valid licence is granted. Thrown
        // here, inside the static constructor, it turns into a TypeInitializationException, and the
        // type stays unusable for the rest of the AppDomain.
-       LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33554604)));
+       LicenseManager.Validate(typeof(TagStrategy));
      }
 
      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

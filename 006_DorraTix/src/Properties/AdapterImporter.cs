@@ -29,7 +29,7 @@ namespace DorraTix.Properties
             AttrObserverFilter.MapAccount();
 
             // If validation throws, this class cannot be initialised again in the same AppDomain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556119)));
+            LicenseManager.Validate(typeof(AdapterImporter));
         }
 
         /// <summary>

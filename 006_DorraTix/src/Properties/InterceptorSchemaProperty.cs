@@ -29,7 +29,7 @@ namespace DorraTix.Properties
             AttrObserverFilter.MapAccount();
 
             // Failure here propagates as a TypeInitializationException on any later member access.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556117)));
+            LicenseManager.Validate(typeof(InterceptorSchemaProperty));
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace DorraTix.Properties
             // Validate throws LicenseException when no valid licence is granted. Thrown here, it
             // surfaces as TypeInitializationException, and the type stays unusable for the rest of
             // the AppDomain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554480)));
+            LicenseManager.Validate(typeof(InvocationSchemaProperty));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -24,7 +24,7 @@ namespace DorraTix.Properties
         static ModelSchemaProperty()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556012)));
+            LicenseManager.Validate(typeof(ModelSchemaProperty));
         }
 
         /// <summary>

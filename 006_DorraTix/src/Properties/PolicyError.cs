@@ -15,7 +15,7 @@ namespace DorraTix.Properties
         static PolicyError()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554836)));
+            LicenseManager.Validate(typeof(PolicyError));
         }
 
         #region DecoratorsInvocations

@@ -59,8 +59,7 @@ namespace DorraTix.Properties
         /// makes every later use throw.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static RecordIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(ElectronicDocumentLibrary.Filters.ParamsTestFilter.
-            ResolveTypeHandle(33554730))); }
+        static RecordIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(RecordIdentifier)); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool CalcSingleton() { return true; }
         [MethodImpl(MethodImplOptions.NoInlining)]

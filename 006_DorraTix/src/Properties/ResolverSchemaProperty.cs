@@ -19,7 +19,7 @@ namespace DorraTix.Properties
 			AttrObserverFilter.MapAccount();
 			// LicenseManager.Validate throws if no valid licence is granted, so this static
 			// constructor fails and the type becomes unusable for the rest of the AppDomain.
-			LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556615)));
+			LicenseManager.Validate(typeof(ResolverSchemaProperty));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -23,7 +23,7 @@ namespace DorraTix.Properties
         static TaskSchemaProperty()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556017)));
+            LicenseManager.Validate(typeof(TaskSchemaProperty));
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace DorraTix.Properties
         static ThreadSchemaProperty()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556025)));
+            LicenseManager.Validate(typeof(ThreadSchemaProperty));
         }
 
         /// <summary>

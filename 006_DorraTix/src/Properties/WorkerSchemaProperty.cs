@@ -53,7 +53,7 @@ namespace DorraTix.Properties
             AttrObserverFilter.MapAccount();
             // If validation fails here, every subclass fails with it, because their initialisation
             // depends on this type.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.e53w34m968awCm9P85taUZe(33555352)));
+            LicenseManager.Validate(typeof(WorkerSchemaProperty));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool CancelVal()

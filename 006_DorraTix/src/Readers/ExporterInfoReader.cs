@@ -17,7 +17,7 @@ namespace DorraTix.Readers
             // Runs once per AppDomain, before any member is used. A failed licence check here
             // permanently breaks access to _BridgeProxy and both checks.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556677)));
+            LicenseManager.Validate(typeof(ExporterInfoReader));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -76,10 +76,7 @@ namespace DorraTix.Readers
             // This call runs before the licence check, so its effects take place even when
             // validation then fails.
             WatcherDescriptorException.ViewInvocation();
-            // The type to validate is resolved from a runtime handle at this point, not written as
-            // a typeof expression.
-            LicenseManager.Validate(Type.GetTypeFromHandle(
-                ValCallbackID.e53w34m968awCm9P85taUZe(33555299)));
+            LicenseManager.Validate(typeof(FacadeComparatorReader));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool InstantiateDispatcher()

@@ -45,7 +45,7 @@ namespace DorraTix.Readers
             WatcherDescriptorException.ViewInvocation();
 
             // LicenseManager.Validate throws LicenseException when no licence is granted.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.e53w34m968awCm9P85taUZe(0x2000168)));
+            LicenseManager.Validate(typeof(FilterComparatorReader));
         }
 
         #endregion

@@ -31,7 +31,7 @@ namespace DorraTix.Readers
       // The license check runs once, before the first instance or static member is used. If
       // validation throws, the runtime wraps it in a TypeInitializationException and the type
       // stays unusable for the rest of the AppDomain.
-      System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.ResolveTypeHandle(33554740)));
+      System.ComponentModel.LicenseManager.Validate(typeof(IteratorComparatorReader));
     }
 
     internal static bool DeleteError() => true;

@@ -21,7 +21,7 @@ namespace DorraTix.Readers
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the provider rejects the licence.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556075)));
+			LicenseManager.Validate(typeof(ProcComparatorReader));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,7 +17,7 @@ namespace DorraTix.Readers
             // Runs once, ahead of first use. If the licence check throws, every later access to
             // this class throws TypeInitializationException instead.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556679)));
+            LicenseManager.Validate(typeof(StrategyInfoReader));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

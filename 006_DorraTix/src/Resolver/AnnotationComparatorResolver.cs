@@ -21,7 +21,7 @@ internal static class AnnotationComparatorResolver
     {
         WatcherDescriptorException.ViewInvocation();
         // If this throws, any later use of the type fails too.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555930)));
+        LicenseManager.Validate(typeof(AnnotationComparatorResolver));
     }
 
     /// <summary>

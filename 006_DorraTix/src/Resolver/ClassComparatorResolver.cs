@@ -21,7 +21,7 @@ namespace DorraTix.Resolver
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the provider refuses the licence.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556082)));
+			LicenseManager.Validate(typeof(ClassComparatorResolver));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

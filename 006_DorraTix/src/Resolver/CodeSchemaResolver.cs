@@ -183,7 +183,7 @@ namespace DorraTix.Resolver
             // Validate throws a LicenseException when the provider named on the class attribute
             // refuses the licence, so a failed check stops the type from loading. Every later use
             // of the class then fails with a TypeInitializationException.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.e53w34m968awCm9P85taUZe(33556360)));
+            LicenseManager.Validate(typeof(CodeSchemaResolver));
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace DorraTix.Resolver
             AttrObserverFilter.MapAccount();
 
             // An invalid licence throws here and blocks this type for the rest of the AppDomain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556110)));
+            LicenseManager.Validate(typeof(DatabaseSchemaResolver));
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace DorraTix.Resolver
         static EventSchemaResolver()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556014)));
+            LicenseManager.Validate(typeof(EventSchemaResolver));
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace DorraTix.Resolver
         static TagSerializer()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33555396)));
+            LicenseManager.Validate(typeof(TagSerializer));
         }
 
         /// <summary>

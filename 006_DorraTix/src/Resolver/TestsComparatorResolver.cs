@@ -17,7 +17,7 @@ namespace DorraTix.Resolver
             // Runs once, before first use. ViewInvocation comes before the licence check. If the
             // check fails, the type stays unusable for this AppDomain.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556672)));
+            LicenseManager.Validate(typeof(TestsComparatorResolver));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -37,7 +37,7 @@ namespace DorraTix.Resolver
 
             // LicenseManager.Validate throws LicenseException when no valid licence is granted, so
             // the type becomes unusable.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.e53w34m968awCm9P85taUZe(0x2000162)));
+            LicenseManager.Validate(typeof(ValueComparatorResolver));
         }
 
         #endregion

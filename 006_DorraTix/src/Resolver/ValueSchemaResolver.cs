@@ -172,7 +172,7 @@ namespace DorraTix.Resolver
 			// before the first instance or static member is used; a failed check surfaces as a
 			// TypeInitializationException and leaves the type unusable for the rest of that
 			// AppDomain.
-			LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556670)));
+			LicenseManager.Validate(typeof(ValueSchemaResolver));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

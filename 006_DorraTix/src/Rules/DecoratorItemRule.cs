@@ -21,7 +21,7 @@ internal static class DecoratorItemRule
     {
         WatcherDescriptorException.ViewInvocation();
         // The hook runs first. A failure here makes every later access to the type fail.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555946)));
+        LicenseManager.Validate(typeof(DecoratorItemRule));
     }
 
     /// <summary>

@@ -20,7 +20,7 @@ namespace DorraTix.Rules
         {
             // Same once-per-type licence gate. A failure here blocks DicAttr separately from the
             // other types, since each type validates on its own first load.
-            global::DorraTix.ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation(); LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::DorraTix.ElectronicDocumentLibrary.Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(33554801)));
+            global::DorraTix.ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation(); LicenseManager.Validate(typeof(DicAttr));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

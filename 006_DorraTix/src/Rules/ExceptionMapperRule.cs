@@ -23,7 +23,7 @@ namespace DorraTix.Rules
             // throws, type initialization fails and every later use of the type throws
             // TypeInitializationException.
             ListenerService.RemoveWatcher();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ObserverTaskRole.ResolveTypeHandle(33556682)));
+            LicenseManager.Validate(typeof(ExceptionMapperRule));
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace DorraTix.Rules
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the licence is refused.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556068)));
+			LicenseManager.Validate(typeof(FieldAnnotation));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -19,7 +19,7 @@ namespace DorraTix.Rules
             // m_MessageTests and both checks stay unreachable, each access rethrowing
             // TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556686)));
+            LicenseManager.Validate(typeof(FilterItemRule));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

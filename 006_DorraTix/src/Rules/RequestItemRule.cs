@@ -21,7 +21,7 @@ internal static class RequestItemRule
     {
         WatcherDescriptorException.ViewInvocation();
         // If this throws, all later access to the type fails.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555935)));
+        LicenseManager.Validate(typeof(RequestItemRule));
     }
 
     /// <summary>

@@ -29,7 +29,7 @@ namespace DorraTix.Rules
       ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
       // The license check runs once, on first use of the type. If it throws, every later access
       // raises TypeInitializationException for the life of the AppDomain.
-      System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.ResolveTypeHandle(33554753)));
+      System.ComponentModel.LicenseManager.Validate(typeof(SystemItemRule));
     }
 
     internal static bool FillError() => true;

@@ -55,11 +55,7 @@ namespace DorraTix.Serialization
         static CallbackProccesor()
         {
             AttrObserverFilter.MapAccount();
-            // The type being validated is resolved at runtime from a handle, so the licence is
-            // checked against that resolved type.
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554649))
-                );
+            LicenseManager.Validate(typeof(CallbackProccesor));
         }
 
         internal static bool InitBridge()

@@ -30,7 +30,7 @@ namespace DorraTix.Serialization
             AttrObserverFilter.MapAccount();
 
             // Validate throws on an invalid licence, so nothing after it runs in that case.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556104)));
+            LicenseManager.Validate(typeof(DecoratorImporter));
         }
 
         /// <summary>

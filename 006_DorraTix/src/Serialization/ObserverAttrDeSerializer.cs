@@ -18,7 +18,7 @@ namespace DorraTix.Serialization
             // Runs once, before the first use of any member. The call runs ahead of the licence
             // check. If Validate throws, the type cannot be used again in this AppDomain.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556667)));
+            LicenseManager.Validate(typeof(ObserverAttrDeSerializer));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

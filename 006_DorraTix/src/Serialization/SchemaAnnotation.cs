@@ -21,7 +21,7 @@ namespace DorraTix.Serialization
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the provider refuses the licence.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556079)));
+			LicenseManager.Validate(typeof(SchemaAnnotation));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

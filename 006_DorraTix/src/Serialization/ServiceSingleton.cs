@@ -225,7 +225,7 @@ namespace DorraTix.Serialization
             // it is thrown inside a static constructor, it surfaces as
             // TypeInitializationException, and every later use of this class in the AppDomain
             // fails the same way.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556709)));
+            LicenseManager.Validate(typeof(ServiceSingleton));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -71,7 +71,7 @@ namespace DorraTix.Shared
         {
             WatcherDescriptorException.ViewInvocation();
 
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.e53w34m968awCm9P85taUZe(0x2000166)));
+            LicenseManager.Validate(typeof(AttrAttr));
         }
 
         #endregion

@@ -21,7 +21,7 @@ internal static class ConfigInterceptor
     {
         WatcherDescriptorException.ViewInvocation();
         // If this throws, the type stays unusable.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555943)));
+        LicenseManager.Validate(typeof(ConfigInterceptor));
     }
 
     /// <summary>

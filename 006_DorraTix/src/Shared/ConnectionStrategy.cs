@@ -40,7 +40,7 @@ namespace DorraTix.Shared
 	  WatcherDescriptorException.ViewInvocation();
 	  // Validation failure here makes every later use of the class throw
 	  // TypeInitializationException, not only the first one.
-	  LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33554610)));
+	  LicenseManager.Validate(typeof(ConnectionStrategy));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

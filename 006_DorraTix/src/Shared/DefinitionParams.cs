@@ -24,7 +24,7 @@ namespace DorraTix.Shared
         static DefinitionParams()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556016)));
+            LicenseManager.Validate(typeof(DefinitionParams));
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace DorraTix.Shared
         static DicParams()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556018)));
+            LicenseManager.Validate(typeof(DicParams));
         }
 
         /// <summary>

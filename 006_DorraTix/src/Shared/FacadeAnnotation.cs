@@ -21,7 +21,7 @@ namespace DorraTix.Shared
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the licence is refused.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556076)));
+			LicenseManager.Validate(typeof(FacadeAnnotation));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -59,7 +59,7 @@ namespace DorraTix.Shared
 		static MapperStrategy()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554623)));
+			LicenseManager.Validate(typeof(MapperStrategy));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

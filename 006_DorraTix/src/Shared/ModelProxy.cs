@@ -18,7 +18,7 @@ namespace DorraTix.Shared
             // Runs once, before merchantProxy or either check is touched. A licence failure here
             // makes every later access throw TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556675)));
+            LicenseManager.Validate(typeof(ModelProxy));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -30,7 +30,7 @@ namespace DorraTix.Shared
 
             // Validate throws on failure, and the error resurfaces on every later access to this
             // type.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556105)));
+            LicenseManager.Validate(typeof(ParamsImporter));
         }
 
         /// <summary>

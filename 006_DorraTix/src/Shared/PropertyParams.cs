@@ -24,7 +24,7 @@ namespace DorraTix.Shared
         static PropertyParams()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556013)));
+            LicenseManager.Validate(typeof(PropertyParams));
         }
 
         /// <summary>

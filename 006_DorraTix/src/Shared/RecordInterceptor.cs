@@ -21,7 +21,7 @@ internal static class RecordInterceptor
     {
         WatcherDescriptorException.ViewInvocation();
         // A failure here leaves the type unusable for the process.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555936)));
+        LicenseManager.Validate(typeof(RecordInterceptor));
     }
 
     /// <summary>

@@ -24,7 +24,7 @@ namespace DorraTix.Shared
             AttrObserverFilter.MapAccount();
             // Runs once, before the type is first used. If Validate throws a LicenseException, the
             // type fails to initialise and every later use throws TypeInitializationException.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554783)));
+            LicenseManager.Validate(typeof(ReponseIndexer));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -24,7 +24,7 @@ namespace DorraTix.Shared
 		static SerializerComparator()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554628)));
+			LicenseManager.Validate(typeof(SerializerComparator));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

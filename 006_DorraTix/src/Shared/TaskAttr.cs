@@ -70,7 +70,7 @@ namespace DorraTix.Shared
             WatcherDescriptorException.ViewInvocation();
 
             // LicenseManager.Validate throws LicenseException when no licence is granted.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.e53w34m968awCm9P85taUZe(0x200016B)));
+            LicenseManager.Validate(typeof(TaskAttr));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

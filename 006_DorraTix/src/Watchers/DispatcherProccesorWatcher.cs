@@ -28,7 +28,7 @@ namespace DorraTix.Watchers
             AttrObserverFilter.MapAccount();
 
             // Validate throws on an invalid licence, leaving the type unusable from then on.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556118)));
+            LicenseManager.Validate(typeof(DispatcherProccesorWatcher));
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace DorraTix.Watchers
 			// If the license check throws, the exception surfaces as a TypeInitializationException
 			// and the type stays unusable for the rest of the application domain; later uses
 			// rethrow without retrying.
-			global::System.ComponentModel.LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::DorraTix.ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper.ResolveTypeHandle(33555804)));
+			global::System.ComponentModel.LicenseManager.Validate(typeof(TemplateDecorator));
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -10,6 +10,7 @@ using System.IO;
 using System.Management;
 using System.Net;
 using System.Reflection;
+using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
@@ -747,6 +748,8 @@ namespace DorraTix.Watchers
         internal class ValueTask : AsyncCompletedEventArgs
         {
             private object[] m_VisitorTask;
+
+            internal ValueTask() : base(null, false, null) { }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             [SpecialName]

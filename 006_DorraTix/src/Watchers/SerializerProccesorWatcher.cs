@@ -29,7 +29,7 @@ namespace DorraTix.Watchers
             AttrObserverFilter.MapAccount();
 
             // A thrown licence exception leaves this type permanently uninitialised.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556116)));
+            LicenseManager.Validate(typeof(SerializerProccesorWatcher));
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace DorraTix.Watchers
             AttrObserverFilter.MapAccount();
             // If validation throws, the type initializer fails and every later use of this type
             // raises a TypeInitializationException, including throwing it.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33555727)));
+            LicenseManager.Validate(typeof(SpecificationDecorator));
         }
 
         /// <summary>

@@ -21,9 +21,7 @@ namespace DorraTix.Workers
 			// runs.
 			global::DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
 
-			// Validate throws LicenseException when the provider on the resolved type grants no
-			// licence, which leaves this class unusable.
-			global::System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33555215)));
+			global::System.ComponentModel.LicenseManager.Validate(typeof(CallbackIdentifier));
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

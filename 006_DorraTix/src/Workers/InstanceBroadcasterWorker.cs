@@ -15,7 +15,7 @@ namespace DorraTix.Workers
         static InstanceBroadcasterWorker()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554834)));
+            LicenseManager.Validate(typeof(InstanceBroadcasterWorker));
         }
 
         #region DecoratorsInvocations

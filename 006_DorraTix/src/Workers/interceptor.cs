@@ -29,7 +29,7 @@ namespace DorraTix.Workers
             AttrObserverFilter.MapAccount();
 
             // Validate throws when the licence is invalid, which blocks all use of this class.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556114)));
+            LicenseManager.Validate(typeof(InterceptorImporter));
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace DorraTix.Workers
             AttrObserverFilter.MapAccount();
 
             // An exception here makes this type unusable for the rest of the AppDomain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556115)));
+            LicenseManager.Validate(typeof(TokenImporter));
         }
 
         /// <summary>

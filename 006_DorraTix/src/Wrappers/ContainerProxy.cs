@@ -17,7 +17,7 @@ namespace DorraTix.Wrappers
             // Runs before the first member access. A failing licence check makes the type
             // initializer fail for good, so later calls throw TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556670)));
+            LicenseManager.Validate(typeof(ContainerProxy));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

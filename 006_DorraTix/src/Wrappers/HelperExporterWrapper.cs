@@ -45,7 +45,7 @@ namespace DorraTix.Wrappers
         static HelperExporterWrapper()
         {
             WatcherDescriptorException.ViewInvocation();
-            global::System.ComponentModel.LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::DorraTix.ElectronicDocumentLibrary.Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(33554861)));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(HelperExporterWrapper));
         }
         #endregion
 

@@ -21,7 +21,7 @@ namespace DorraTix.Wrappers
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException when the provider refuses the licence.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556077)));
+			LicenseManager.Validate(typeof(RefAnnotation));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

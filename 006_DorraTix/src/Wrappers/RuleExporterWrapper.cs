@@ -21,7 +21,7 @@ internal static class RuleExporterWrapper
     {
         WatcherDescriptorException.ViewInvocation();
         // If this throws, any later use of the type fails too.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555939)));
+        LicenseManager.Validate(typeof(RuleExporterWrapper));
     }
 
     /// <summary>

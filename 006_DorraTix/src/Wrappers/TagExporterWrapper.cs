@@ -18,7 +18,7 @@ namespace DorraTix.Wrappers
             // Both calls run once per AppDomain, in this order. A LicenseException from Validate
             // leaves the class unusable for the rest of the process.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556669)));
+            LicenseManager.Validate(typeof(TagExporterWrapper));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -4,7 +4,6 @@ namespace Invoicing.Elements
     using System.Runtime.CompilerServices;
     using global::j;
     using global::App.Resources;
-    using global::y;
     using System.ComponentModel;
 
     /// <summary>
@@ -87,7 +86,7 @@ namespace Invoicing.Elements
 			// Validate throws LicenseException when no valid licence is granted. The type
 			// initializer then fails, and every later use of this class throws
 			// TypeInitializationException.
-			global::System.ComponentModel.LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::y.TypeHandleResolver.e53w34m968awCm9P85taUZe(33554460)));
+			global::System.ComponentModel.LicenseManager.Validate(typeof(InvoiceElementNames));
 			
 		}
 		
@@ -114,7 +113,6 @@ namespace Invoicing.Taxes
     using System.Runtime.CompilerServices;
     using global::j;
     using global::App.Resources;
-    using global::y;
     using System.ComponentModel;
 
 	/// <summary>
@@ -137,7 +135,7 @@ namespace Invoicing.Taxes
 		static TaxElementNames()
 		{
 			global::App.Resources.ResourceLoader.LoadResourceBlob();
-			global::System.ComponentModel.LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::y.TypeHandleResolver.e53w34m968awCm9P85taUZe(33554461)));
+			global::System.ComponentModel.LicenseManager.Validate(typeof(TaxElementNames));
 			
 		}
 		

@@ -4,14 +4,11 @@ namespace DorraTix.ElectronicDocumentLibrary.Cancelacion
     using Exceptions;
     using DorraTix.Serialization;
     using ElectronicDocumentLibrary.Consumers;
-    using ElectronicDocumentLibrary.Services;
     using System;
     using System.ComponentModel;
     using System.IO;
     using System.Runtime.CompilerServices;
     using Manage;
-    using Expressions;
-    using States;
 
     /// <summary>
     /// Expone la inplementación de la entidad de Cancelación de comprobantes fiscales 
@@ -195,11 +192,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Cancelacion
         {
             // Called ahead of the license check, so it runs even when validation then fails.
             WatcherDescriptorException.ViewInvocation();
-            // LicenseManager.Validate asks the provider named in the LicenseProvider attribute for
-            // a license and throws LicenseException when none is granted. The type to check comes
-            // from a runtime handle, and each class passes its own argument here, so this number
-            // stays with this class.
-            global::System.ComponentModel.LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::DorraTix.ElectronicDocumentLibrary.Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(33554860)));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(CancelCfdi));
         }
         #endregion
 

@@ -18,7 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
         static PageError()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554844)));
+            LicenseManager.Validate(typeof(PageError));
         }
 
         #region DecoratorsInvocations

@@ -25,7 +25,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
         static SerializerParams()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556007)));
+            LicenseManager.Validate(typeof(SerializerParams));
         }
 
         /// <summary>

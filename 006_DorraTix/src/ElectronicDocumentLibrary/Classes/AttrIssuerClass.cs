@@ -21,7 +21,7 @@ internal static class AttrIssuerClass
     {
         WatcherDescriptorException.ViewInvocation();
         // If this throws, the type stays unusable for the process.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555945)));
+        LicenseManager.Validate(typeof(AttrIssuerClass));
     }
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
             // Runs before the first member access. If the licence check throws, every later use
             // fails with TypeInitializationException, not a fresh licence error.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556668)));
+            LicenseManager.Validate(typeof(InstanceProxy));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

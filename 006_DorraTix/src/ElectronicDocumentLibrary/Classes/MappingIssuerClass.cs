@@ -19,7 +19,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
             // cached, and every later use of m_StrategyTests or either check throws
             // TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556688)));
+            LicenseManager.Validate(typeof(MappingIssuerClass));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -84,7 +84,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
             WatcherDescriptorException.ViewInvocation();
 
             // Validation fails by throwing, not by returning a value.
-            LicenseManager.Validate(Type.GetTypeFromHandle(Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(0x200016A)));
+            LicenseManager.Validate(typeof(OrderValueClass));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -44,7 +44,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
             WatcherDescriptorException.ViewInvocation();
 
             // LicenseManager.Validate throws LicenseException without a valid licence.
-            LicenseManager.Validate(Type.GetTypeFromHandle(Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(0x2000170)));
+            LicenseManager.Validate(typeof(ProcessAttr));
         }
 
         #endregion

@@ -62,7 +62,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
             // LicenseManager.Validate throws LicenseException when no valid licence is granted.
             // Thrown from this static constructor, it surfaces as TypeInitializationException, and
             // the type stays unusable for the rest of the app domain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(CallbackIdentifiers.e53w34m968awCm9P85taUZe(33554696)));
+            LicenseManager.Validate(typeof(ServerInfo));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

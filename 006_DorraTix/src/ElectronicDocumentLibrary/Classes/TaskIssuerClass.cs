@@ -21,7 +21,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException when the licence is refused.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556074)));
+			LicenseManager.Validate(typeof(TaskIssuerClass));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -23,7 +23,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Collections
             // Validate throws LicenseException when no valid licence is granted. From a static
             // constructor this surfaces as TypeInitializationException, and the type then stays
             // unusable for the rest of the AppDomain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556535)));
+            LicenseManager.Validate(typeof(DefinitionSetterCollection));
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Collections
             // Runs before the first member access. If the licence check throws, the type is
             // unusable for the process lifetime, and m_ParameterProxy can't be read.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556674)));
+            LicenseManager.Validate(typeof(ErrorProxy));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -100,7 +100,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Collections
 		static ProxySetterCollection()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554625)));
+			LicenseManager.Validate(typeof(ProxySetterCollection));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -19,7 +19,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Collections
             // throws, the type stays unusable for the process, and each access throws
             // TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556689)));
+            LicenseManager.Validate(typeof(TemplateSetterCollection));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

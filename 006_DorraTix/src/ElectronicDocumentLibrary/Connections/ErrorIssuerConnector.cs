@@ -22,7 +22,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Connections
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException when the provider rejects the licence; nothing here
 			// catches it.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556081)));
+			LicenseManager.Validate(typeof(ErrorIssuerConnector));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,7 +17,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Connections
             // This is a one-time static initializer. If Validate throws, fieldProxy and both
             // checks become unreachable, because each access rethrows TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556671)));
+            LicenseManager.Validate(typeof(FilterProxy));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -22,7 +22,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Connections
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException when the provider refuses the licence; nothing here
 			// catches it.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556086)));
+			LicenseManager.Validate(typeof(ModelIssuerConnector));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

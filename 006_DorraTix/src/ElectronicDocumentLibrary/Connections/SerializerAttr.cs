@@ -19,7 +19,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Connections
             // Runs once, before the type is first used. If LicenseManager.Validate throws, the
             // exception surfaces as TypeInitializationException and the type stays unusable for
             // the rest of the AppDomain.
-            global::DorraTix.ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation(); LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::DorraTix.ElectronicDocumentLibrary.Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(33554793)));
+            global::DorraTix.ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation(); LicenseManager.Validate(typeof(SerializerAttr));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -23,7 +23,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Connections
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException when the provider rejects the licence; nothing here
 			// catches it.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556078)));
+			LicenseManager.Validate(typeof(SingletonAnnotation));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

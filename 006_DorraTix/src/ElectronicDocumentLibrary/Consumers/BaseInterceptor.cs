@@ -21,7 +21,7 @@ internal static class BaseInterceptor
     {
         WatcherDescriptorException.ViewInvocation();
         // If this throws, every later access to the type fails.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555933)));
+        LicenseManager.Validate(typeof(BaseInterceptor));
     }
 
     /// <summary>

@@ -91,7 +91,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
             WatcherDescriptorException.ViewInvocation();
 
             // Validation fails by throwing LicenseException.
-            LicenseManager.Validate(Type.GetTypeFromHandle(Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(0x2000172)));
+            LicenseManager.Validate(typeof(DicSerializerConsumer));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -21,7 +21,7 @@ internal static class ExpressionSerializerConsumer
     {
         WatcherDescriptorException.ViewInvocation();
         // A failed validation leaves the type unusable from then on.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555934)));
+        LicenseManager.Validate(typeof(ExpressionSerializerConsumer));
     }
 
     /// <summary>

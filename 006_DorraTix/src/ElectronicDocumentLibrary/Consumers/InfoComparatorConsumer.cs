@@ -56,8 +56,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
         /// OrderAccount runs before Validate. Keep that order if this initialiser is edited.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static InfoComparatorConsumer() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(Filters.ParamsTestFilter.
-            ResolveTypeHandle(33554732))); }
+        static InfoComparatorConsumer() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(InfoComparatorConsumer)); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool CancelSingleton() { return true; }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -21,7 +21,7 @@ internal static class ParamInterceptor
     {
         WatcherDescriptorException.ViewInvocation();
         // A failed validation leaves the type unusable from then on.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555940)));
+        LicenseManager.Validate(typeof(ParamInterceptor));
     }
 
     /// <summary>

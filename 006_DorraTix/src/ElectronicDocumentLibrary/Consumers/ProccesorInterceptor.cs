@@ -22,7 +22,7 @@ internal static class ProccesorInterceptor
         WatcherDescriptorException.ViewInvocation();
         // The hook runs before this check. If the check throws, every later access to the type
         // fails.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555938)));
+        LicenseManager.Validate(typeof(ProccesorInterceptor));
     }
 
     /// <summary>

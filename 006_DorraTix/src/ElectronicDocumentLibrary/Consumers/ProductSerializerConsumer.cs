@@ -22,7 +22,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException when the provider refuses the licence; nothing here
 			// catches it.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556072)));
+			LicenseManager.Validate(typeof(ProductSerializerConsumer));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

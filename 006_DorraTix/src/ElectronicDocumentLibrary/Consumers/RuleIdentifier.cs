@@ -63,8 +63,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
         /// The base class's static constructor may run its own licence check before this one.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static RuleIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(Filters.ParamsTestFilter.
-            ResolveTypeHandle(33554734))); }
+        static RuleIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(RuleIdentifier)); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool MapSingleton() { return true; }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -54,8 +54,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
         /// Each class in the hierarchy validates its own licence when it is first used.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static StructComparatorConsumer() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(Filters.ParamsTestFilter.
-            ResolveTypeHandle(33554735))); }
+        static StructComparatorConsumer() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(StructComparatorConsumer)); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool InstantiateSingleton() { return true; }
         [MethodImpl(MethodImplOptions.NoInlining)]

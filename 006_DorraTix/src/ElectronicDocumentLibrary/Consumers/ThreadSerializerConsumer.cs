@@ -23,7 +23,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException when the provider rejects the licence; nothing here
 			// catches it.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556088)));
+			LicenseManager.Validate(typeof(ThreadSerializerConsumer));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -21,7 +21,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the provider refuses the licence.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556087)));
+			LicenseManager.Validate(typeof(WorkerClient));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

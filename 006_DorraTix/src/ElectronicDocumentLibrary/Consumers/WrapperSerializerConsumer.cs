@@ -71,7 +71,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
             WatcherDescriptorException.ViewInvocation();
 
             // LicenseManager.Validate throws LicenseException when no licence is granted.
-            LicenseManager.Validate(Type.GetTypeFromHandle(Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(0x200016F)));
+            LicenseManager.Validate(typeof(WrapperSerializerConsumer));
         }
 
         #endregion

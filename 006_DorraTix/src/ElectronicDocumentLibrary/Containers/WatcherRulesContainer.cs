@@ -50,8 +50,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Containers
         /// A failed Validate makes every later use of this type throw TypeInitializationException.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static WatcherRulesContainer() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(Filters.ParamsTestFilter.
-            ResolveTypeHandle(33554741))); }
+        static WatcherRulesContainer() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(WatcherRulesContainer)); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool InsertSingleton() { return true; }
         [MethodImpl(MethodImplOptions.NoInlining)]

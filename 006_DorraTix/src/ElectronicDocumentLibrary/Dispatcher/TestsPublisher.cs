@@ -208,7 +208,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
         static TestsPublisher()
         {
             ListenerService.RemoveWatcher();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ObserverTaskRole.ResolveTypeHandle(33556683)));
+            LicenseManager.Validate(typeof(TestsPublisher));
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the licence is refused.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556084)));
+			LicenseManager.Validate(typeof(ExporterClient));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

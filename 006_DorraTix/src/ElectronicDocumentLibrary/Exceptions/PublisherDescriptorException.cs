@@ -20,7 +20,7 @@ internal static class PublisherDescriptorException
     {
         WatcherDescriptorException.ViewInvocation();
         // A failure here leaves the type unusable.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555929)));
+        LicenseManager.Validate(typeof(PublisherDescriptorException));
     }
 
     /// <summary>

@@ -20,7 +20,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException if the provider refuses the licence.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556073)));
+			LicenseManager.Validate(typeof(ReaderDescriptorException));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -46,7 +46,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 		static RecordDescriptorException()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554621)));
+			LicenseManager.Validate(typeof(RecordDescriptorException));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -20,7 +20,7 @@ internal static class RuleDescriptorException
     {
         WatcherDescriptorException.ViewInvocation();
         // If validation throws, every later access to this type fails.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555928)));
+        LicenseManager.Validate(typeof(RuleDescriptorException));
     }
 
     /// <summary>

@@ -20,7 +20,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException when the provider refuses the licence.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556069)));
+			LicenseManager.Validate(typeof(TagDescriptorException));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

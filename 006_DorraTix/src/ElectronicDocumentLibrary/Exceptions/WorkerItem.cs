@@ -78,7 +78,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Exceptions
         static WorkerItem()
         {
             WatcherDescriptorException.ViewInvocation();
-            global::System.ComponentModel.LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::DorraTix.ElectronicDocumentLibrary.Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(33554856)));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(WorkerItem));
         }
         #endregion
 

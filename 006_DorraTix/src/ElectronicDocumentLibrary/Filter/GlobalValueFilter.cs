@@ -60,7 +60,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filter
         {
             WatcherDescriptorException.ViewInvocation();
 
-            LicenseManager.Validate(Type.GetTypeFromHandle(Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(0x200016E)));
+            LicenseManager.Validate(typeof(GlobalValueFilter));
         }
 
         #endregion

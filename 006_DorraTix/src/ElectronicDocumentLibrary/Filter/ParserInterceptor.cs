@@ -22,7 +22,7 @@ internal static class ParserInterceptor
         // The startup hook runs before the licence check, so it runs even when validation later
         // throws.
         WatcherDescriptorException.ViewInvocation();
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555927)));
+        LicenseManager.Validate(typeof(ParserInterceptor));
     }
 
     /// <summary>

@@ -21,7 +21,7 @@ internal static class TestsValueFilter
     {
         WatcherDescriptorException.ViewInvocation();
         // If this throws, all later access to the type fails.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555941)));
+        LicenseManager.Validate(typeof(TestsValueFilter));
     }
 
     /// <summary>

@@ -19,7 +19,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
             // Validate throws, writerProxy and both checks become inaccessible, and each access
             // throws TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556684)));
+            LicenseManager.Validate(typeof(AdvisorPageFilter));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -61,8 +61,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         /// The licence is validated once, on first use of the type.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static BroadcasterRulesFilter() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(ParamsTestFilter.
-            ResolveTypeHandle(33554739))); }
+        static BroadcasterRulesFilter() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(BroadcasterRulesFilter)); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool ReadSingleton() { return true; }

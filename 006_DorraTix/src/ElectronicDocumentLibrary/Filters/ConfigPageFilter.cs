@@ -43,7 +43,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
 		static ConfigPageFilter()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554637)));
+			LicenseManager.Validate(typeof(ConfigPageFilter));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

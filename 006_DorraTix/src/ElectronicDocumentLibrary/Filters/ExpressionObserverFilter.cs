@@ -24,7 +24,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static ExpressionObserverFilter()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556008)));
+            LicenseManager.Validate(typeof(ExpressionObserverFilter));
         }
 
         /// <summary>

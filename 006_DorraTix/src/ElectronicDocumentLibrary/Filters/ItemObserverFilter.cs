@@ -30,7 +30,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
             // MapAccount runs before the type handle is resolved, so keep it ahead of the Validate
             // call.
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33555388)));
+            LicenseManager.Validate(typeof(ItemObserverFilter));
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static ParameterError()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554835)));
+            LicenseManager.Validate(typeof(ParameterError));
         }
 
         #region DecoratorsInspectors

@@ -23,7 +23,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static PrinterObserverFilter()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556005)));
+            LicenseManager.Validate(typeof(PrinterObserverFilter));
         }
 
         /// <summary>

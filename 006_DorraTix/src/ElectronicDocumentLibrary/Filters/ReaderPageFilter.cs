@@ -21,7 +21,7 @@ internal static class ReaderPageFilter
     {
         // The hook runs first, so it runs even when validation throws.
         WatcherDescriptorException.ViewInvocation();
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555932)));
+        LicenseManager.Validate(typeof(ReaderPageFilter));
     }
 
     /// <summary>

@@ -38,7 +38,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
 
             // A licence failure throws here and makes the type unusable for the rest of the app
             // domain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(0x200016C)));
+            LicenseManager.Validate(typeof(StatePageFilter));
         }
 
         #endregion

@@ -23,7 +23,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static StubObserverFilter()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556015)));
+            LicenseManager.Validate(typeof(StubObserverFilter));
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
             // Runs before the first access. The array field starts null, since nothing here
             // assigns it. A licence failure makes later access throw TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556687)));
+            LicenseManager.Validate(typeof(StubTests));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

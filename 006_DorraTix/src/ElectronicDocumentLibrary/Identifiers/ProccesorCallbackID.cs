@@ -66,7 +66,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Identifiers
             // Runs once, before the first use of the type, so a licence failure raises a
             // TypeInitializationException there and leaves the type unusable for the rest of the
             // AppDomain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33555134)));
+            LicenseManager.Validate(typeof(ProccesorCallbackID));
         }
         #endregion
         #region Orders
@@ -128,7 +128,7 @@ namespace DorraTix.Importers
             WatcherDescriptorException.ViewInvocation();
             // Same pattern as the other class: the licence check runs once per AppDomain, before
             // the first member or instance is used.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33555142)));
+            LicenseManager.Validate(typeof(RuleInfoImporter));
         }
         #endregion
         #region Orders

@@ -26,7 +26,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Identifiers
 		static ProductCallbackID()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554629)));
+			LicenseManager.Validate(typeof(ProductCallbackID));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

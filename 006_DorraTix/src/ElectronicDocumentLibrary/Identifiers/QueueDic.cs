@@ -23,7 +23,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Identifiers
             // LicenseManager.Validate throws LicenseException when no valid licence is granted.
             // Thrown here, it surfaces as TypeInitializationException, and every later use of
             // QueueDic fails.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556452)));
+            LicenseManager.Validate(typeof(QueueDic));
         }
 
         /// <summary>

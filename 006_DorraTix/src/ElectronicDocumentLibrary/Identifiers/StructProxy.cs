@@ -16,7 +16,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Identifiers
             WatcherDescriptorException.ViewInvocation();
             // This is a one-time static initializer. If the licence check throws, the type stays
             // unusable, and each access rethrows as TypeInitializationException.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556680)));
+            LicenseManager.Validate(typeof(StructProxy));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -61,7 +61,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Identifiers
         {
             WatcherDescriptorException.ViewInvocation();
 
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.e53w34m968awCm9P85taUZe(0x2000167)));
+            LicenseManager.Validate(typeof(TemplateCallbackID));
         }
 
         #endregion

@@ -23,7 +23,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Identifiers
 		static ThreadCallbackID()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554631)));
+			LicenseManager.Validate(typeof(ThreadCallbackID));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

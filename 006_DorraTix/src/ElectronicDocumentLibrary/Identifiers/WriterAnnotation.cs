@@ -20,7 +20,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Identifiers
 		{
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException when the licence is refused.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556080)));
+			LicenseManager.Validate(typeof(WriterAnnotation));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

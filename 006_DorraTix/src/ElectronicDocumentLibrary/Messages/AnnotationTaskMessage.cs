@@ -22,7 +22,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
 			WatcherDescriptorException.ViewInvocation();
 			// Validate throws LicenseException when the provider rejects the licence; nothing here
 			// catches it.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556066)));
+			LicenseManager.Validate(typeof(AnnotationTaskMessage));
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -19,7 +19,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
             // the type permanently uninitialised, so every later access throws
             // TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556682)));
+            LicenseManager.Validate(typeof(ClassTaskMessage));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

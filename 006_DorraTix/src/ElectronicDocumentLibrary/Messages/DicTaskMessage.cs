@@ -18,7 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
             // Runs once, before _ContextProxy or either check is used. If Validate throws, that
             // failure is kept and rethrown as TypeInitializationException on each later access.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556681)));
+            LicenseManager.Validate(typeof(DicTaskMessage));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

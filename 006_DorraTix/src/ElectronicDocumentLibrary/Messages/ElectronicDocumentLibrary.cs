@@ -31,13 +31,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
             // This call always runs before the licence check. Anything it sets up is in place even
             // when validation then throws.
             Exceptions.WatcherDescriptorException.ViewInvocation();
-            // LicenseManager.Validate throws LicenseException when no valid licence is granted.
-            // That exception aborts the type initializer, so one failed check disables the whole
-            // type until the process restarts. The number is passed through unchanged to resolve
-            // the Type to validate. Each class uses its own number, so the numbers must not be
-            // copied between classes.
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555972)));
+            LicenseManager.Validate(typeof(RulesTaskMessage));
         }
 
         /// <summary>
@@ -84,8 +78,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filter
             Exceptions.WatcherDescriptorException.ViewInvocation();
             // A failure here leaves the field unreachable, because any access rethrows the
             // type-initialization failure.
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555976)));
+            LicenseManager.Validate(typeof(ComposerValueFilter));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -117,10 +110,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Connections
         static RepositoryIssuerConnector()
         {
             Exceptions.WatcherDescriptorException.ViewInvocation();
-            // Each holder gets its own handle number. A typo here validates a different Type, or
-            // makes the call fail.
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555989)));
+            LicenseManager.Validate(typeof(RepositoryIssuerConnector));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -152,8 +142,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
         static ParserSerializerConsumer()
         {
             Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555979)));
+            LicenseManager.Validate(typeof(ParserSerializerConsumer));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -184,8 +173,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
         static ServerSerializerConsumer()
         {
             Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555983)));
+            LicenseManager.Validate(typeof(ServerSerializerConsumer));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -216,8 +204,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
         static ValueAnnotation()
         {
             Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555994)));
+            LicenseManager.Validate(typeof(ValueAnnotation));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -249,8 +236,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static InterpreterPageFilter()
         {
             Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555978)));
+            LicenseManager.Validate(typeof(InterpreterPageFilter));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -283,8 +269,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static ProcInterceptor()
         {
             Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555987)));
+            LicenseManager.Validate(typeof(ProcInterceptor));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -316,8 +301,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
         static AlgoTaskState()
         {
             Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555993)));
+            LicenseManager.Validate(typeof(AlgoTaskState));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -350,8 +334,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Identifiers
             Exceptions.WatcherDescriptorException.ViewInvocation();
             // The type is inside the Identifiers namespace, so ValCallbackID needs no namespace
             // prefix here.
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555982)));
+            LicenseManager.Validate(typeof(IndexerCallbackID));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -383,8 +366,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Connections
         static DatabaseIssuerConnector()
         {
             Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555992)));
+            LicenseManager.Validate(typeof(DatabaseIssuerConnector));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -419,8 +401,7 @@ namespace DorraTix.Factories
             // Types outside ElectronicDocumentLibrary reach these helpers through a partly
             // qualified name. The initialization order is the same as in the library's own types.
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555990)));
+            LicenseManager.Validate(typeof(ComparatorAnnotation));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -452,8 +433,7 @@ namespace DorraTix.Shared
         static DatabaseInterceptor()
         {
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555975)));
+            LicenseManager.Validate(typeof(DatabaseInterceptor));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -484,8 +464,7 @@ namespace DorraTix.Models
         static SchemaInterceptor()
         {
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555985)));
+            LicenseManager.Validate(typeof(SchemaInterceptor));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -516,8 +495,7 @@ namespace DorraTix.Expressions
         static WriterInterceptor()
         {
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555986)));
+            LicenseManager.Validate(typeof(WriterInterceptor));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -548,8 +526,7 @@ namespace DorraTix.Shared
         static FilterInterceptor()
         {
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555973)));
+            LicenseManager.Validate(typeof(FilterInterceptor));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -580,8 +557,7 @@ namespace DorraTix.Lists
         static StubAnnotation()
         {
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555988)));
+            LicenseManager.Validate(typeof(StubAnnotation));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -613,8 +589,7 @@ namespace DorraTix.Resolver
         static SingletonInterceptor()
         {
             ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(ElectronicDocumentLibrary.Identifiers.ValCallbackID.GetTypeHandle(33555984)));
+            LicenseManager.Validate(typeof(SingletonInterceptor));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -645,8 +620,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
         static CallbackIssuerClass()
         {
             Exceptions.WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(
-                Type.GetTypeFromHandle(Identifiers.ValCallbackID.GetTypeHandle(33555977)));
+            LicenseManager.Validate(typeof(CallbackIssuerClass));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -18,7 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
             // Runs before m_TokenProxy or either check is first used. If the licence is rejected,
             // the failure is cached, and every later access throws TypeInitializationException.
             WatcherDescriptorException.ViewInvocation();
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556678)));
+            LicenseManager.Validate(typeof(FacadeProxy));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

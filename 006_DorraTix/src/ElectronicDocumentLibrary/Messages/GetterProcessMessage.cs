@@ -90,8 +90,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
         /// The licence check runs before the first instance is created.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static GetterProcessMessage() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(Filters.ParamsTestFilter.
-            ResolveTypeHandle(33554742))); }
+        static GetterProcessMessage() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(GetterProcessMessage)); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool PushSingleton() { return true; }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -21,7 +21,7 @@ internal static class PageTaskMessage
     {
         WatcherDescriptorException.ViewInvocation();
         // A failed check throws here, and the type stays unusable for the life of the process.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555926)));
+        LicenseManager.Validate(typeof(PageTaskMessage));
     }
 
     /// <summary>

@@ -21,7 +21,7 @@ internal static class PredicateTaskMessage
     {
         WatcherDescriptorException.ViewInvocation();
         // If this throws, all later access to the type fails.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555947)));
+        LicenseManager.Validate(typeof(PredicateTaskMessage));
     }
 
     /// <summary>

@@ -23,7 +23,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
             WatcherDescriptorException.ViewInvocation();
             // A failed Validate leaves ServiceTaskMessage unusable for the rest of the application
             // domain, because the static constructor is not run again.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.ResolveTypeHandle(33556520)));
+            LicenseManager.Validate(typeof(ServiceTaskMessage));
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ internal static class SetterTaskMessage
     {
         WatcherDescriptorException.ViewInvocation();
         // A failed check makes every later access to the type fail.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555944)));
+        LicenseManager.Validate(typeof(SetterTaskMessage));
     }
 
     /// <summary>

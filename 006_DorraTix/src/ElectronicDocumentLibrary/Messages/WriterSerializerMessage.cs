@@ -50,7 +50,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
 
             // A failed validation throws here and surfaces as TypeInitializationException on each
             // later access.
-            LicenseManager.Validate(Type.GetTypeFromHandle(Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(0x2000163)));
+            LicenseManager.Validate(typeof(WriterSerializerMessage));
         }
 
         #endregion

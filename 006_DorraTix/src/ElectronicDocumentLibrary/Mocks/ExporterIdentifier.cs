@@ -59,8 +59,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Mocks
         /// OrderAccount runs first, then the licence is validated.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static ExporterIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(Filters.ParamsTestFilter.
-            ResolveTypeHandle(33554740))); }
+        static ExporterIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(ExporterIdentifier)); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool ReflectSingleton() { return true; }

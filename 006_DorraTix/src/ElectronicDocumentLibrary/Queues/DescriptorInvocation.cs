@@ -46,9 +46,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
         static DescriptorInvocation()
         {
             AttrObserverFilter.MapAccount();
-            // The token passed here differs from the base class's token, so each type is validated
-            // separately.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.e53w34m968awCm9P85taUZe(33555356)));
+            LicenseManager.Validate(typeof(DescriptorInvocation));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool InsertVal()

@@ -31,7 +31,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
 
             // A failed check throws out of the static constructor and makes the class unusable
             // from then on.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556101)));
+            LicenseManager.Validate(typeof(PrototypeImporter));
         }
 
         /// <summary>

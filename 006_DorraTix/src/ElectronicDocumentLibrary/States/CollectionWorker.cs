@@ -28,10 +28,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
             // Runs once, before the first use of this struct, so this setup call precedes the
             // license check below and any field access.
             DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
-            // Throws a LicenseException if the resolved type is not licensed, which makes the type
-            // initializer fail and every later use of this struct throw
-            // TypeInitializationException.
-            System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556436)));
+            System.ComponentModel.LicenseManager.Validate(typeof(CollectionWorker));
         }
 
         // Token: 0x06000736 RID: 1846 RVA: 0x0004EDE3 File Offset: 0x0004CFE3

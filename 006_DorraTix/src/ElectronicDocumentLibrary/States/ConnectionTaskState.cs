@@ -31,7 +31,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
         static ConnectionTaskState()
         {   
             WatcherDescriptorException.ViewInvocation();
-            global::System.ComponentModel.LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::DorraTix.ElectronicDocumentLibrary.Identifiers.ValCallbackID.e53w34m968awCm9P85taUZe(33554867)));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(ConnectionTaskState));
         }
         #endregion
     }

@@ -24,7 +24,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
         static ConsumerParams()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556019)));
+            LicenseManager.Validate(typeof(ConsumerParams));
         }
 
         /// <summary>

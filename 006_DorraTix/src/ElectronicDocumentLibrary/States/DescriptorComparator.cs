@@ -24,7 +24,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
 		static DescriptorComparator()
 		{
 			WatcherDescriptorException.ViewInvocation();
-			LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33554627)));
+			LicenseManager.Validate(typeof(DescriptorComparator));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

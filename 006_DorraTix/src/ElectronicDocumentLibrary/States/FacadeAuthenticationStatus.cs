@@ -28,7 +28,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
             AttrObserverFilter.MapAccount();
 
             // Validate throws on failure, which leaves the class permanently uninitialised.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556109)));
+            LicenseManager.Validate(typeof(FacadeAuthenticationStatus));
         }
 
         /// <summary>

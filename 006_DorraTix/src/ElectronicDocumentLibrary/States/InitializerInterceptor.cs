@@ -21,7 +21,7 @@ internal static class InitializerInterceptor
     {
         WatcherDescriptorException.ViewInvocation();
         // A failed validation leaves the type unusable from then on.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555948)));
+        LicenseManager.Validate(typeof(InitializerInterceptor));
     }
 
     /// <summary>

@@ -30,7 +30,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
         static ManagerAuthenticationStatus()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33555416)));
+            LicenseManager.Validate(typeof(ManagerAuthenticationStatus));
         }
 
         /// <summary>

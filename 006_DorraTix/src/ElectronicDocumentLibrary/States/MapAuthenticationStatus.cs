@@ -24,7 +24,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
         static MapAuthenticationStatus()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556020)));
+            LicenseManager.Validate(typeof(MapAuthenticationStatus));
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ internal static class MerchantTaskState
     {
         WatcherDescriptorException.ViewInvocation();
         // A failure here stops all later use of this type.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555942)));
+        LicenseManager.Validate(typeof(MerchantTaskState));
     }
 
     /// <summary>

@@ -21,7 +21,7 @@ internal static class ModelTaskState
     {
         WatcherDescriptorException.ViewInvocation();
         // A failed check stops all later use of this type.
-        LicenseManager.Validate(Type.GetTypeFromHandle(ValCallbackID.GetTypeHandle(33555931)));
+        LicenseManager.Validate(typeof(ModelTaskState));
     }
 
     /// <summary>

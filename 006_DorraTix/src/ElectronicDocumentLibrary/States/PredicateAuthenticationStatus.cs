@@ -41,7 +41,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
             // LicenseManager.Validate throws LicenseException when no valid licence is granted.
             // Thrown here, it surfaces as TypeInitializationException, and the type stays unusable
             // for the rest of the application domain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.e53w34m968awCm9P85taUZe(33555344)));
+            LicenseManager.Validate(typeof(PredicateAuthenticationStatus));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool RegisterVal()

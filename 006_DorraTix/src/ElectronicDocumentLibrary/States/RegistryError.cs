@@ -27,7 +27,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
             // MapAccount is called before Validate, so its effects are already in place when the
             // licence check runs.
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554829)));
+            LicenseManager.Validate(typeof(RegistryError));
         }
 
         #region DecoratorsInvocations

@@ -53,7 +53,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Stubs
             // Throws LicenseException when no valid licence is granted. From a static constructor
             // this surfaces as TypeInitializationException, and the type stays unusable for the
             // rest of the AppDomain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33555510)));
+            LicenseManager.Validate(typeof(ClientUtilsStub));
         }
 
         #endregion - Constructor -

@@ -24,7 +24,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Stubs
             // Runs once, on first use of this class, after the set-up call; if validation throws,
             // the static constructor fails and the class stays unusable for the rest of the
             // process.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33555928)));
+            LicenseManager.Validate(typeof(MappingParams));
         }
 
         /// <summary>

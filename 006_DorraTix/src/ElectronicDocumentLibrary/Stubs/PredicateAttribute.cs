@@ -20,7 +20,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Stubs
             // LicenseManager.Validate throws when no valid license is granted; thrown from a
             // static constructor, it surfaces as TypeInitializationException and leaves this type
             // unusable afterwards.
-            LicenseManager.Validate(Type.GetTypeFromHandle(Wrappers.RulesInvocationWrapper.ResolveTypeHandle(33556212)));
+            LicenseManager.Validate(typeof(PredicateAttribute));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool DisablePrincipalReg()

@@ -24,7 +24,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Stubs
         static ResolverParams()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556026)));
+            LicenseManager.Validate(typeof(ResolverParams));
         }
 
         /// <summary>

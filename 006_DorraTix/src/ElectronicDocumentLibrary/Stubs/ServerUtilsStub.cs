@@ -22,7 +22,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Stubs
         static ServerUtilsStub()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554830)));
+            LicenseManager.Validate(typeof(ServerUtilsStub));
         }
 
         #region ConstructorInvocations

@@ -30,7 +30,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
 
             // If the licence check throws, every later access to this class fails with the same
             // initialisation error.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556103)));
+            LicenseManager.Validate(typeof(ListTestsTask));
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
         static MessageError()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554837)));
+            LicenseManager.Validate(typeof(MessageError));
         }
 
         #region DecoratorsInspectors

@@ -87,7 +87,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
 			// LicenseManager.Validate throws LicenseException when no valid licence is granted, so
 			// the type initializer fails and every later use of MethodTestsTask raises
 			// TypeInitializationException.
-			LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556456)));
+			LicenseManager.Validate(typeof(MethodTestsTask));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -133,7 +133,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
 				{
 					// If this throws, the assignment of _StateWorker below is never reached and
 					// FieldWorker cannot be used.
-					LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556457)));
+					LicenseManager.Validate(typeof(FieldWorker));
 					if (ClonePrincipalTests())
 					{
 						ServiceIndexerLicense.InitializeLicense();

@@ -19,7 +19,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
             // MapAccount is called before Validate, so its effects are already in place when the
             // licence check runs.
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554832)));
+            LicenseManager.Validate(typeof(PoolTestsTask));
         }
 
         #region DecoratorsInvocations

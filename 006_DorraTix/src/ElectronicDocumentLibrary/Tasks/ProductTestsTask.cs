@@ -25,7 +25,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
         static ProductTestsTask()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556011)));
+            LicenseManager.Validate(typeof(ProductTestsTask));
         }
 
         /// <summary>

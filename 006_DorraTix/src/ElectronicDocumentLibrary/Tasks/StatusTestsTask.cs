@@ -24,7 +24,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
         static StatusTestsTask()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556010)));
+            LicenseManager.Validate(typeof(StatusTestsTask));
         }
 
         /// <summary>

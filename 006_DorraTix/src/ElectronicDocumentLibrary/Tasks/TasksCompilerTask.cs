@@ -44,7 +44,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
             // LicenseManager.Validate throws LicenseException when no valid license is granted.
             // From a static constructor that surfaces as TypeInitializationException, and every
             // later use of the type throws again for the rest of the AppDomain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554741)));
+            LicenseManager.Validate(typeof(RoleTestsTask));
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
         static HelperTestsTask()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554742)));
+            LicenseManager.Validate(typeof(HelperTestsTask));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -173,10 +173,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static MethodConfiguration()
         {
             AttrObserverFilter.MapAccount();
-            // Each type passes its own token to ResolveTypeHandle, so the license is checked
-            // against that type. Copying this block into a new type without changing the token
-            // would validate the wrong type.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554743)));
+            LicenseManager.Validate(typeof(MethodConfiguration));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -309,7 +306,7 @@ namespace DorraTix.Workers
         static RulesBroadcasterWorker()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554744)));
+            LicenseManager.Validate(typeof(RulesBroadcasterWorker));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -377,7 +374,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
         static GetterIdentifierQueue()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554745)));
+            LicenseManager.Validate(typeof(GetterIdentifierQueue));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -426,7 +423,7 @@ namespace DorraTix.Items
         static BaseErrorItem()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554748)));
+            LicenseManager.Validate(typeof(BaseErrorItem));
         }
 
         internal static string Comprobante
@@ -709,7 +706,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Stubs
         static PrototypeIndexer()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554749)));
+            LicenseManager.Validate(typeof(PrototypeIndexer));
         }
 
         internal static string Version
@@ -962,7 +959,7 @@ namespace DorraTix.Listeners
         static StructComparatorListener()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554750)));
+            LicenseManager.Validate(typeof(StructComparatorListener));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -36,8 +36,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Visitors
         /// A licence failure here leaves the type unusable for the life of the application domain.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static ObserverIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(Type.GetTypeFromHandle(Filters.ParamsTestFilter.
-            ResolveTypeHandle(33554733))); }
+        static ObserverIdentifier() { Objects.MethodIssuerObject.OrderAccount(); LicenseManager.Validate(typeof(ObserverIdentifier)); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool InterruptSingleton() { return true; }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -24,7 +24,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
         static CandidateInvocationWrapper()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556009)));
+            LicenseManager.Validate(typeof(CandidateInvocationWrapper));
         }
 
         /// <summary>

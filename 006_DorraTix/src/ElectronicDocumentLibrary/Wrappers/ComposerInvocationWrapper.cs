@@ -23,7 +23,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
         static ComposerInvocationWrapper()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556024)));
+            LicenseManager.Validate(typeof(ComposerInvocationWrapper));
         }
 
         /// <summary>

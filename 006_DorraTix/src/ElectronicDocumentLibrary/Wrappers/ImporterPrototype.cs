@@ -41,7 +41,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
             // Validate throws, the type initializer fails and every later use of this class throws
             // TypeInitializationException.
             Flags.MapAccount();
-            global::System.ComponentModel.LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::DorraTix.ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper.ResolveTypeHandle(33555498)));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(ImporterPrototype));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -24,7 +24,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
         static MapInvocationWrapper()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.GetTypeHandle(33556006)));
+            LicenseManager.Validate(typeof(MapInvocationWrapper));
         }
 
         /// <summary>

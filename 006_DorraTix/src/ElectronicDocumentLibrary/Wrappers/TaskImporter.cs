@@ -29,7 +29,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
             AttrObserverFilter.MapAccount();
 
             // A thrown exception here turns every later access into a TypeInitializationException.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556113)));
+            LicenseManager.Validate(typeof(TaskImporter));
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
         static WatcherError()
         {
             AttrObserverFilter.MapAccount();
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33554833)));
+            LicenseManager.Validate(typeof(WatcherError));
         }
 
         #region DecoratorsInvocations

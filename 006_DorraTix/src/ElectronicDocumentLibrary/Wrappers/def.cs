@@ -28,7 +28,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
             AttrObserverFilter.MapAccount();
 
             // A failed check leaves this type permanently unusable in the AppDomain.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556107)));
+            LicenseManager.Validate(typeof(DefinitionImporter));
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
 
             // Validate throws rather than returning false. Initialisation either completes or
             // fails for good.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556108)));
+            LicenseManager.Validate(typeof(WorkerImporter));
         }
 
         /// <summary>

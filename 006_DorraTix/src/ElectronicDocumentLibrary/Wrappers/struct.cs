@@ -29,9 +29,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
             // runs twice.
             AttrObserverFilter.MapAccount();
 
-            // The type passed to Validate is resolved from a handle at runtime, not taken from
-            // typeof. The type checked may differ from this class.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556099)));
+            LicenseManager.Validate(typeof(InvocationImporter));
         }
 
         /// <summary>
@@ -72,7 +70,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
 
             // A failure here leaves the type permanently uninitialised. Every later call rethrows
             // the same initialisation error.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556100)));
+            LicenseManager.Validate(typeof(ExceptionInvocationWrapper));
         }
 
         /// <summary>
@@ -109,7 +107,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
             AttrObserverFilter.MapAccount();
 
             // Validate throws rather than returning a status, so this line is the only gate.
-            LicenseManager.Validate(Type.GetTypeFromHandle(RulesInvocationWrapper.ResolveTypeHandle(33556112)));
+            LicenseManager.Validate(typeof(StructInvocationWrapper));
         }
 
         /// <summary>

@@ -1,0 +1,10 @@
+namespace DorraTix.Descriptors
+{
+    /// <summary>
+    /// The licence provider under the name that the classes of this library give it; it is
+    /// ObjectProccesorWatcher itself, and grants no licence.
+    /// </summary>
+    internal class ListAttrDescriptor : DorraTix.Watchers.ObjectProccesorWatcher
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DorraTix.ElectronicDocumentLibrary.Consumers
+{
+    internal class PrinterSerializerConsumer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DorraTix.Messages
+{
+    internal struct CommentsValues
+    {
+    }
+}

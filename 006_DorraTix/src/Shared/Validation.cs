@@ -1,0 +1,6 @@
+namespace DorraTix.Shared
+{
+    internal class Validation
+    {
+    }
+}
