@@ -1,0 +1,9 @@
+// Stand-in for SecureBlackbox (not served): holds only what DorraTix.ElectronicDocumentLibrary (006)
+// uses of this namespace, so that code compiles. It does no cryptography.
+namespace SBCryptoProvBuiltInSym
+{
+    public class TElBuiltInSymmetricCrypto
+    {
+        public class MetaClass { }
+    }
+}

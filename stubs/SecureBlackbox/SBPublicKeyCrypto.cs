@@ -1,0 +1,13 @@
+// Stand-in for SecureBlackbox (not served): holds only what DorraTix.ElectronicDocumentLibrary (006)
+// uses of this namespace, so that code compiles. It does no cryptography.
+namespace SBPublicKeyCrypto
+{
+    public class TElPublicKeyMaterial { }
+
+    public class TElPublicKeyCrypto
+    {
+        public class MetaClass { }
+    }
+
+    public class TElRSAPublicKeyCrypto { }
+}

@@ -1,0 +1,7 @@
+// Stand-in for SecureBlackbox (not served): holds only what DorraTix.ElectronicDocumentLibrary (006)
+// uses of this namespace, so that code compiles. It does no cryptography.
+namespace SBZCompressUnit
+{
+    public struct internal_state_s { }
+    public struct config_s { }
+}
