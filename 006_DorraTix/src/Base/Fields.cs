@@ -1,0 +1,74 @@
+using System;
+
+namespace DorraTix.Base
+{
+    /// <summary>
+    /// Campo de texto.
+    /// </summary>
+    internal class StringField : FieldBase
+    {
+        internal StringField(string name, string value)
+            : base(null, name, value, TipoCampo.Normal)
+        {
+        }
+
+        internal StringField(string objectName, string name, string value)
+            : base(objectName, name, value, TipoCampo.Normal)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Campo numérico (importes, cantidades).
+    /// </summary>
+    internal class NumberField : FieldBase
+    {
+        internal NumberField(string objectName, string name, decimal value)
+            : base(objectName, name, value, TipoCampo.Double)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Campo de fecha y hora, escrito como en el CFDI: yyyy-MM-ddTHH:mm:ss.
+    /// </summary>
+    internal class DateField : FieldBase
+    {
+        internal DateField(string objectName, string name, DateTime value)
+            : base(objectName, name, value, TipoCampo.Normal)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Campo de texto de un objeto (p. ej. el RFC).
+    /// </summary>
+    internal class FieldString : FieldBase
+    {
+    }
+
+    /// <summary>
+    /// Claves que se buscan en los catálogos: cada una guarda solo el contenido del campo del que
+    /// sale.
+    /// </summary>
+    internal static class Claves
+    {
+        /// <summary>Clave de la contabilidad (complemento INE).</summary>
+        internal class Contabilidad : FieldBase
+        {
+            internal Contabilidad(FieldBase campo)
+            {
+                Content = campo.Content;
+            }
+        }
+
+        /// <summary>Clave de producto o servicio de un concepto.</summary>
+        internal class Concepto : FieldBase
+        {
+            internal Concepto(FieldBase campo)
+            {
+                Content = campo.Content;
+            }
+        }
+    }
+}

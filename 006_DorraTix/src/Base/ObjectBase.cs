@@ -1,0 +1,9 @@
+namespace DorraTix.Base
+{
+    /// <summary>
+    /// Base de los objetos (nodos) del modelo.
+    /// </summary>
+    internal abstract class ObjectBase
+    {
+    }
+}
