@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Nomina
+{
+    /// <summary>
+    /// Complemento de recibo de nómina.
+    /// </summary>
+    public class Data
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Nomina
+{
+    /// <summary>
+    /// Deducciones del recibo de nómina.
+    /// </summary>
+    public class Deducciones
+    {
+    }
+}

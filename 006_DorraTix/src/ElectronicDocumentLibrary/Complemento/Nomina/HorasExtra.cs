@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Nomina
+{
+    /// <summary>
+    /// Horas extra de una percepción.
+    /// </summary>
+    public class HorasExtra
+    {
+    }
+}

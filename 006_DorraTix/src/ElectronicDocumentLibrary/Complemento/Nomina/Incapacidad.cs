@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Nomina
+{
+    /// <summary>
+    /// Incapacidad del trabajador.
+    /// </summary>
+    public class Incapacidad
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Nomina
+{
+    /// <summary>
+    /// Jubilación, pensión o retiro.
+    /// </summary>
+    public class JubilacionPensionRetiro
+    {
+    }
+}

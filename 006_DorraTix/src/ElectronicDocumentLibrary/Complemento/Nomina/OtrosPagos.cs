@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Nomina
+{
+    /// <summary>
+    /// Otros pagos del recibo de nómina.
+    /// </summary>
+    public class OtrosPagos
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Nomina
+{
+    /// <summary>
+    /// Receptor (trabajador) del recibo de nómina.
+    /// </summary>
+    public class Receptor
+    {
+    }
+}

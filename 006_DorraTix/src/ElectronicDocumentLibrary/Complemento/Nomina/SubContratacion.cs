@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Nomina
+{
+    /// <summary>
+    /// Subcontratación de un trabajador.
+    /// </summary>
+    public class SubContratacion
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Nomina
+{
+    /// <summary>
+    /// Lista de subcontrataciones del receptor.
+    /// </summary>
+    public class SubContrataciones
+    {
+    }
+}

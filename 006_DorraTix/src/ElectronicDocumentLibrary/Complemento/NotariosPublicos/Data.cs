@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.NotariosPublicos
+{
+    /// <summary>
+    /// Complemento de notarios públicos.
+    /// </summary>
+    public class Data
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.PersonaFisicaIntegranteCoordinado
+{
+    /// <summary>
+    /// Complemento de persona física integrante de coordinado.
+    /// </summary>
+    public class Data
+    {
+    }
+}

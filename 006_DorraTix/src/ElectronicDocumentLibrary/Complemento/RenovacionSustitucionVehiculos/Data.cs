@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos
+{
+    /// <summary>
+    /// Complemento de renovación y sustitución de vehículos.
+    /// </summary>
+    public class Data
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos.Sustitucion
+{
+    /// <summary>
+    /// Vehículo nuevo de la sustitución.
+    /// </summary>
+    public class VehiculoNuevo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Header
+{
+    /// <summary>
+    /// Comprador.
+    /// </summary>
+    public class Buyer
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Header
+{
+    /// <summary>
+    /// Moneda del documento.
+    /// </summary>
+    public class Currency
+    {
+    }
+}

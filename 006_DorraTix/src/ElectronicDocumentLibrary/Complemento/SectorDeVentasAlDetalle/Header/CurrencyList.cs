@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Header
+{
+    /// <summary>
+    /// Lista de monedas del documento.
+    /// </summary>
+    public class CurrencyList
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Header
+{
+    /// <summary>
+    /// Descuento por pago de las condiciones de pago.
+    /// </summary>
+    public class DiscountPayment
+    {
+    }
+}

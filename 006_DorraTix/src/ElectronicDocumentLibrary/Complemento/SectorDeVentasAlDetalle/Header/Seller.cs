@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Header
+{
+    /// <summary>
+    /// Vendedor.
+    /// </summary>
+    public class Seller
+    {
+    }
+}

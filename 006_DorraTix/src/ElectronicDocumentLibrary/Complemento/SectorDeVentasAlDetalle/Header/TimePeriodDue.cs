@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Header
+{
+    /// <summary>
+    /// Plazo de pago.
+    /// </summary>
+    public class TimePeriodDue
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Lines
+{
+    /// <summary>
+    /// Lista de cargos o descuentos de la partida.
+    /// </summary>
+    public class AllowanceChargeList
+    {
+    }
+}

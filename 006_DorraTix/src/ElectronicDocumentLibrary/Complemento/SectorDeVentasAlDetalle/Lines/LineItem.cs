@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Lines
+{
+    /// <summary>
+    /// Partida del documento.
+    /// </summary>
+    public class LineItem
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Lines
+{
+    /// <summary>
+    /// Unidades logísticas de la partida.
+    /// </summary>
+    public class LogisticUnits
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Lines
+{
+    /// <summary>
+    /// Número de lote de la partida.
+    /// </summary>
+    public class LotNumber
+    {
+    }
+}

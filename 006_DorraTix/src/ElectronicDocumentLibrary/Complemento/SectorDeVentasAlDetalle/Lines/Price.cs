@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Lines
+{
+    /// <summary>
+    /// Precio de la partida.
+    /// </summary>
+    public class Price
+    {
+    }
+}

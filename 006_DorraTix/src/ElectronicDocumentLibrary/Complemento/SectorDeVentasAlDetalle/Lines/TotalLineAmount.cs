@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Lines
+{
+    /// <summary>
+    /// Monto total de la partida.
+    /// </summary>
+    public class TotalLineAmount
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Lines
+{
+    /// <summary>
+    /// Identificación del artículo.
+    /// </summary>
+    public class TradeItemIdentification
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle.Lines
+{
+    /// <summary>
+    /// Lista de impuestos de la partida.
+    /// </summary>
+    public class TradeItemTaxInformationList
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle
+{
+    /// <summary>
+    /// Monto total del documento.
+    /// </summary>
+    public class TotalAmount
+    {
+    }
+}

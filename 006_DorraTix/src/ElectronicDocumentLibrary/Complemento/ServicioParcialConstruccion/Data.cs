@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion
+{
+    /// <summary>
+    /// Complemento de servicios parciales de construcción.
+    /// </summary>
+    public class Data
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.TimbreFiscalDigital
+{
+    /// <summary>
+    /// Timbre fiscal digital del comprobante.
+    /// </summary>
+    public class TimbreFiscalDigital
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.TuristaPasajeroExtranjero
+{
+    /// <summary>
+    /// Complemento de turista pasajero extranjero.
+    /// </summary>
+    public class Data
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.VehiculoUsado
+{
+    /// <summary>
+    /// Información aduanera de importación del vehículo usado.
+    /// </summary>
+    public class Importacion
+    {
+    }
+}
