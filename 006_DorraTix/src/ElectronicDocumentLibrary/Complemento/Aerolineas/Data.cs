@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Aerolineas
+{
+    /// <summary>
+    /// Complemento de aerolíneas.
+    /// </summary>
+    public class Data
+    {
+    }
+}

@@ -1,0 +1,52 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte
+{
+    /// <summary>
+    /// Figura del transporte que interviene en el traslado de los bienes.
+    /// </summary>
+    public class FiguraTransporte
+    {
+        public string TipoFigura { get; set; }
+
+        public string RFCFigura { get; set; }
+
+        public string NumLicencia { get; set; }
+
+        public string NombreFigura { get; set; }
+
+        public string NumRegIdTribFigura { get; set; }
+
+        public string ResidenciaFiscalFigura { get; set; }
+
+        public Domicilio Domicilio { get; set; }
+    }
+
+    /// <summary>
+    /// Tipo de figura del transporte con las partes del transporte y su domicilio.
+    /// </summary>
+    public class TipoFigura
+    {
+        public ParteTransporte[] PartesTransporte { get; set; }
+
+        public Domicilio Domicilio { get; set; }
+    }
+
+    public class Operadores
+    {
+    }
+
+    public class Operador
+    {
+    }
+
+    public class Propietario
+    {
+    }
+
+    public class Arrendatario
+    {
+    }
+
+    public class Notificado
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Divisas
+{
+    /// <summary>
+    /// Complemento de divisas.
+    /// </summary>
+    public class Data
+    {
+    }
+}

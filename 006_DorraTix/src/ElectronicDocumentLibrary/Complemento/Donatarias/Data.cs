@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.Donatarias
+{
+    /// <summary>
+    /// Complemento de donatarias.
+    /// </summary>
+    public class Data
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Complemento.InstitucionesEducativas
+{
+    /// <summary>
+    /// Complemento de instituciones educativas privadas.
+    /// </summary>
+    public class Data
+    {
+    }
+}
