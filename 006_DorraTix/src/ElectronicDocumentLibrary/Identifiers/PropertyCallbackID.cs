@@ -10,7 +10,6 @@ using System.Management;
 using DorraTix.Base;
 using DorraTix.Shared;
 using DorraTix.Resolver;
-using DorraTix.Wrappers;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
 

@@ -6,7 +6,6 @@ using DorraTix.ElectronicDocumentLibrary.Contabilidad.Poliza;
 using DorraTix.Shared;
 using System.ComponentModel;
 using System.IO;
-using DorraTix.Wrappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Identifiers
 {

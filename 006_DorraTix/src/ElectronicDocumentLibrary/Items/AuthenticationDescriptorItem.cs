@@ -7,7 +7,6 @@ using SBCryptoProvBuiltInHash;
 using SBCryptoProvBuiltInSym;
 using SBCryptoProvBuiltInPKI;
 using DorraTix.Shared;
-using DorraTix.Resource;
 using DorraTix.Definitions;
 
 namespace DorraTix.ElectronicDocumentLibrary.Items

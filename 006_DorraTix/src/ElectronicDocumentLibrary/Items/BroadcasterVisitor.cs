@@ -4,11 +4,7 @@ using System.Windows.Forms;
 
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Poliza;
-using DorraTix.ElectronicDocumentLibrary.Extensions;
-using DorraTix.ElectronicDocumentLibrary.View.Poliza;
 using DorraTix.Factories;
-using DorraTix.Properties;
-using DorraTix.Resource.Properties;
 
 namespace DorraTix.ElectronicDocumentLibrary.Items
 {

@@ -1,6 +1,4 @@
 using DorraTix.Definitions;
-using DorraTix.ElectronicDocumentLibrary.Containers;
-using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.Expressions;
 using DorraTix.Factories;

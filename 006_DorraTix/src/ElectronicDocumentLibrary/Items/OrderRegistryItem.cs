@@ -1,12 +1,8 @@
 using System.ComponentModel;
 
-using DorraTix.ElectronicDocumentLibrary.Definitions;
-using DorraTix.ElectronicDocumentLibrary.Specifications;
-using DorraTix.ElectronicDocumentLibrary.Expressions;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.Workers;
 
 using DorraTix.Factories;
 using DorraTix.Definitions;

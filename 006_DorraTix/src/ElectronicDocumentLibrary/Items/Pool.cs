@@ -1,4 +1,3 @@
-using DorraTix.ElectronicDocumentLibrary.StatusCfdi;
 
 namespace DorraTix.ElectronicDocumentLibrary.Items {
     [System.ComponentModel.LicenseProvider(typeof(DorraTix.Factories.ClassMapperFactory))]

@@ -7,10 +7,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Listeners
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
     using DorraTix.ElectronicDocumentLibrary.Filters;
-    using DorraTix.ElectronicDocumentLibrary.Managers;
     using DorraTix.ElectronicDocumentLibrary.Readers;
-    using DorraTix.ElectronicDocumentLibrary.Visitors;
-    using DorraTix.Security.Exceptions;
     using DorraTix.Objects;
 
     [LicenseProvider(typeof(InterpreterIssuerObject))]

@@ -4,16 +4,11 @@ namespace DorraTix.ElectronicDocumentLibrary.Listeners
     using System.Runtime.CompilerServices;
     using System.Xml.XPath;
     using DorraTix.Base;
-    using DorraTix.Cryptography;
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Complemento.Divisas;
-    using DorraTix.ElectronicDocumentLibrary.Enigma;
     using DorraTix.ElectronicDocumentLibrary.Filters;
-    using DorraTix.ElectronicDocumentLibrary.Managers;
     using DorraTix.ElectronicDocumentLibrary.Readers;
-    using DorraTix.ElectronicDocumentLibrary.Visitors;
     using DorraTix.Objects;
-    using DorraTix.Security.Exceptions;
 
     [LicenseProvider(typeof(InterpreterIssuerObject))]
     internal static class CandidateProcess

@@ -1,15 +1,9 @@
 using System.Collections.Generic;
-using DorraTix.Interface;
 using DorraTix.Base;
 using DorraTix.Objects;
-using DorraTix.ElectronicDocumentLibrary.Basic;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Listeners;
-using DorraTix.ElectronicDocumentLibrary.ParametersCombinations;
-using DorraTix.ElectronicDocumentLibrary.Structs;
-using DorraTix.ElectronicDocumentLibrary.Structs.CheckList;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.Bridges;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
 using System.ComponentModel;
 using Renovacion = DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos.Renovacion;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Strategies;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages
 {

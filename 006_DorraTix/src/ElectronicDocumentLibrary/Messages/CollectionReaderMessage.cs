@@ -1,27 +1,11 @@
 using System.Xml.XPath;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using DorraTix.Roles;
-using DorraTix.Pages;
-using DorraTix.Tables;
-using DorraTix.Forms;
-using DorraTix.Workers;
-using DorraTix.Document;
-using DorraTix.Message;
-using DorraTix.Exceptions;
-using DorraTix.CollectionCode;
-using DorraTix.StringResource;
-using DorraTix.ResourceString;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Specifications;
 using pb = DorraTix.ElectronicDocumentLibrary.Complemento.ObrasArteAntiguedades;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.Factories;
 using DorraTix.Definitions;
-using DorraTix.Configuration;
-using DorraTix.Controls;
-using DorraTix.Linq;
-using DorraTix.Task;
 
 
 

@@ -4,7 +4,6 @@ using DorraTix.Base;
 using DorraTix.Factories;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages
 {

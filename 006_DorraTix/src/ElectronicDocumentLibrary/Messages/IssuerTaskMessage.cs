@@ -1,16 +1,12 @@
-using DorraTix.Collections.Owner;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Interfaces;
-using DorraTix.Enums;
 using DorraTix.Xml.Base;
 using DorraTix.Xml.Helpers;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml;
-using DorraTix.Collections.Interface;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using DorraTix.Candidates;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Objects;
 

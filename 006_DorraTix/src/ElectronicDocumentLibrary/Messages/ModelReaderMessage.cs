@@ -2,16 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Base;
-using DorraTix.Layout;
-using DorraTix.Pages;
-using DorraTix.Roles;
-using DorraTix.Task;
-using DorraTix.Repository;
-using DorraTix.Controls;
-using DorraTix.Message;
-using DorraTix.Exceptions;
 using DorraTix.Factories;
-using DorraTix.Registry;
 using DorraTix.Definitions;
 
 

@@ -2,10 +2,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Resource;
-using DorraTix.Roles;
-using DorraTix.ElectronicDocumentLibrary.Attributes;
-using DorraTix.ElectronicDocumentLibrary.Binders;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages;
 

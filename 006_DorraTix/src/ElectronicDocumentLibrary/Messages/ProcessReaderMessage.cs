@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Resource.DataBase;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages
 {

@@ -5,8 +5,6 @@ using DorraTix.Factories;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Ine;
-using DorraTix.ElectronicDocumentLibrary.Dispatcher;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 using System.Xml;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages

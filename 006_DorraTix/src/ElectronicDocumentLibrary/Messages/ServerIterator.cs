@@ -1,13 +1,9 @@
 using DorraTix.Base;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Characters;
-using DorraTix.ElectronicDocumentLibrary.Constants;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.AuxiliarFolios;
-using DorraTix.ElectronicDocumentLibrary.Interfaces;
 using DorraTix.ElectronicDocumentLibrary.Items;
 using DorraTix.Factories;
-using DorraTix.Rules;
 using System.ComponentModel;
 using System.IO;
 

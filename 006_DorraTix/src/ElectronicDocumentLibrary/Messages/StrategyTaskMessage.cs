@@ -12,7 +12,6 @@ using DorraTix.Xml.Attributes;
 using DorraTix.Descriptors;
 using Encoding = System.Text.Encoding;
 using DorraTix.ElectronicDocumentLibrary.Complemento.PrestadorDeServicios3._3;
-using DorraTix.TimeBilling;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Complemento.PrestadorServiciosGeneracionCfdSistemaProducto;
 

@@ -6,14 +6,8 @@ using System.Net.Security;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
 using System.Web.Security;
-using DorraTix.ElectronicDocumentLibrary.XmlDoc;
-using DorraTix.ElectronicDocumentLibrary.Table;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
-using DorraTix.ElectronicDocumentLibrary.Collections;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Endpoints;
-using DorraTix.Library;
 using DorraTix.ElectronicDocumentLibrary.Mocks;
 using DorraTix.ElectronicDocumentLibrary.Consumers;
 

@@ -7,31 +7,13 @@ using System.Runtime.CompilerServices;
 using System.Web.Services;
 
 #region CFDI_v3.2
-using DorraTix.Shared.Cfd3;
-using DorraTix.Shared.Cfd3.A;
-using DorraTix.Shared.Cfd3.A.PagosNames;
-using DorraTix.Shared.Cfd3.A.EDNames;
-using DorraTix.Shared.Cfd3.A.ECNames;
-using DorraTix.Shared.Cfd3.A.ECNames2;
-using DorraTix.Shared.Cfd3.A.RECNames;
-using DorraTix.Shared.Cfd3.A.NomipaqNames;
 #endregion
 
 #region CFDI_v3.3
-using DorraTix.Shared.Cfd3.B;
-using DorraTix.Shared.Cfd3.B.PagosNames;
-using DorraTix.Shared.Cfd3.B.EDNames;
-using DorraTix.Shared.Cfd3.B.ECNames;
-using DorraTix.Shared.Cfd3.B.ECNames2;
-using DorraTix.Shared.Cfd3.B.NomipaqNames;
-using DorraTix.Shared.Cfd3.B.RECNames;
 #endregion
 
-using DorraTix.BarCodeLibrary;
 
 using DorraTix.Base;
-using DorraTix.Common;
-using DorraTix.Resource;
 
 namespace DorraTix.ElectronicDocumentLibrary.Mocks
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DorraTix.Base;
 using DorraTix.Objects;
-using DorraTix.Tools;
 using DorraTix.Messages;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Complemento;

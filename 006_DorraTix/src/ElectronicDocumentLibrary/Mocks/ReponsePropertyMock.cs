@@ -5,11 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Endpoints;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
-using DorraTix.Filters;
-using DorraTix.Library;
-using Parameter.ElectronicDocumentLibrary;
 
 namespace DorraTix.ElectronicDocumentLibrary.Mocks
 {
@@ -37,7 +32,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Mocks
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ComplementoConceptoType ConcatOrder()
 		{
-			return (null);
+			return (default);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

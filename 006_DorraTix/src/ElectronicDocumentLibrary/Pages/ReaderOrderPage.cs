@@ -2,13 +2,7 @@
 using System.ComponentModel;
 using System.Xml.XPath;
 using System.Collections.Generic;
-using DorraTix.SecurityLibrary;
-using DorraTix.ElectronicDocumentLibrary.Source;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Preferencias;
-using DorraTix.ElectronicDocumentLibrary.XPath;
-using DorraTix.ElectronicDocumentLibrary.Tasks;
-using DorraTix.ElectronicDocumentLibrary.Reader;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
 using Error = DorraTix.Base.Error;

@@ -8,7 +8,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Pages {
     using SBRDN;
 
     using DorraTix.Objects;
-    using DorraTix.Candidates;
     using DorraTix.Licensing;
 
     /// <summary>

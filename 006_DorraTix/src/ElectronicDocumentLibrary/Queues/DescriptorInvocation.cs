@@ -1,16 +1,11 @@
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Queues;
-using DorraTix.ElectronicDocumentLibrary.Response.Data;
-using DorraTix.Properties;
-using DorraTix.ProcessorQuantum;
 using DorraTix.Xml.Base;
 using DorraTix.Watchers;
 using static DorraTix.ElectronicDocumentLibrary.Constants.ElectronicDocumentControl;
 using Hyper = DorraTix.Shared.SharedSettings;
 using System;
 using System.ComponentModel;
-using DorraTix.Resource;
 namespace DorraTix.ElectronicDocumentLibrary.Queues
 {
     /// <summary>

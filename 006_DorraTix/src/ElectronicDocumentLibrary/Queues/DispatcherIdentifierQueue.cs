@@ -2,13 +2,10 @@ using System.ComponentModel;
 using DorraTix.Xml.Util;
 using DorraTix.Watchers;
 using System.Xml;
-using DorraTix.Utilities;
 using Framework = DorraTix.Resource.Framework;
-using DorraTix.Configuration;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Queues
 {

@@ -1,7 +1,6 @@
 #region DEPENDENCIES
 
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.Watchers;
 using System;
 using System.ComponentModel;

@@ -1,8 +1,5 @@
-using DorraTix.ElectronicDocumentLibrary.Sat.Catalogo;
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.Xml.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Cfdi;
-using DorraTix.ElectronicDocumentLibrary.Resource;
 using System.ComponentModel;
 using DorraTix.Watchers;
 

@@ -2,16 +2,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues;
 
 using System;
 using System.Reflection;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 using DorraTix.Messages;
-using DorraTix.Monitors;
-using DorraTix.Utilidades;
-using DorraTix.ElectronicDocumentLibrary.Clients;
-using DorraTix.ElectronicDocumentLibrary.TaxReceipts;
-using DorraTix.ElectronicDocumentLibrary.TaxReceipts.DocumentosElectronicos;
-using DorraTix.ElectronicDocumentLibrary.TaxReceipts.Generales;
-using DorraTix.ElectronicDocumentLibrary.Utilidades;
-using DorraTix.Misc.Utilities;
 
 /// <summary>
 /// Clase del hilo de la respuesta

@@ -1,22 +1,13 @@
 using System;
 using System.ComponentModel;
 using System.Xml.XPath;
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Configuration;
 using DorraTix.Shared;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.Security;
-using DorraTix.BarCodeLibrary;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Enumerado;
 using DorraTix.ElectronicDocumentLibrary.Queues;
-using DorraTix.ElectronicDocumentLibrary.Tasks;
-using DorraTix.Browser;
-using DorraTix.Resource;
-using DorraTix.Localized;
 using DorraTix.Watchers;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
-using DorraTix.Workers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Queues
 {

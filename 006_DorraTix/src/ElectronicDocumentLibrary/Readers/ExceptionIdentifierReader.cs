@@ -1,11 +1,7 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte.Enums;
-using DorraTix.ElectronicDocumentLibrary.Serialization;
-using DorraTix.Extension;
-using DorraTix.Extensions;
 using DorraTix.Objects;
-using DorraTix.Utilities;
 
 namespace DorraTix.ElectronicDocumentLibrary.Readers
 {

@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using DorraTix.Objects;
-using DorraTix.Exceptions;
 using System.Xml.XPath;
-using DorraTix.Interface;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Mocks;
-using DorraTix.ElectronicDocumentLibrary.Bridges;
 
 namespace DorraTix.ElectronicDocumentLibrary.Readers
 {

@@ -2,8 +2,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Readers
 {
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
-    using DorraTix.Collection;
-    using DorraTix.Common;
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Filters;
     using DorraTix.Objects;

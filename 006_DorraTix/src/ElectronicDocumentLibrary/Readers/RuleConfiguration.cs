@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using DorraTix.Pools;
 using DorraTix.Factories;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Items;

@@ -1,13 +1,7 @@
 using DorraTix.Definitions;
 using DorraTix.Base;
-using DorraTix.ElectronicDocumentLibrary.Actions;
-using DorraTix.ElectronicDocumentLibrary.Containers;
 using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.Factories;
-using DorraTix.Methods;
-using DorraTix.Plugins;
-using DorraTix.Strategies;
 using System.ComponentModel;
 
 namespace DorraTix.ElectronicDocumentLibrary.Readers
