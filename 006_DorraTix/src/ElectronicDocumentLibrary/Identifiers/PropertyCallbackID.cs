@@ -10,6 +10,7 @@ using System.Management;
 using DorraTix.Base;
 using DorraTix.Shared;
 using DorraTix.Resolver;
+using DorraTix.Wrappers;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
 

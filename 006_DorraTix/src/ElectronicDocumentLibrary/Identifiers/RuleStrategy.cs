@@ -6,6 +6,7 @@ using DorraTix.ElectronicDocumentLibrary.Contabilidad.Poliza;
 using DorraTix.Shared;
 using System.ComponentModel;
 using System.IO;
+using DorraTix.Wrappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Identifiers
 {

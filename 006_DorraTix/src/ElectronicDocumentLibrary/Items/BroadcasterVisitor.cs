@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Poliza;
 using DorraTix.Factories;
+using DorraTix.Properties;
 
 namespace DorraTix.ElectronicDocumentLibrary.Items
 {

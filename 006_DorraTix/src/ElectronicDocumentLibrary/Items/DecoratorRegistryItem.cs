@@ -1,4 +1,6 @@
 using DorraTix.Definitions;
+using DorraTix.ElectronicDocumentLibrary.Containers;
+using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.Expressions;
 using DorraTix.Factories;

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using DorraTix.ElectronicDocumentLibrary.Specifications;
 
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;

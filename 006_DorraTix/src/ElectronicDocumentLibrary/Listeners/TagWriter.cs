@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using DorraTix.Candidates;
 using DorraTix.Objects;
 
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 
 using DorraTix.Definitions;
 using DorraTix.Factories;
+using DorraTix.Strategies;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages
 {

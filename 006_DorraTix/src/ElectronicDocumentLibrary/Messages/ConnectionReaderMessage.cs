@@ -7,6 +7,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
   using DorraTix.ElectronicDocumentLibrary.Base;
   using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PlataformasTecnologicas;
   using DorraTix.Factories;
+  using DorraTix.Producers;
 
   /// <summary>
   /// LicenseManager.Validate obtains ClassMapperFactory from this attribute.

@@ -4,6 +4,7 @@ using DorraTix.Base;
 using DorraTix.Factories;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Document;
+using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages
 {

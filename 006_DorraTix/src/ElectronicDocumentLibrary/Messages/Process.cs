@@ -3,6 +3,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
+using DorraTix.Candidates;
 
 #endregion
 

@@ -5,6 +5,7 @@ using DorraTix.Factories;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Ine;
+using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 using System.Xml;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages

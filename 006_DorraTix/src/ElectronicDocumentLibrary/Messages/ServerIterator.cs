@@ -4,6 +4,7 @@ using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.AuxiliarFolios;
 using DorraTix.ElectronicDocumentLibrary.Items;
 using DorraTix.Factories;
+using DorraTix.Rules;
 using System.ComponentModel;
 using System.IO;
 

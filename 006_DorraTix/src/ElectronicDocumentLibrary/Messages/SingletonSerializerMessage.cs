@@ -8,8 +8,11 @@ using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.States;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.Common;
 using DorraTix.ElectronicDocumentLibrary.Connections;
+using DorraTix.ElectronicDocumentLibrary.Collections;
 using DorraTix.ElectronicDocumentLibrary.Messages;
+using DorraTix.Rules;
 using DorraTix.Descriptors;
 using System.Runtime.CompilerServices;
 

@@ -3,6 +3,7 @@ using System.Xml.XPath;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.SectorFinanciero;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Serialization;
 
 using System.ComponentModel; // It's for LicenseProviderAttribute
 using DorraTix.Objects; // It's for InterpreterIssuerObject

@@ -1,10 +1,12 @@
 using System.ComponentModel;
 using System.IO;
 using System.Runtime.CompilerServices;
+using DorraTix.Filter;
 using DorraTix.Objects;
 
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;
+using DorraTix.ElectronicDocumentLibrary.Writers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Pages
 {

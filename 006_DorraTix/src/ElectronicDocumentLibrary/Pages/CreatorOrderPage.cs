@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary.Complemento.LeyendasFiscales;
 
 namespace DorraTix.ElectronicDocumentLibrary.Pages

@@ -6,6 +6,7 @@ using System.Web;
 using System.Web.Configuration;
 using System.Web.Script.Serialization;
 using System.Web.Security;
+using DorraTix.ElectronicDocumentLibrary.Containers;
 using DorraTix.ElectronicDocumentLibrary.Document;
 
 namespace DorraTix.ElectronicDocumentLibrary.Pages

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Xml.XPath;
 using System.Collections.Generic;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
 using Error = DorraTix.Base.Error;

@@ -8,6 +8,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Pages {
     using SBRDN;
 
     using DorraTix.Objects;
+    using DorraTix.Candidates;
     using DorraTix.Licensing;
 
     /// <summary>

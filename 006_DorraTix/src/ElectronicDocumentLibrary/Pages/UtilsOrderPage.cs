@@ -1,4 +1,5 @@
 using System.ComponentModel; // It's for LicenseProviderAttribute
+using DorraTix.Properties;
 using DorraTix.Objects; // It's for InterpreterIssuerObject
 using System.Runtime.CompilerServices;  // It's for MethodImpl(MethodImplOptions.NoInlining)
 

@@ -1,5 +1,7 @@
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Queues;
+using DorraTix.Properties;
 using DorraTix.Xml.Base;
 using DorraTix.Watchers;
 using static DorraTix.ElectronicDocumentLibrary.Constants.ElectronicDocumentControl;

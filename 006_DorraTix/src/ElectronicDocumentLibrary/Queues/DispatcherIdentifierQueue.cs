@@ -6,6 +6,7 @@ using Framework = DorraTix.Resource.Framework;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago;
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Queues
 {

@@ -1,6 +1,7 @@
 using System.Xml;
 using DorraTix.Shared;
 using DorraTix.ElectronicDocumentLibrary.States;
+using DorraTix.Items;
 using System.ComponentModel;
 
 namespace DorraTix.ElectronicDocumentLibrary.Queues

@@ -1,6 +1,7 @@
 #region DEPENDENCIES
 
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.Watchers;
 using System;
 using System.ComponentModel;

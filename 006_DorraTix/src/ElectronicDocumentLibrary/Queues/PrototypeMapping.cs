@@ -1,3 +1,4 @@
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.Xml.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Cfdi;
 using System.ComponentModel;

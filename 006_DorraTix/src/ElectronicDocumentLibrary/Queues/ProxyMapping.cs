@@ -4,6 +4,8 @@ using DorraTix.ElectronicDocumentLibrary.Cfdi;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;
+using DorraTix.ElectronicDocumentLibrary.Tasks;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.ComponentModel;
 using DorraTix.Watchers;
 using DorraTix.Shared;

@@ -3,6 +3,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
     using DorraTix.Base;
     using DorraTix.ElectronicDocumentLibrary.Complemento;
     using DorraTix.ElectronicDocumentLibrary.Filters;
+    using DorraTix.ElectronicDocumentLibrary.Wrappers;
     using DorraTix.Watchers;
     using System.ComponentModel;
     using System.Xml.Serialization;

@@ -1,13 +1,16 @@
 using System;
 using System.ComponentModel;
 using System.Xml.XPath;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Shared;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Enumerado;
 using DorraTix.ElectronicDocumentLibrary.Queues;
+using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.Watchers;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
+using DorraTix.Workers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Queues
 {

@@ -2,10 +2,14 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 using DorraTix.Definitions;
+using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.Expressions;
 using DorraTix.Factories;
+using DorraTix.Pages;
 using DorraTix.Resolver;
+using DorraTix.Rules;
+using DorraTix.Strategies;
 
 namespace DorraTix.ElectronicDocumentLibrary.Readers
 {

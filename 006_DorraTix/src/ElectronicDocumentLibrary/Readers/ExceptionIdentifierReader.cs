@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte.Enums;
+using DorraTix.ElectronicDocumentLibrary.Serialization;
 using DorraTix.Objects;
 
 namespace DorraTix.ElectronicDocumentLibrary.Readers

@@ -2,6 +2,7 @@ using DorraTix.Definitions;
 using DorraTix.Shared;
 using DorraTix.Factories;
 using System.ComponentModel;
+using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 using DorraTix.ElectronicDocumentLibrary.Document.Contract;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using System.ServiceModel;

@@ -4,7 +4,9 @@ using System.Xml;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Gastos;
+using DorraTix.ElectronicDocumentLibrary.Containers;
 using DorraTix.Factories;
+using DorraTix.Listeners;
 
 namespace DorraTix.ElectronicDocumentLibrary.Readers;
 

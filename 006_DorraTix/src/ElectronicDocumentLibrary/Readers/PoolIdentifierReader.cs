@@ -2,6 +2,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Readers
 {
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
+    using DorraTix.Common;
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Filters;
     using DorraTix.Objects;

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using DorraTix.Pools;
 using DorraTix.Factories;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Items;
