@@ -3,7 +3,10 @@ using System.ComponentModel;
 using System.Xml.XPath;
 using System.Collections.Generic;
 using System.ServiceModel;
+using DorraTix.SecurityLibrary;
+using DorraTix.Facturacion.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.XPath;
 using Result = DorraTix.Base.Result;
 
 

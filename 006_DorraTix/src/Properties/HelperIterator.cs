@@ -1,7 +1,9 @@
 using DorraTix.Base;
 using DorraTix.Definitions;
+using DorraTix.ElectronicDocumentLibrary.Characters;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.AuxiliarFolios;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
+using DorraTix.ElectronicDocumentLibrary.Interfaces;
 using DorraTix.Factories;
 using System.ComponentModel;
 

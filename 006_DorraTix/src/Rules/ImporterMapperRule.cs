@@ -3,8 +3,10 @@ using System.Runtime.CompilerServices;
 
 using DorraTix.Base;
 using DorraTix.Definitions;
+using DorraTix.Exceptions;
 using DorraTix.Expressions;
 using DorraTix.Factories;
+using DorraTix.Resource.Exceptions;
 
 namespace DorraTix.Rules
 {

@@ -5,6 +5,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Document;
+using DorraTix.ElectronicDocumentLibrary.Endpoints;
+using DorraTix.ElectronicDocumentLibrary.Helpers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Consumers
 {

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using System.Management;
 using System.Security.Cryptography;
+using DorraTix.BarCodeLibrary;
 
 namespace DorraTix.ElectronicDocumentLibrary.Wrappers
 {
