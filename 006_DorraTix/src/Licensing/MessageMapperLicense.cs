@@ -27,7 +27,7 @@ namespace DorraTix.Licensing
 	//| Clase que provee logica de los mensajes de licenciamiento.
 	//| </summary>
 	[System.ComponentModel.LicenseProvider(typeof(DorraTix.Objects.InterpreterIssuerObject))]
-	internal sealed class MessageMapperLicense : Base.LoadBase
+	internal sealed class MessageMapperLicense : ElectronicDocumentLibrary.Base.LoadBase
 	{
 		#region " Campos "
 		/// <summary>

@@ -10,6 +10,14 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento
     internal abstract class Base
     {
         /// <summary>
+        /// Nombre del método que llama.
+        /// </summary>
+        protected string ObtainMethodName()
+        {
+            return new System.Diagnostics.StackFrame(1).GetMethod().Name;
+        }
+
+        /// <summary>
         /// Define la versión que utilizará del complemento.
         /// </summary>
         protected virtual bool TestVersion(int version)
