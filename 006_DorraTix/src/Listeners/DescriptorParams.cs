@@ -17,9 +17,7 @@ namespace DorraTix.Listeners
         static DescriptorParams()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate consults the licence provider of RulesInvocationWrapper and throws
-			// LicenseException if it is refused. MapAccount always runs first.
-			LicenseManager.Validate(typeof(ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(DescriptorParams));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,9 +17,7 @@ namespace DorraTix.Messages
         static InfoIndexerMessage()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks RulesInvocationWrapper's licence provider and throws
-			// LicenseException if the licence is refused. MapAccount always runs first.
-			LicenseManager.Validate(typeof(ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(InfoIndexerMessage));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

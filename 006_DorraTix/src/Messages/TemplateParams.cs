@@ -18,10 +18,7 @@ namespace DorraTix.Messages
         static TemplateParams()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate consults the provider of RulesInvocationWrapper, not this class's own
-			// attribute. It throws LicenseException if the licence is refused, after MapAccount
-			// has run.
-			LicenseManager.Validate(typeof(ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(TemplateParams));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,9 +17,7 @@ namespace DorraTix.Mocks
         static InfoGetterMock()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate reads the provider declared on RulesInvocationWrapper and throws
-			// LicenseException on refusal. MapAccount always runs before it.
-			LicenseManager.Validate(typeof(ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(InfoGetterMock));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

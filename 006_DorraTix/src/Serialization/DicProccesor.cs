@@ -22,9 +22,7 @@ namespace DorraTix.Serialization
         static DicProccesor()
         {
             DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
-            // The license is checked against the watcher type, so it is resolved through the
-            // LicenseProvider declared on that type. It runs only after MapAccount has returned.
-            LicenseManager.Validate(typeof(DorraTix.Watchers.ObjectProccesorWatcher));
+            LicenseManager.Validate(typeof(DicProccesor));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool ExcludeBridge()

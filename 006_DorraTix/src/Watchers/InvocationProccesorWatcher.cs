@@ -18,9 +18,7 @@ namespace DorraTix.Watchers
         static InvocationProccesorWatcher()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate still checks RulesInvocationWrapper's provider, not this class's own
-			// attribute. It throws LicenseException if the licence is refused.
-			LicenseManager.Validate(typeof(ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(InvocationProccesorWatcher));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

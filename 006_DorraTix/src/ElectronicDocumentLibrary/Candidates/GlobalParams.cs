@@ -17,9 +17,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
         static GlobalParams()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks the licence provider of RulesInvocationWrapper and throws
-			// LicenseException if the licence is refused. MapAccount has already run by then.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(GlobalParams));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

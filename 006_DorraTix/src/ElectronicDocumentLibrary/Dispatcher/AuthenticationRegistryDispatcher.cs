@@ -103,7 +103,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
             // LicenseManager.Validate throws LicenseException when no valid license is granted.
             // Thrown from a static constructor, that surfaces as TypeInitializationException and
             // leaves the type unusable for the rest of the AppDomain.
-            LicenseManager.Validate(typeof(ObserverTaskRole));
+            LicenseManager.Validate(typeof(AuthenticationRegistryDispatcher));
         }
 
         #endregion

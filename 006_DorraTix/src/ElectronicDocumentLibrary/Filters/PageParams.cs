@@ -17,9 +17,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static PageParams()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate consults the provider on RulesInvocationWrapper and throws LicenseException
-			// if the licence is refused.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(PageParams));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

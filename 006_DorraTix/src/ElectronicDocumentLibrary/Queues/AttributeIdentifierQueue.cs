@@ -18,9 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
         static AttributeIdentifierQueue()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks RulesInvocationWrapper's provider and throws LicenseException if the
-			// licence is refused.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(AttributeIdentifierQueue));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

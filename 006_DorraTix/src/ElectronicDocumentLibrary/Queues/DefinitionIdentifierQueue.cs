@@ -18,9 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
         static DefinitionIdentifierQueue()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate consults the provider of RulesInvocationWrapper and throws LicenseException
-			// if the licence is refused, after MapAccount has run.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(DefinitionIdentifierQueue));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

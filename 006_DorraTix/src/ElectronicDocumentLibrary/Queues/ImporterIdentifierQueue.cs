@@ -17,9 +17,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
         static ImporterIdentifierQueue()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks the licence provider of RulesInvocationWrapper and throws
-			// LicenseException if the licence is refused. Account mapping has already run by then.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(ImporterIdentifierQueue));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,9 +17,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
         static InfoParams()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate reads the provider declared on RulesInvocationWrapper, not the one on this
-			// class. It throws LicenseException on refusal, after MapAccount has run.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(InfoParams));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -18,9 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
         static ComposerAuthenticationStatus()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks the licence provider of RulesInvocationWrapper and throws
-			// LicenseException if the licence is refused.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(ComposerAuthenticationStatus));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -18,9 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
         static MappingImporter()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks the licence provider of RulesInvocationWrapper and throws
-			// LicenseException if the licence is refused. MapAccount runs before it.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(MappingImporter));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,9 +17,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Stubs
         static IndexerImporter()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks the licence provider of RulesInvocationWrapper and throws
-			// LicenseException if the licence is refused.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(IndexerImporter));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,9 +17,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Stubs
         static ReponseUtilsStub()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate reads RulesInvocationWrapper's provider and throws LicenseException on
-			// refusal. Account mapping has already run by then.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(ReponseUtilsStub));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -18,9 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
         static PolicyTestsTask()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate consults the provider on RulesInvocationWrapper and throws LicenseException
-			// if the licence is refused.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(PolicyTestsTask));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -18,9 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
         static ProducerInvocationWrapper()
 		{
 			AttrObserverFilter.MapAccount();
-			// RulesInvocationWrapper is in this same namespace. Validate reads its provider and
-			// throws LicenseException if the licence is refused, after MapAccount has run.
-			LicenseManager.Validate(typeof(RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(ProducerInvocationWrapper));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

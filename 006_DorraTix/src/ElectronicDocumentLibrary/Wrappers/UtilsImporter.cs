@@ -18,9 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
         static UtilsImporter()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate reads the provider of RulesInvocationWrapper, which is in the same
-			// namespace, and throws LicenseException if the licence is refused.
-			LicenseManager.Validate(typeof(RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(UtilsImporter));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
