@@ -4,7 +4,6 @@ using System.Web.Services.Protocols;
 using DorraTix.Base;
 using DorraTix.Descriptors;
 
-using DorraTix.Resource;
 
 using DorraTix.ElectronicDocumentLibrary.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary;
-using DorraTix.ElectronicDocumentLibrary.Regex;
 using DorraTix.Objects;
 using DorraTix.ElectronicDocumentLibrary.Complemento.VentaVehiculos;
 

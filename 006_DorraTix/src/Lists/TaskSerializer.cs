@@ -3,9 +3,6 @@ using System.Xml.XPath;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ValesDespensa;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Port;
-using DorraTix.Shared.Errors;
-using DorraTix.Resource;
 using DorraTix.Descriptors;
 
 namespace DorraTix.Lists

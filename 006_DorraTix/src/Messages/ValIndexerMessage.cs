@@ -1,15 +1,8 @@
-using DorraTix.Activation;
 using DorraTix.Base;
-using DorraTix.ElectronicDocumentLibrary.Configuration;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Factories;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Messages.Interfaces;
-using DorraTix.ElectronicDocumentLibrary.Models;
-using DorraTix.ElectronicDocumentLibrary.Qualifiers;
 using DorraTix.ElectronicDocumentLibrary.Queues;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
-using DorraTix.ElectronicSignatureLibrary;
 using DorraTix.Shared;
 using System;
 using System.ComponentModel;
@@ -17,10 +10,6 @@ using System.Runtime.CompilerServices;
 using System.Xml;
 using DorraTix.Watchers;
 using System.Windows.Forms;
-using DorraTix.Resource;
-using DorraTix.BarCodeLibrary.Printing.Manager;
-using DorraTix.BarCodeLibrary.Manager;
-using DorraTix.BarCodeLibrary.Printing.Queues;
 using System.Management;
 
 namespace DorraTix.Messages

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DorraTix.Definitions;
 using DorraTix.Factories;
 using DorraTix.Resolver;
-using DorraTix.Resource.SAT;
 
 namespace DorraTix.Pages
 {

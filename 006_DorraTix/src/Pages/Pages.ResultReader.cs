@@ -5,7 +5,6 @@ using DorraTix.Base;
 namespace DorraTix.Pages {
 	using Items = ElectronicDocumentLibrary.Items;
 	using Base = ElectronicDocumentLibrary.Base;
-	using Properties = ElectronicDocumentLibrary.Properties;
 	
 	#region Principal
 	/// <summary>

@@ -6,7 +6,6 @@ using DorraTix.Base;
 
 namespace DorraTix.Pages {
 	using Items = ElectronicDocumentLibrary.Items;
-	using Properties = ElectronicDocumentLibrary.Properties;
 	using Base = ElectronicDocumentLibrary.Base;
 
 	/// <summary>

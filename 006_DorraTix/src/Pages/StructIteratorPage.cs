@@ -4,26 +4,18 @@ using System.Runtime.CompilerServices;
 using System.Web;
 
 using DorraTix.Base;
-using DorraTix.Contexts;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Poliza;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.SelloDigital;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.ElectronicDocumentLibrary.Readers;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
-using DorraTix.ElectronicDocumentLibrary.Validators;
-using DorraTix.Exceptions;
-using DorraTix.Extensions;
 using DorraTix.Factories;
-using DorraTix.Loader;
 using DorraTix.Pages;
 using DorraTix.Pools;
 using DorraTix.Properties;
-using DorraTix.Resource.Facturacion;
-using DorraTix.Resource.SAT._3._3.Catalogos;
 using DorraTix.Shared;
 using DorraTix.Strategies;
 

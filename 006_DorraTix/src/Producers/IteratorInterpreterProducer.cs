@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using DorraTix.ElectronicDocumentLibrary.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 
-using DorraTix.ElectronicDocumentLibrary.Helpers;
-using DorraTix.ElectronicDocumentLibrary.Providers;
 
 using DorraTix.Base;
 using DorraTix.Factories;

@@ -1,14 +1,7 @@
 using System.ComponentModel;
-using DorraTix.Data.DataBases;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
-using DorraTix.Enumerators;
-using DorraTix.Interfaces.Xml;
-using DorraTix.Filters;
 using DorraTix.Xml.Base;
-using DorraTix.Xml.Properties;
-using DorraTix.Xml.Structure;
-using DorraTix.Security.Cryptography;
 using System.Xml;
 using System.Resources;
 using DorraTix.Collections;

@@ -3,26 +3,10 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Data.Common;
 using System.Security.Cryptography;
-using Logger;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Serializacion.Version33;
-using DorraTix.ElectronicDocumentLibrary.Serializacion.Version40;
-using DorraTix.ElectronicDocumentLibrary.Serializacion.Version37;
-using DorraTix.ElectronicDocumentLibrary.Serializacion.Version34;
-using DorraTix.ElectronicDocumentLibrary.Serializacion.Version50;
-using DorraTix.ElectronicDocumentLibrary.XPath;
-using DorraTix.Util;
 using DorraTix.Factories;
-using Error = DorraTix.Base.Error;
-using Result = DorraTix.Base.Result;
-using Operator = DorraTix.Base.Operator;
-using Field = DorraTix.Base.Field;
 using DorraTix.Base;
-using ListError = DorraTix.Base.ListError;
-using Name = DorraTix.Base.DalFields.Name;
-using DorraTix.Resource;
 using DorraTix.Shared;
-using DorraTix.Resource.Message;
 
 
 namespace DorraTix.Properties

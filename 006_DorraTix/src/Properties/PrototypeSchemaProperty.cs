@@ -1,11 +1,8 @@
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Light;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.Xml.XPath;
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Queues;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40.Complementos.Pagos10;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;
 using DorraTix.Watchers;
 

@@ -3,7 +3,6 @@ namespace DorraTix.Properties;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary;
-using DorraTix.ElectronicDocumentLibrary.Regex;
 using DorraTix.Objects;
 
 [LicenseProvider(typeof(InterpreterIssuerObject))]

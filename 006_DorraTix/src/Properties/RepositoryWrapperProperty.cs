@@ -3,7 +3,6 @@ using System.Security.Policy;
 using System.Xml;
 using System.Security.Principal;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Serializators;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Gastos;
 namespace DorraTix.Properties

@@ -8,9 +8,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-using DorraTix.ElectronicDocumentLibrary.Definitions;
-using DorraTix.Attributes;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 
 using DorraTix.Factories;
 using DorraTix.Definitions;

@@ -1,16 +1,12 @@
 using System.ComponentModel;
 using DorraTix.Base;
 using DorraTix.Objects;
-using DorraTix.Tools;
 using DorraTix.Mocks;
 using DorraTix.Messages;
-using DorraTix.Persistences;
 using System.Security.Cryptography;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.ParametersCombinations;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 using DorraTix.ElectronicDocumentLibrary.Bridges;
 
 namespace DorraTix.Properties

@@ -7,17 +7,11 @@ using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ValesDespensa;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.ProductMethodSerializer;
-using DorraTix.ElectronicDocumentLibrary.Extension.Base;
 
 using DorraTix.Shared;
-using DorraTix.Shared.Identifiers;
-using DorraTix.Shared.Methods;
 
-using DorraTix.Resource;
 using DorraTix.Descriptors;
 
-using DorraTix.Rules.Authentication;
 using DorraTix.Lists;
 
 

@@ -1,6 +1,5 @@
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Logging;
 using DorraTix.Shared;
 
 using SBPublicKeyCrypto;

@@ -7,7 +7,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Bridges
     using System.Xml.XPath;
     using DorraTix;
     using DorraTix.Base;
-    using DorraTix.Collection;
     using DorraTix.ElectronicDocumentLibrary.Complemento;
     using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
     using DorraTix.ElectronicDocumentLibrary.Messages;

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Xml;
 
 using DescriptorException = DorraTix.ElectronicDocumentLibrary.Exceptions.WatcherDescriptorException;
-using CallbackIdentifiers = DorraTix.ElectronicDocumentLibrary.Identifiers.ValCallbackID;
 
 namespace DorraTix.ElectronicDocumentLibrary.Classes
 {

@@ -2,8 +2,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 {
     using Base;
     using DorraTix.Expressions;
-    using Certificate;
-    using ElectronicDocumentLibrary.Services;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Xml;

@@ -8,7 +8,6 @@ using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.Shared.Identifiers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {

@@ -1,8 +1,6 @@
 using System.ComponentModel;
-using DorraTix.Xml.Util;
 using DorraTix.Watchers;
 using System.Xml;
-using Framework = DorraTix.Resource.Framework;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago;
 using DorraTix.ElectronicDocumentLibrary.Filters;

@@ -8,8 +8,6 @@ using System.Runtime.Serialization.Json;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Collections;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Endpoints;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 
 namespace DorraTix.ElectronicDocumentLibrary.Tasks

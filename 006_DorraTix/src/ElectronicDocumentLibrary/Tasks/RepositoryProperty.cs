@@ -2,36 +2,14 @@
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
-using DorraTix.SecurityLibrary;
-using DorraTix.ElectronicDocumentLibrary.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Preferencias;
 using DorraTix.ElectronicDocumentLibrary.Writers;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.Comun;
-using DorraTix.ElectronicDocumentLibrary.Complemento.VentaVehiculosNuevos;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
-using DorraTix.ElectronicDocumentLibrary.Complemento.ConsumoCombustible;
-using DorraTix.ElectronicDocumentLibrary.Complemento.VerificacionVehicular;
-using DorraTix.ElectronicDocumentLibrary.ComplementoIedu;
 using DorraTix.ElectronicDocumentLibrary.Complemento.VehiculoUsado;
 using Timer = System.Timers.Timer;
 using DorraTix.Base;
-using ListError = DorraTix.Base.ListError;
 using DorraTix.Shared;
-using Name = DorraTix.Base.DalFields.Name;
-using DorraTix.Util;
-using DorraTix.Exceptions.ElectronicDocumentLibrary;
-using DorraTix.Exceptions.EntryFieldsValidator;
-using Error = DorraTix.Base.Error;
-using Result = DorraTix.Base.Result;
-using Operator = DorraTix.Base.Operator;
-using Table = DorraTix.Base.Table;
-using OrderByField = DorraTix.Base.OrderByField;
-using ResultDataSet = DorraTix.Base.ResultDataSet;
-using DataSetHelper = DorraTix.Base.DataSetHelper;
-using AbstractConnection = DorraTix.Base.AbstractConnection;
-using AbstractTransaction = DorraTix.Base.AbstractTransaction;
 
 
 namespace DorraTix.ElectronicDocumentLibrary.Tasks
