@@ -2,26 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Printing;
 using DorraTix.Base;
-using DorraTix.Tools;
-using DorraTix.Mocks;
 using DorraTix.Objects;
-using DorraTix.Interface;
 using DorraTix.Messages;
-using DorraTix.Structs;
-using DorraTix.Resource;
-using DorraTix.Constantes;
-using DorraTix.Formatters;
-using DorraTix.Persistences;
-using DorraTix.ElectronicDocumentLibrary.Mocks;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Listeners;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.Visitors;
-using DorraTix.ElectronicDocumentLibrary.Readers;
-using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.Complemento.VentaVehiculo;
-using DorraTix.ElectronicDocumentLibrary.Complemento.VentaVehiculo.Venta;
-using DorraTix.BarCodeLibrary;
 using DorraTix.ElectronicDocumentLibrary.Bridges;
 
 namespace DorraTix.ElectronicDocumentLibrary.Bridges

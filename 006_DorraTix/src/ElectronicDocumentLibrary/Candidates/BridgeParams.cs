@@ -18,9 +18,9 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
         static BridgeParams()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate consults the provider on RulesInvocationWrapper and throws LicenseException
-			// on refusal. Account mapping on the line above has already run by then.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			// Validate consults the provider on this class and throws LicenseException on refusal.
+			// Account mapping on the line above has already run by then.
+			LicenseManager.Validate(typeof(BridgeParams));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

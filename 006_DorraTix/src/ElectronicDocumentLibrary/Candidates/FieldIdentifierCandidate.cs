@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml;
 using System.Xml.Schema;
 using DorraTix.Watchers;
-using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 namespace DorraTix.ElectronicDocumentLibrary.Candidates

@@ -3,22 +3,14 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
     using System.Xml;
     using DorraTix.Base;
     using DorraTix.Shared;
-    using DorraTix.Resource;
-    using DorraTix.Base.Ast;
-    using DorraTix.Base.Net;
     using System.ComponentModel;
-    using DorraTix.Xml.Shared;
     using DorraTix.Xml.Base;
     using System.Web.Services;
-    using DorraTix.BarCodeLibrary;
     using System.Drawing.Imaging;
     using DorraTix.Watchers;
     using System.Runtime.CompilerServices;
     using System.Web.Services.Protocols;
     using DorraTix.ElectronicDocumentLibrary.Complemento;
-    using DorraTix.ElectronicDocumentLibrary.Addendas.Dominio;
-    using DorraTix.ElectronicDocumentLibrary.ExodoPackages;
-    using DorraTix.ElectronicDocumentLibrary.BalanzaDeComprobacion;
     using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
     using ObjProvider = DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario.Data;
 

@@ -17,9 +17,9 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
         static GlobalParams()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks the licence provider of RulesInvocationWrapper and throws
+			// Validate checks the licence provider of this class and throws
 			// LicenseException if the licence is refused. MapAccount has already run by then.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(GlobalParams));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -3,7 +3,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
     using DorraTix.Base;
     using DorraTix.ElectronicDocumentLibrary.Complemento;
     using DorraTix.ElectronicDocumentLibrary.Filters;
-    using DorraTix.ElectronicDocumentLibrary.Wrappers;
     using DorraTix.Serialization;
     using DorraTix.Watchers;
     using System.ComponentModel;

@@ -2,15 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Xml.XPath;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Configuration;
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.Xml.Xsl;
 using System.Xml.Schema;
-using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.Shared;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.Complemento.Enumerado;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
 using DorraTix.Watchers;
 

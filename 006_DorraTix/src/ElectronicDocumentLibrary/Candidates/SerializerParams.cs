@@ -4,7 +4,6 @@ using DorraTix.Watchers;
 using System.Runtime.CompilerServices;
 using SBPKCS11Common;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Candidates
 {

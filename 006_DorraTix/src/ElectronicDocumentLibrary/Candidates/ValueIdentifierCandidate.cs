@@ -17,10 +17,9 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
         static ValueIdentifierCandidate()
 		{
 			AttrObserverFilter.MapAccount();
-			// Account mapping runs before this check. Validate reads the licence provider of
-			// RulesInvocationWrapper, not this class, and throws LicenseException when the licence
-			// is refused.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			// Account mapping runs before this check. Validate reads the licence provider of this
+			// class and throws LicenseException when the licence is refused.
+			LicenseManager.Validate(typeof(ValueIdentifierCandidate));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -3,8 +3,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
     using System;
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Complemento.Ine;
-    using DorraTix.Resolver;
-    using DorraTix.ElectronicDocumentLibrary.Reflection;
     using Complement = Complemento.CSDLCOM;
 
     [System.ComponentModel.LicenseProviderAttribute(typeof(DorraTix.Descriptors.ListAttrDescriptor))]

@@ -3,7 +3,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
     using System.Collections.Generic;
     using DorraTix.Base;
     using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible;
-    using DorraTix.ElectronicDocumentLibrary.Complemento.CuentasPorCobrar;
 
     [System.ComponentModel.LicenseProviderAttribute(typeof(DorraTix.Descriptors.ListAttrDescriptor))]
     internal class StubIssuerClass

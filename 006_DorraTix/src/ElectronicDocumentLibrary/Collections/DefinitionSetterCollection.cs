@@ -1,5 +1,4 @@
 using System;
-using DorraTix.ElectronicDocumentLibrary.Descriptors.BaseObject;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using System.Collections.Concurrent;
 using System.ComponentModel;
@@ -7,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Descriptors;
 
 namespace DorraTix.ElectronicDocumentLibrary.Collections
 {

@@ -1,14 +1,7 @@
 using System.Net.Mime;
 using System.Security.Cryptography;
-using DorraTix.Db;
-using DorraTix.Enums;
-using DorraTix.Licenses;
 using DorraTix.Models;
-using DorraTix.Extensions;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Level;
-using DorraTix.ElectronicDocumentLibrary.SAT;
-using DorraTix.ElectronicDocumentLibrary.Enums;
 using DorraTix.Descriptors;
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;

@@ -3,7 +3,6 @@ using DorraTix.ElectronicDocumentLibrary.Consumers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Filter;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Models;
 using DorraTix.Serialization;
 using DorraTix.Shared;

@@ -1,13 +1,7 @@
-using DorraTix.Collections.Owner;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Complemento.LeyendasFiscales;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Interfaces;
-using DorraTix.Enums;
-using DorraTix.Interfaces;
 using DorraTix.Xml.Base;
-using DorraTix.Xml.Helpers;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml;

@@ -10,12 +10,10 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
 	using Importer = Complemento.RecepcionPago;
 	using Base;
 	using Complemento;
-	using Bridges;
 	using DorraTix.Base;
 	using DorraTix.Filter;
 
 	using DorraTix.ElectronicDocumentLibrary.Messages;
-	using DorraTix.ElectronicDocumentLibrary.Readers;
 	using DorraTix.Factories;
 	using DorraTix.Licensing;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Models;
 
 namespace DorraTix.ElectronicDocumentLibrary.Consumers

@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Endpoints;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Consumers
 {

@@ -1,9 +1,6 @@
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Characters;
-using DorraTix.ElectronicDocumentLibrary.Constants;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.AuxiliarFolios;
-using DorraTix.ElectronicDocumentLibrary.Interfaces;
 using DorraTix.Factories;
 using System;
 using System.ComponentModel;

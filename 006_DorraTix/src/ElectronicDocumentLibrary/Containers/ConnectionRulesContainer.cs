@@ -2,8 +2,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Containers;
 
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.VentaVehiculos;
-using DorraTix.ElectronicDocumentLibrary.Interfaces;
-using DorraTix.ElectronicDocumentLibrary.Structs;
 using DorraTix.Objects;
 using System;
 using System.ComponentModel;

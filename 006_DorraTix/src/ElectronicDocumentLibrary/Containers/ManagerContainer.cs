@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Mappers;
-using DorraTix.Resource;
-using DorraTix.ElectronicDocumentLibrary.Attributes;
 
 namespace DorraTix.ElectronicDocumentLibrary.Containers;
 

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using DorraTix.Definitions;
 using DorraTix.Factories;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Nomina;
-using DorraTix.ElectronicDocumentLibrary.Messages;
 
 namespace DorraTix.ElectronicDocumentLibrary.Containers
 {

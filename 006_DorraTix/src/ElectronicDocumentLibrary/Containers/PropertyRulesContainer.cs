@@ -5,11 +5,7 @@ using System.Web;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Collections;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Endpoints;
-using DorraTix.ElectronicDocumentLibrary.XmlDoc;
-using DorraTix.Library;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 
 namespace DorraTix.ElectronicDocumentLibrary.Containers

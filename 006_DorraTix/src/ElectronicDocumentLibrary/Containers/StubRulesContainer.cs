@@ -7,15 +7,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Endpoints;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
-using DorraTix.ElectronicDocumentLibrary.Table;
-using DorraTix.ElectronicDocumentLibrary.XmlDoc;
 using DorraTix.ElectronicDocumentLibrary.Mocks;
-using DorraTix.Filters;
-using DorraTix.Library;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using Parameter.ElectronicDocumentLibrary;
 
 namespace DorraTix.ElectronicDocumentLibrary.Containers
 {

@@ -7,7 +7,6 @@ using DorraTix.Factories;
 using DorraTix.Definitions;
 using SBSymmetricCrypto;
 using SBUtils;
-using DorraTix.Roles;
 
 namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 {

@@ -2,7 +2,6 @@ using DorraTix.ElectronicDocumentLibrary.Base;
 using System.Collections.Generic; 
 using System.Runtime.CompilerServices;
 using DorraTix.Definitions; 
-using DorraTix.Roles; 
 
 namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 {

@@ -5,7 +5,6 @@ using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.Definitions;
 using DorraTix.Base;
 using DorraTix.Factories;
-using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Ine;
 

@@ -6,9 +6,7 @@ using SBCryptoProv;
 using SBRDN;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Roles;
 using DorraTix.Rules;
-using DorraTix.ElectronicDocumentLibrary.Specifications;
 
 namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 {
@@ -24,7 +22,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 
         protected internal byte[] annotationPublisher;
 
-        protected internal HtmlPublishWebBrowserSupportValues m_ObserverPublisher;
+        protected internal XlDataLabelsType m_ObserverPublisher;
 
         protected internal int m_InstancePublisher;
 
@@ -34,7 +32,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 
         protected internal TElCustomCryptoContext pagePublisher;
 
-        protected internal BreakBinaryOperatorValues setterPublisher;
+        protected internal DataServiceCodeVersion setterPublisher;
 
         protected internal bool schemaPublisher;
 
@@ -152,12 +150,12 @@ namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
         /// false), including key and pagePublisher.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public TestsPublisher(int algorithm, int mode, TElCustomCryptoKey key, BreakBinaryOperatorValues operation, TElCustomCryptoProvider provider, TElRelativeDistinguishedName parameters)
+        public TestsPublisher(int algorithm, int mode, TElCustomCryptoKey key, DataServiceCodeVersion operation, TElCustomCryptoProvider provider, TElRelativeDistinguishedName parameters)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public TestsPublisher(byte[] algorithmOid, byte[] algorithmParams, int mode, TElCustomCryptoKey key, BreakBinaryOperatorValues operation, TElCustomCryptoProvider provider, TElRelativeDistinguishedName parameters)
+        public TestsPublisher(byte[] algorithmOid, byte[] algorithmParams, int mode, TElCustomCryptoKey key, DataServiceCodeVersion operation, TElCustomCryptoProvider provider, TElRelativeDistinguishedName parameters)
         {
         }
 

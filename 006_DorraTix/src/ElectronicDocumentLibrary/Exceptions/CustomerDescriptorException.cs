@@ -4,8 +4,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Exceptions
     using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PlanesRetiro;
     using DorraTix.Descriptors;
     using DorraTix.ElectronicDocumentLibrary.Identifiers;
-    using DorraTix.Models;
-    using DorraTix.Readers;
     using DorraTix.Serialization;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

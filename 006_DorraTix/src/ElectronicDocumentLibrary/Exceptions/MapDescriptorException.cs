@@ -3,7 +3,6 @@ using System.IO;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 {

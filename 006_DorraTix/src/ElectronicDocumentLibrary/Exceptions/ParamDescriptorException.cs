@@ -3,9 +3,6 @@ using System.ComponentModel;
 
 using DorraTix.Xml.Base;
 using DorraTix.Descriptors;
-using DorraTix.Exceptions;
-using DorraTix.Shared.Base;
-using DorraTix.Resource.Manager;
 using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 

@@ -5,14 +5,10 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 using DorraTix.Base;
-using DorraTix.Resource;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.ReportEngine;
-using DorraTix.ElectronicDocumentLibrary.Resources;
 
 namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 {

@@ -1,8 +1,6 @@
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.CatalogoCuentas;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 using DorraTix.Shared;
 using System;
 using System.ComponentModel;

@@ -1,14 +1,11 @@
 namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 {
     using Base;
-    using DorraTix.Expressions;
     using Certificate;
-    using ElectronicDocumentLibrary.Services;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Xml;
     using System.Runtime.CompilerServices;
-    using States;
 
     [LicenseProvider(typeof(DorraTix.Descriptors.ListAttrDescriptor))]
     internal class WorkerItem

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Descriptors;
-using DorraTix.Resolver;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 namespace DorraTix.ElectronicDocumentLibrary.Filter
 {

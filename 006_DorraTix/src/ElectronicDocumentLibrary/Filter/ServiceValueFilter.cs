@@ -1,24 +1,19 @@
 namespace DorraTix.ElectronicDocumentLibrary.Filter
 {
 	using DorraTix.Descriptors;
-	using DorraTix.Attributes;
 	using DorraTix.Base;
 	using DorraTix.Shared;
 	using DorraTix.ElectronicDocumentLibrary.Base;
-	using DorraTix.ElectronicDocumentLibrary.Globalizer;
-	using DorraTix.ElectronicDocumentLibrary.Identifiers;
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
 	using DorraTix.ElectronicDocumentLibrary.Complemento;
 	using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion;
 	using System.Xml.XPath;
 	using System.Resources;
-	using System.Resources.NetStandard;
 	using System.CodeDom.Compiler;
 	using System.Runtime.CompilerServices;
 	using System.ComponentModel;
 	using System.ComponentModel.Design;
 	using System.Linq.Expressions;
-	using DorraTix.Resource.Properties;
 
 	[LicenseProvider(typeof(ListAttrDescriptor))]
 	internal class ServiceValueFilter : LoadBase

@@ -1,9 +1,5 @@
 using System.Xml.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.AuxiliarFolios;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40;
-using DorraTix.ElectronicDocumentLibrary.Default;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40.Complementos.Pagos10;
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.Base;
 using System.ComponentModel;
 using DorraTix.Watchers;

@@ -5,8 +5,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
     using DorraTix.Collections;
     using System;
     using System.Security.Principal;
-    using DorraTix.ElectronicDocumentLibrary.Wrappers;
-    using DorraTix.Security.Interop;
     using System.ComponentModel;
 	using System.Runtime.CompilerServices;
 

@@ -4,7 +4,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Xml.XPath;
-    using DorraTix.Cryptography;
     using DorraTix.Objects;
 
     [LicenseProvider(typeof(InterpreterIssuerObject))]

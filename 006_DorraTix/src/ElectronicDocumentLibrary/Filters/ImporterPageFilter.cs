@@ -1,13 +1,9 @@
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {
 	using DorraTix.Descriptors;
-	using DorraTix.Attributes;
 	using DorraTix.Base;
 	using DorraTix.Shared;
-	using DorraTix.Exceptions;
-	using DorraTix.ElectronicDocumentLibrary.Identifiers;
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
-	using DorraTix.ElectronicDocumentLibrary.Globalizer;
 	using DorraTix.ElectronicDocumentLibrary.Base;
 	using DorraTix.ElectronicDocumentLibrary.Complemento;
 	using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion;
@@ -16,13 +12,11 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
 
 	using System.Xml;
 	using System.Resources;
-	using System.Resources.NetStandard;
 	using System.CodeDom.Compiler;
 	using System.Runtime.CompilerServices;
 	using System.ComponentModel;
 	using System.ComponentModel.Design;
 	using System.Linq.Expressions;
-	using DorraTix.Resource.Properties;
 
 	[LicenseProvider(typeof(ListAttrDescriptor))]
 	internal class ImporterPageFilter : DorraTix.ElectronicDocumentLibrary.Complemento.Base

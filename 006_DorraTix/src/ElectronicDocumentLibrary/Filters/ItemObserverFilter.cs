@@ -8,7 +8,6 @@ using static DorraTix.ElectronicDocumentLibrary.Complemento.ConsumoCombustibles.
 
 using DorraTix.Xml.Base;
 
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ConsumoCombustibles;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters

@@ -17,9 +17,9 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static PageParams()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate consults the provider on RulesInvocationWrapper and throws LicenseException
+			// Validate consults the provider on this class and throws LicenseException
 			// if the licence is refused.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(PageParams));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

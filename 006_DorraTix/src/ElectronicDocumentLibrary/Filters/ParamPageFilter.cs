@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DorraTix.Descriptors;
-using DorraTix.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters

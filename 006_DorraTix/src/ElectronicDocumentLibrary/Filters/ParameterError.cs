@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using DorraTix.Watchers;
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {

@@ -3,14 +3,8 @@ using System.ComponentModel;
 using System.Xml.XPath;
 using DorraTix.Base;
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary.Filter;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Negotiation;
-using DorraTix.ElectronicDocumentLibrary.Complemento.PagosPorCuentaDeTerceros;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Common;
-using DorraTix.Resource;
-using DorraTix.ElectronicDocumentLibrary.Port;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {

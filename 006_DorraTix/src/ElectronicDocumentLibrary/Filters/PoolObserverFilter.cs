@@ -2,19 +2,11 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
 {
     using System.Data.SqlClient;
     using DorraTix.ElectronicDocumentLibrary.Stubs;
-    using DorraTix.Resource;
-    using DorraTix.Base.Net;
-    using DorraTix.Xml.Shared;
-    using DorraTix.Resource.Net;
-    using DorraTix.ElectronicDocumentLibrary.ACReportes;
     using DorraTix.ElectronicDocumentLibrary.Complemento;
-    using DorraTix.ElectronicDocumentLibrary.Transportista;
-    using DorraTix.ElectronicDocumentLibrary.Managers.ComprobanteIngreso;
     using DorraTix.Definitions;
     using System.ComponentModel;
     using DorraTix.Watchers;
     using System.Runtime.CompilerServices;
-    using DorraTix.ElectronicDocumentLibrary.Transportista.Data;
 
     /// <summary>
     /// Licence checked once per type in the static constructor, independently of the base

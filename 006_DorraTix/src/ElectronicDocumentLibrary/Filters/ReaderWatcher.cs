@@ -1,11 +1,7 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using DorraTix.Base;
-using DorraTix.Tools;
-using DorraTix.Mocks;
-using DorraTix.Structs;
 using DorraTix.Objects;
-using DorraTix.Exceptions;
 using DorraTix.Messages;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters

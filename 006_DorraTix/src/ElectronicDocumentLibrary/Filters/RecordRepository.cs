@@ -3,7 +3,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
-    using DorraTix.ElectronicDocumentLibrary.Wrappers;
     using DorraTix.Shared;
     using Watchers;
 

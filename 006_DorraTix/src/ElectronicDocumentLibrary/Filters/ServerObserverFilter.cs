@@ -17,10 +17,10 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static ServerObserverFilter()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate reads the licence provider declared on RulesInvocationWrapper, not the one
-			// on this class. It throws LicenseException if the licence is refused, after
+			// Validate reads the licence provider declared on this class. It throws
+			// LicenseException if the licence is refused, after
 			// MapAccount has already run.
-			LicenseManager.Validate(typeof(Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(ServerObserverFilter));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

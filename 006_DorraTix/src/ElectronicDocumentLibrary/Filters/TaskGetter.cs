@@ -1,5 +1,4 @@
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.SelloDigital;
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.Watchers;
 using System.ComponentModel;
 using System.IO;

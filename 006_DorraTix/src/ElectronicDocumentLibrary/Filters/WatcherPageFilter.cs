@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using DorraTix.Descriptors;
 using DorraTix.Importers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {

@@ -1,5 +1,4 @@
 using DorraTix.ElectronicDocumentLibrary.Tasks;
-using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.Watchers;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

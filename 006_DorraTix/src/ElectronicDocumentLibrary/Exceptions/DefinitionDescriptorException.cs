@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Exceptions
+{
+    /// <summary>
+    /// Tipo que TemplateStub guarda y devuelve (RateComparator).
+    /// </summary>
+    internal class DefinitionDescriptorException
+    {
+    }
+}
