@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using DorraTix.Base;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Roles;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
 using Renovacion = DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos.Renovacion;

@@ -8,12 +8,10 @@ using System.Runtime.CompilerServices;
 using System.Web.Services;
 
 using DorraTix.Base;
-using DorraTix.Common;
 using DorraTix.Shared;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Mocks;
 using DorraTix.ElectronicDocumentLibrary.Consumers;
-using DorraTix.ElectronicDocumentLibrary.Messages;
 
 
 

@@ -5,8 +5,8 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using Version_ = DorraTix.ElectronicDocumentLibrary.Preferencias.Version;
 using DorraTix.Base;
-using DorraTix.ElectronicDocumentLibrary.Bridges;
 
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters

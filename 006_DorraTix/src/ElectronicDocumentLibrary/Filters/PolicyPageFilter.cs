@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml.XPath;
 using DorraTix.Base;
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary.Filter;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 

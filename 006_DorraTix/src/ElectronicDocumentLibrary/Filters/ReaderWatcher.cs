@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using DorraTix.Base;
-using DorraTix.Mocks;
 using DorraTix.Objects;
 using DorraTix.Messages;
 
