@@ -1,4 +1,4 @@
-using System; using System.IO; using DorraTix.Roles; using System.ComponentModel; using DorraTix.Definitions; using DorraTix.Factories; using System.Runtime.CompilerServices; namespace DorraTix.ElectronicDocumentLibrary.Tasks {
+using System; using System.IO; using System.ComponentModel; using DorraTix.Definitions; using DorraTix.Factories; using System.Runtime.CompilerServices; namespace DorraTix.ElectronicDocumentLibrary.Tasks {
   [LicenseProviderAttribute(typeof(ClassMapperFactory))] internal static class RulesAttributeTask {
    static byte[] _RefProducer;
    static byte[] _PageProducer;

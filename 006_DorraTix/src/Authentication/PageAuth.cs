@@ -1,11 +1,9 @@
 namespace DorraTix.Authentication
 {
-    using DorraTix.API.Process;
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Filters;
     using DorraTix.ElectronicDocumentLibrary.Tasks;
     using DorraTix.ElectronicDocumentLibrary.Wrappers;
-    using DorraTix.Service;
     using DorraTix.Watchers;
     using System.Collections.Generic;
     using System.ComponentModel;

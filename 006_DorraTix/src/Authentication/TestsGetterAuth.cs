@@ -17,10 +17,10 @@ namespace DorraTix.Authentication
         static TestsGetterAuth()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks the licence provider of RulesInvocationWrapper and throws
+			// Validate checks the licence provider of this class and throws
 			// LicenseException if the licence is refused. MapAccount runs before it, so the
 			// mapping happens even when licensing fails.
-			LicenseManager.Validate(typeof(ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(TestsGetterAuth));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using DorraTix.Properties;
 using DorraTix.Base;
-using DorraTix.Windows;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
-using DorraTix.ElectronicDocumentLibrary.Mocks;
 
 namespace DorraTix.Candidates
 {

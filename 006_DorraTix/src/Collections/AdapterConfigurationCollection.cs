@@ -34,6 +34,8 @@ namespace DorraTix.Collections
             out int f, 
             out string n)
         {
+            f = 0;
+            n = null;
             return true;
         }
 
@@ -45,6 +47,7 @@ namespace DorraTix.Collections
             out string n
             )
         {
+            n = null;
             return true;
         }
 
@@ -55,6 +58,7 @@ namespace DorraTix.Collections
             out string f
             )
         {
+            f = null;
             return true;
         }
 

@@ -3,16 +3,11 @@ using System.ComponentModel;
 using System.Linq;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using DorraTix.ElectronicDocumentLibrary.Artifacts;
 using DorraTix.ElectronicDocumentLibrary.Candidates;
-using DorraTix.ElectronicDocumentLibrary.ComplementProcessors;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Interpreter;
-using DorraTix.ElectronicDocumentLibrary.Providers;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
-using DorraTix.Resources;
 using DorraTix.Watchers;
 using DorraTix.Xml.Base;
 

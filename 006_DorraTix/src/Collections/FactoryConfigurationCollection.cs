@@ -1,15 +1,11 @@
 using System;
 using System.ComponentModel;
-using DorraTix.ElectronicDocumentLibrary.Params;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Configuration;
 using DorraTix.Shared;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using System.Xml.XPath;
-using DorraTix.Resource;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
-using DorraTix.Browser;
 using DorraTix.Watchers;
 
 namespace DorraTix.Collections

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Xml;
-using DorraTix.Caches;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Gastos;
 using DorraTix.Xml.Base;
 

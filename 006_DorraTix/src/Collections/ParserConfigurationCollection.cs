@@ -18,9 +18,9 @@ namespace DorraTix.Collections
         static ParserConfigurationCollection()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks the licence provider of RulesInvocationWrapper and throws
+			// Validate checks the licence provider of this class and throws
 			// LicenseException if the licence is refused.
-			LicenseManager.Validate(typeof(ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper));
+			LicenseManager.Validate(typeof(ParserConfigurationCollection));
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -112,7 +112,7 @@ namespace DorraTix.Common {
                 if (!InvokeHttpRecord()) {
                     LicenseManager.Validate(typeof(ServerIterator));
                 }
-                DorraTix.ElectronicDocumentLibrary.Visitors.PredicateComparatorVisitor.SLV0fFIsptsZtjvFft17();
+                DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
                 _TagIterator = new ServerIterator();
             }
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,7 +7,6 @@ using DorraTix.Objects;
 using DorraTix.Common;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.EnajenacionAcciones;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.Resource;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 
 namespace DorraTix.Configurations

@@ -25,7 +25,7 @@ namespace DorraTix.Configurations
             // Called before the licence validation, so it has already run even when validation
             // fails.
             DorraTix.Objects.MethodIssuerObject.OrderAccount();
-            RK::LicenseManager.Validate(typeof(global::DorraTix.ElectronicDocumentLibrary.Filters.ParamsTestFilter));
+            RK::LicenseManager.Validate(typeof(TestWrapperConfig));
         }
 
         /// <summary>

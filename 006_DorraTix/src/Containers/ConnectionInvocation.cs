@@ -24,9 +24,9 @@ namespace DorraTix.Containers
         {
             // Runs before the license check, so it takes effect even when validation then throws.
             DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
-            // Checks HyperIncidentReport's license. A failure here makes the type unusable for the
+            // Checks this class's license. A failure here makes the type unusable for the
             // rest of the AppDomain.
-            LicenseManager.Validate(typeof(DorraTix.ElectronicDocumentLibrary.States.HyperIncidentReport));
+            LicenseManager.Validate(typeof(ConnectionInvocation));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

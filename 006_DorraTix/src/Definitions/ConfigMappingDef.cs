@@ -2,19 +2,14 @@ namespace DorraTix.Definitions
 {
         using DorraTix.Base;
         using DorraTix.Shared;
-        using DorraTix.Resource;
         using System.ComponentModel;
         using DorraTix.Watchers;
         using DorraTix.Xml.Base;
         using System.Xml;
         using System.Web.Services;
         using System.Runtime.CompilerServices;
-        using DorraTix.Shared.DBLocation;
-        using DorraTix.ElectronicDocumentLibrary.Managers;
-        using DorraTix.ElectronicDocumentLibrary.Managers.ComprobanteIngreso;
         using DorraTix.ElectronicDocumentLibrary.Complemento.Divisas;
         using EntityProvider = DorraTix.ElectronicDocumentLibrary.Complemento.Divisas.Data;
-        using DorraTix.Resource.Net;
 
         /// <summary>
         /// Currency-exchange helper gated by the same ObjectProccesorWatcher licence provider as

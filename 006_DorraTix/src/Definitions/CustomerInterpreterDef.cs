@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using DorraTix.Factories;
-using DorraTix.Roles;
 using SBPublicKeyCrypto;
 using SBThreading;
 
@@ -122,12 +121,12 @@ namespace DorraTix.Definitions
 						// Returning here would leave issuerTokenizer null.
 						return;
 					}
-					CandidateMapperFactory.SLV0fFIsptsZtjvFft17();
+					DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
 				}
 				else if (!ResolveReadableExporter())
 				{
 					LicenseManager.Validate(typeof(CustomerInterpreterDef.ValItemResolver));
-					CandidateMapperFactory.SLV0fFIsptsZtjvFft17();
+					DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
 				}
 				// Created last, only after the checks above have passed.
 				issuerTokenizer = new CustomerInterpreterDef.ValItemResolver();

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Factories;
-using DorraTix.Roles;
 using SBUtils;
 using SBX509;
 

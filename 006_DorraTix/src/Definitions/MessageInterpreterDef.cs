@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Expressions;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 using System.ServiceModel;
 using DorraTix.Definitions;

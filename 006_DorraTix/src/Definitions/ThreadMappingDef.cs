@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Web.Services.Protocols;
-using DorraTix.ElectronicDocumentLibrary.Logic;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
-using DorraTix.ElectronicDocumentLibrary.Configuration;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Shared;
 using DorraTix.Watchers;

@@ -1,4 +1,3 @@
-using DorraTix.ElectronicDocumentLibrary.Classes;
 using System.ComponentModel;
 
 namespace DorraTix.Descriptors

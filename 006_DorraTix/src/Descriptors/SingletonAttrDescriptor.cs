@@ -1,5 +1,4 @@
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

@@ -4,18 +4,10 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 using DorraTix.Base;
-using DorraTix.Resource;
 using DorraTix.Descriptors;
-using DorraTix.BarCodeLibrary;
-using DorraTix.ElectronicDocumentLibrary.Tools;
-using DorraTix.ElectronicDocumentLibrary.Common;
-using DorraTix.ElectronicDocumentLibrary.Utils;
 using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.Resources;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.ReportEngine;
 
 namespace DorraTix.Expressions
 {

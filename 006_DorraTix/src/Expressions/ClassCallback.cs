@@ -1,9 +1,4 @@
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary.Filter;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Logging;
-using DorraTix.ElectronicDocumentLibrary.Security;
-using DorraTix.Resource.Properties;
 
 using System.Collections.Generic;
 using System.ComponentModel;

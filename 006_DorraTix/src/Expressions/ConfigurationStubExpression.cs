@@ -3,10 +3,8 @@ using System.ComponentModel;
 
 using DorraTix.Xml.Base;
 using DorraTix.Descriptors;
-using DorraTix.Exceptions;
-using DorraTix.Shared.Base;
-using DorraTix.Resource.Manager;
 using DorraTix.ElectronicDocumentLibrary;
+using ConstanciaRetenciones = DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 
 namespace DorraTix.Expressions

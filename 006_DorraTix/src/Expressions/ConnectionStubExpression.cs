@@ -4,7 +4,6 @@ namespace DorraTix.Expressions
     using ElectronicDocumentLibrary.Exceptions;
     using DorraTix.Serialization;
     using ElectronicDocumentLibrary.Base;
-    using ElectronicDocumentLibrary.States;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
 

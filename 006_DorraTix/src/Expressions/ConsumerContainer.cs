@@ -3,14 +3,10 @@ using System.Runtime.CompilerServices;
 using System.Xml.XPath;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Roles;
-using DorraTix.ElectronicDocumentLibrary.Attributes;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Binders;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos.Renovacion;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos.Sustitucion;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 
 namespace DorraTix.Expressions;
 

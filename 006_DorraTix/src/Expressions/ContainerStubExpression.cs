@@ -1,25 +1,19 @@
 namespace DorraTix.Expressions
 {
 	using DorraTix.Descriptors;
-	using DorraTix.Attributes;
 	using DorraTix.Base;
 	using DorraTix.Shared;
-	using DorraTix.Exceptions;
-	using DorraTix.ElectronicDocumentLibrary.Globalizer;
-	using DorraTix.ElectronicDocumentLibrary.Identifiers;
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
 	using DorraTix.ElectronicDocumentLibrary.Complemento;
 	using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion;
 	
 	using System;
 	using System.Resources;
-	using System.Resources.NetStandard;
 	using System.CodeDom.Compiler;
 	using System.Runtime.CompilerServices;
 	using System.ComponentModel;
 	using System.ComponentModel.Design;
 	using System.Linq.Expressions;
-	using DorraTix.Resource.Properties;
 
 	[LicenseProvider(typeof(ListAttrDescriptor))]
 	internal static class ContainerStubExpression

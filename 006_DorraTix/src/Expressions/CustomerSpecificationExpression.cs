@@ -5,12 +5,7 @@ using System.Xml.XPath;
 using DorraTix.Common;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Helpers;
-using DorraTix.Resource;
-using DorraTix.Roles;
-using DorraTix.ElectronicDocumentLibrary.Attributes;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Binders;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
 
 namespace DorraTix.Expressions;

@@ -1,9 +1,7 @@
 using DorraTix.Base;
 using DorraTix.Definitions;
-using DorraTix.ElectronicDocumentLibrary.Characters;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.AuxiliarFolios;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
-using DorraTix.ElectronicDocumentLibrary.Handlers;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.Expressions;

@@ -1,19 +1,12 @@
 using System.Xml.XPath;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using DorraTix.Roles;
 using DorraTix.Base;
 using DorraTix.Expressions;
-using DorraTix.Task;
-using DorraTix.Tables;
 using pb = DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos;
-using DorraTix.Registry;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using ComplementForm = DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos.Data;
-using DorraTix.Resource;
-using DorraTix.Schemas;
 using DorraTix.Factories;
-using DorraTix.Interfaces;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.Definitions;
 

@@ -8,8 +8,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Management;
 using DorraTix.Shared;
-using DorraTix.Resolver;
-using DorraTix.Wrappers;
 using DorraTix.Descriptors;
 using System.Xml.XPath; 
 using ImpuestosLocales = DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;

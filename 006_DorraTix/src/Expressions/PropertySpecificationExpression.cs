@@ -3,14 +3,9 @@ using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
-using DorraTix.ElectronicDocumentLibrary.Document.Utils;
-using DorraTix.ElectronicDocumentLibrary.Expressions;
-using DorraTix.ElectronicDocumentLibrary.Properties;
-using DorraTix.ElectronicDocumentLibrary.Document.Contract;
 using DorraTix.Base;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Shared.Util;
 using Concepto = DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible.Concepto;
 using Traslado = DorraTix.ElectronicDocumentLibrary.Document.Traslado;
 

@@ -3,10 +3,7 @@ using System.Runtime.CompilerServices;
 using DorraTix.Common;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Helpers;
 using DorraTix.Messages;
-using DorraTix.ElectronicDocumentLibrary.Attributes;
-using DorraTix.ElectronicDocumentLibrary.Mappers;
 
 namespace DorraTix.Expressions;
 

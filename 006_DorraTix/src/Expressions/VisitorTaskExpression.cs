@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Roles;
 using SBCryptoProv;
 using SBCryptoProvBuiltIn;
 using SBPKIAsync;
@@ -236,7 +235,7 @@ namespace DorraTix.Expressions
 				// SearchReadableHelper always returns true, so the factory call is skipped.
 				if (!VisitorTaskExpression.ProducerAttributeMessage.SearchReadableHelper())
 				{
-					CandidateMapperFactory.SLV0fFIsptsZtjvFft17();
+					DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
 				}
 				VisitorTaskExpression.ProducerAttributeMessage.policyListener = new VisitorTaskExpression.ProducerAttributeMessage();
 			}

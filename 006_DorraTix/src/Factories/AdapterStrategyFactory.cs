@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.Factories
 {

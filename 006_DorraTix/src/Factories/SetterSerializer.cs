@@ -4,11 +4,9 @@ using System.Web.Services.Protocols;
 using DorraTix.Base;
 using DorraTix.Descriptors;
 
-using DorraTix.Resource;
 
 using DorraTix.ElectronicDocumentLibrary.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.Factories
 {

@@ -8,8 +8,6 @@ using DorraTix.Candidates;
 using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.VentaVehiculos;
-using DorraTix.ElectronicDocumentLibrary.Elements;
-using DorraTix.ElectronicDocumentLibrary.Enums;
 using DorraTix.ElectronicDocumentLibrary.Structs;
 using DorraTix.Objects;
 

@@ -3,14 +3,10 @@ using System.Runtime.CompilerServices;
 using DorraTix.Base.Filters;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte;
-using DorraTix.ElectronicDocumentLibrary.Factories;
 using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.Models;
 using DorraTix.ElectronicDocumentLibrary.Readers;
 using DorraTix.ElectronicDocumentLibrary.Serialization;
 using DorraTix.Objects;
-using DorraTix.Schemas;
-using DorraTix.Utilities;
 
 namespace DorraTix.Filter
 {

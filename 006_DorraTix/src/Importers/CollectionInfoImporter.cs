@@ -2,16 +2,10 @@ namespace DorraTix.Importers
 {
     using System.Collections.Generic;
     using DorraTix.ElectronicDocumentLibrary.Base;
-    using DorraTix.ElectronicDocumentLibrary.Classes;
     using DorraTix.ElectronicDocumentLibrary.Complemento;
     using DorraTix.ElectronicDocumentLibrary.Complemento.Ine;
     using DorraTix.ElectronicDocumentLibrary.Document;
-    using DorraTix.ElectronicDocumentLibrary.Document.Nomina12;
     using DorraTix.ElectronicDocumentLibrary.Exceptions;
-    using DorraTix.ElectronicDocumentLibrary.Identifiers;
-    using DorraTix.ElectronicDocumentLibrary.Reflection;
-    using DorraTix.ElectronicDocumentLibrary.SAT.PACs;
-    using static DorraTix.ElectronicDocumentLibrary.Reflection.Publisher;
 
     [System.ComponentModel.LicenseProviderAttribute(typeof(DorraTix.Descriptors.ListAttrDescriptor))]
     internal class CollectionInfoImporter : LoadBase

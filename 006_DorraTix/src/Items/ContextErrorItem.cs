@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml.XPath;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Configuration;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using DorraTix.Watchers;

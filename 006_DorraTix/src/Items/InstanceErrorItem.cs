@@ -1,6 +1,4 @@
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40.Complementos.Pagos10;
 using System.ComponentModel;
 using DorraTix.Watchers;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Xml;
-using DorraTix.Xml.Util;
 using DorraTix.Watchers;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Filters;

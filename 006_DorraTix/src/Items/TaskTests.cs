@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
+using RenovacionSustitucionVehiculos = DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Watchers;
 using DorraTix.Xml.Base;

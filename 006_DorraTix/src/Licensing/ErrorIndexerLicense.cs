@@ -1,18 +1,11 @@
 using DorraTix.ElectronicDocumentLibrary.Base;
 using System.IO;
-using DorraTix.ElectronicDocumentLibrary.Cfdi;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
-using DorraTix.ElectronicDocumentLibrary.Db;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.States;
-using DorraTix.ElectronicDocumentLibrary.Light;
 using DorraTix.ElectronicDocumentLibrary;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40.Complementos.Pagos10;
 using DorraTix.ElectronicDocumentLibrary.Queues;
-using DorraTix.ElectronicDocumentLibrary.Contabilidad.Folios;
-using DorraTix.ElectronicDocumentLibrary.Sat.Catalogo;
 using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Mail;
@@ -20,7 +13,6 @@ using DorraTix.Base;
 using System.ComponentModel;
 using DorraTix.Watchers;
 using DorraTix.Shared;
-using DorraTix.Resolver;
 
 namespace DorraTix.Licensing
 {

@@ -8,24 +8,8 @@ using System.Runtime.CompilerServices;
 using System.Resources;
 
 using DorraTix.Shared;
-using DorraTix.Shared.Cfd3;
-using DorraTix.Shared.Cfd3.A;
-using DorraTix.Shared.Cfd3.A.PagosNames;
-using DorraTix.Shared.Cfd3.A.EDNames;
-using DorraTix.Shared.Cfd3.A.ECNames;
-using DorraTix.Shared.Cfd3.A.ECNames2;
-using DorraTix.Shared.Cfd3.A.RECNames;
-using DorraTix.Shared.Cfd3.A.NomipaqNames;
 
-using DorraTix.Shared.Cfd3.B;
-using DorraTix.Shared.Cfd3.B.PagosNames;
-using DorraTix.Shared.Cfd3.B.EDNames;
-using DorraTix.Shared.Cfd3.B.ECNames;
-using DorraTix.Shared.Cfd3.B.ECNames2;
-using DorraTix.Shared.Cfd3.B.RECNames;
-using DorraTix.Shared.Cfd3.B.NomipaqNames;
 
-using DorraTix.BarCodeLibrary;
 
 using DorraTix.Base;
 #endregion

@@ -4,14 +4,10 @@ using System.Runtime.CompilerServices;
 using DorraTix.Base;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Poliza;
-using DorraTix.ElectronicDocumentLibrary.Factories;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.ElectronicDocumentLibrary.Readers;
-using DorraTix.Extensions;
 using DorraTix.Factories;
 using DorraTix.Shared;
-using DorraTix.Strategies;
 
 namespace DorraTix.Pools
 {

@@ -4,7 +4,6 @@ using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.AcreditamientoIeps;
-using DorraTix.ElectronicDocumentLibrary.Elements;
 using DorraTix.ElectronicDocumentLibrary.Structs;
 using DorraTix.Objects;
 using System.ComponentModel;

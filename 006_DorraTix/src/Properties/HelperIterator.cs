@@ -1,9 +1,8 @@
 using DorraTix.Base;
-using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Characters;
+using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.AuxiliarFolios;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
-using DorraTix.ElectronicDocumentLibrary.Interfaces;
 using DorraTix.Factories;
 using System.ComponentModel;
 

@@ -13,24 +13,8 @@ using System.Runtime.CompilerServices;
 using DorraTix.Base;
 
 using DorraTix.Shared;
-using DorraTix.Shared.Cfd3;
-using DorraTix.Shared.Cfd3.A;
-using DorraTix.Shared.Cfd3.A.PagosNames;
-using DorraTix.Shared.Cfd3.A.EDNames;
-using DorraTix.Shared.Cfd3.A.ECNames;
-using DorraTix.Shared.Cfd3.A.ECNames2;
-using DorraTix.Shared.Cfd3.A.RECNames;
-using DorraTix.Shared.Cfd3.A.NomipaqNames;
 
-using DorraTix.Shared.Cfd3.B;
-using DorraTix.Shared.Cfd3.B.PagosNames;
-using DorraTix.Shared.Cfd3.B.EDNames;
-using DorraTix.Shared.Cfd3.B.ECNames;
-using DorraTix.Shared.Cfd3.B.ECNames2;
-using DorraTix.Shared.Cfd3.B.RECNames;
-using DorraTix.Shared.Cfd3.B.NomipaqNames;
 
-using DorraTix.BarCodeLibrary;
 
 #endregion
 
@@ -42,7 +26,7 @@ namespace DorraTix.Properties
     /// The licence is checked through the same provider type as the other parts of the component.
     /// </summary>
     [System.ComponentModel.LicenseProvider(typeof(DorraTix.Objects.InterpreterIssuerObject))]
-    internal class RecordIdentifier : DorraTix.ElectronicDocumentLibrary.Writers.SetterIdentifier
+    internal class RecordIdentifier : DorraTix.Licensing.ListenerIdentifier
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal override void InstantiateFilter(List<FieldBase> concepts, DorraTix.ElectronicDocumentLibrary.Document.Data data) { }

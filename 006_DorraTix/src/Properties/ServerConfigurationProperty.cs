@@ -2,13 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Base;
-using DorraTix.Pages;
-using DorraTix.Roles;
-using DorraTix.Layout;
-using DorraTix.Exceptions;
-using DorraTix.Setup;
 using DorraTix.Factories;
-using DorraTix.Registry;
 using DorraTix.Definitions;
 using pb = DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos;
 

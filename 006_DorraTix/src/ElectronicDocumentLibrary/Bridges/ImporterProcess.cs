@@ -7,12 +7,10 @@ namespace DorraTix.ElectronicDocumentLibrary.Bridges
     using System.Xml.XPath;
     using DorraTix;
     using DorraTix.Base;
-    using DorraTix.Collection;
     using DorraTix.ElectronicDocumentLibrary.Complemento;
     using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
     using DorraTix.ElectronicDocumentLibrary.Messages;
     using DorraTix.ElectronicDocumentLibrary.Readers;
-    using DorraTix.ElectronicDocumentLibrary.Visitors;
     using DorraTix.Filter;
     using DorraTix.Objects;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary.Classes;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters

@@ -4,14 +4,10 @@ using DorraTix.Objects;
 using DorraTix.ElectronicDocumentLibrary.Base; 
 using DorraTix.ElectronicDocumentLibrary.Complemento; 
 using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion; 
-using DorraTix.ElectronicDocumentLibrary.Enumerables; 
-using DorraTix.ElectronicDocumentLibrary.Mocks; 
 using DorraTix.ElectronicDocumentLibrary.Readers; 
 using DorraTix.ElectronicDocumentLibrary.Messages; 
 using DorraTix.ElectronicDocumentLibrary.Filters; 
 using DorraTix.ElectronicDocumentLibrary.Structs; 
-using DorraTix.Mocks; 
-using DorraTix.Tools; 
 using System.Xml.XPath;
 
 namespace DorraTix.ElectronicDocumentLibrary.Listeners

@@ -3,13 +3,8 @@ using System.Runtime.CompilerServices;
 using System.Xml.XPath;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Resource;
-using DorraTix.Roles;
-using DorraTix.ElectronicDocumentLibrary.Attributes;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Binders;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 using Renovacion = DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos.Renovacion;
 using Sustitucion = DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos.Sustitucion;
 

@@ -2,10 +2,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Comun;
-using DorraTix.ElectronicDocumentLibrary.Security;
-using DorraTix.ElectronicDocumentLibrary.Preferencias;
-using DorraTix.ElectronicDocumentLibrary.XPath;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary.Complemento.LeyendasFiscales;
 
