@@ -17,9 +17,6 @@ namespace DorraTix.Authentication
         static TestsGetterAuth()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks the licence provider of this class and throws
-			// LicenseException if the licence is refused. MapAccount runs before it, so the
-			// mapping happens even when licensing fails.
 			LicenseManager.Validate(typeof(TestsGetterAuth));
 		}
 

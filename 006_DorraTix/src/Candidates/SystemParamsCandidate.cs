@@ -1,7 +1,9 @@
-// The first commit names this type but holds no file for it: written from its callers, with only
-// the members they use.
 namespace DorraTix.Candidates
 {
+    /// <summary>
+    /// Base of ListProcessMessage, WatcherMapperLicense and TagWriter: the Execute and ResetFilter
+    /// hooks that the classes below them override. The base hooks do nothing.
+    /// </summary>
     internal abstract class SystemParamsCandidate
     {
         /// <summary>
@@ -18,8 +20,13 @@ namespace DorraTix.Candidates
             m_ReflectedItems.Add(item);
         }
 
-        protected virtual string Execute() { return null; }
+        protected virtual string Execute()
+        {
+            return null;
+        }
 
-        protected virtual void ResetFilter() { }
+        protected virtual void ResetFilter()
+        {
+        }
     }
 }

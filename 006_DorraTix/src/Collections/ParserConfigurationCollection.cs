@@ -18,8 +18,6 @@ namespace DorraTix.Collections
         static ParserConfigurationCollection()
 		{
 			AttrObserverFilter.MapAccount();
-			// Validate checks the licence provider of this class and throws
-			// LicenseException if the licence is refused.
 			LicenseManager.Validate(typeof(ParserConfigurationCollection));
 		}
 
