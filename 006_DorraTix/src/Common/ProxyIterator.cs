@@ -109,6 +109,9 @@ namespace DorraTix.Common {
             static ServerIterator() {
                 MethodIssuerObject.OrderAccount();
                 ResetHttpRecord();
+                // InvokeHttpRecord stands for the protection runtime, which the first commit lacks, and
+                // always passes: the licence is validated first, whatever it says.
+                LicenseManager.Validate(typeof(ServerIterator));
                 if (!InvokeHttpRecord()) {
                     LicenseManager.Validate(typeof(ServerIterator));
                 }
