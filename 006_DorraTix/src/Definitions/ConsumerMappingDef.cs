@@ -9,6 +9,7 @@ using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
 
 using DorraTix.ElectronicDocumentLibrary;
+using ConstanciaRetenciones = DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones;
 using DorraTix.Xml.Base;
 using DorraTix.Messages;
 using DorraTix.Listeners;

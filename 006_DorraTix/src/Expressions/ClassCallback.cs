@@ -1,6 +1,4 @@
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary.Filter;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using DorraTix.Xml.Base;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary;
+using ConstanciaRetenciones = DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 
 namespace DorraTix.Expressions

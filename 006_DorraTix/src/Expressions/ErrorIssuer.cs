@@ -7,7 +7,6 @@ using DorraTix.Shared;
 using DorraTix.Descriptors;
 
 
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 
 using DorraTix.ElectronicDocumentLibrary.Complemento.PersonaFisicaIntegranteCoordinado;

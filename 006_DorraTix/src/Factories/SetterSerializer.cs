@@ -7,7 +7,6 @@ using DorraTix.Descriptors;
 
 using DorraTix.ElectronicDocumentLibrary.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.Factories
 {

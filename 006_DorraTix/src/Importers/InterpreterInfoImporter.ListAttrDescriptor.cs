@@ -10,9 +10,6 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Collections;
-using DorraTix.ElectronicDocumentLibrary.Complemento.TuristaPasajeroExtranjero.Data;
 namespace DorraTix.Importers
 {
     using DorraTix.ElectronicDocumentLibrary.Complemento.VehiculoUsado;

@@ -26,7 +26,7 @@ namespace DorraTix.Properties
     /// The licence is checked through the same provider type as the other parts of the component.
     /// </summary>
     [System.ComponentModel.LicenseProvider(typeof(DorraTix.Objects.InterpreterIssuerObject))]
-    internal class RecordIdentifier : DorraTix.ElectronicDocumentLibrary.Writers.SetterIdentifier
+    internal class RecordIdentifier : DorraTix.Licensing.ListenerIdentifier
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal override void InstantiateFilter(List<FieldBase> concepts, DorraTix.ElectronicDocumentLibrary.Document.Data data) { }

@@ -10,6 +10,8 @@ namespace DorraTix.ElectronicDocumentLibrary.Bridges
     using DorraTix.ElectronicDocumentLibrary.Complemento;
     using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
     using DorraTix.ElectronicDocumentLibrary.Messages;
+    using DorraTix.ElectronicDocumentLibrary.Readers;
+    using DorraTix.Filter;
     using DorraTix.Objects;
 
     [LicenseProvider(typeof(InterpreterIssuerObject))]
