@@ -4,12 +4,8 @@ using System.ComponentModel;
 using System.Linq;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.SchemaCfdi;
-using DorraTix.Resources;
 using DorraTix.Shared;
-using DorraTix.Shared.Data;
 using DorraTix.Watchers;
-using DorraTix.Web.Extensions;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 
 namespace DorraTix.Listeners

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Base;
-using DorraTix.ElectronicDocumentLibrary.Comparator.Support;
 
 namespace DorraTix.Lists
 {

@@ -5,10 +5,7 @@ using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte;
 using DorraTix.ElectronicDocumentLibrary.Readers;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
-using DorraTix.Cryptography;
 using DorraTix.Objects;
-using DorraTix.Schemas;
-using DorraTix.Utilities;
 
 namespace DorraTix.Properties
 {
