@@ -1,7 +1,6 @@
 namespace DorraTix.Common
 {
     using System.ComponentModel;
-    using DorraTix.Collection;
     using DorraTix.ElectronicDocumentLibrary.Complemento.Donatarias;
     using DorraTix.ElectronicDocumentLibrary.Messages;
     using DorraTix.ElectronicDocumentLibrary.Readers;

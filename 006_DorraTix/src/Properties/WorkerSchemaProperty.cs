@@ -3,8 +3,6 @@ using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Properties;
 using DorraTix.Xml.Base;
 using DorraTix.Watchers;
-using static DorraTix.ElectronicDocumentLibrary.Constants.ElectronicDocumentControl;
-using Hyper = DorraTix.Shared.SharedSettings;
 using System;
 using System.Xml;
 using System.ComponentModel;

@@ -1,10 +1,5 @@
 using DorraTix.Definitions;
-using DorraTix.ElectronicDocumentLibrary.Actions;
-using DorraTix.ElectronicDocumentLibrary.Characters;
-using DorraTix.ElectronicDocumentLibrary.Constants;
-using DorraTix.ElectronicDocumentLibrary.Interfaces;
 using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.Factories;
 using System.ComponentModel;
 

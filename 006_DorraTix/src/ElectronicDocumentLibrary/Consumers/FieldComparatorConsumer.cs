@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Endpoints;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Consumers
 {
@@ -31,7 +29,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ComplementoType NewOrder()
 		{
-			return (null);
+			return (default(ComplementoType));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,9 +7,6 @@ using System.Runtime.Serialization.Json;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Collections;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Endpoints;
-using DorraTix.ElectronicDocumentLibrary.XmlDoc;
-using DorraTix.Library;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 
 namespace DorraTix.ElectronicDocumentLibrary.Containers

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using DorraTix.ElectronicDocumentLibrary.Specifications;
 
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;

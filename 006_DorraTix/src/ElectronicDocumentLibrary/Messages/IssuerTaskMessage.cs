@@ -3,7 +3,6 @@ using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Xml.Base;
-using DorraTix.Xml.Helpers;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml;

@@ -113,7 +113,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
         /// Returns null whatever Encoding is passed, including null.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static string InvokeManager(ElectronicDocumentLibrary.Serialization.CngKeyUsages pAdapter, string pEntity, Encoding pUtility)
+        private static string InvokeManager(System.Security.Cryptography.CngKeyUsages pAdapter, string pEntity, Encoding pUtility)
             { return null; }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

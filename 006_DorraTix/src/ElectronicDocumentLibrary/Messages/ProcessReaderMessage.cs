@@ -25,7 +25,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
             try
             {
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 message = e.Message;
             }

@@ -6,12 +6,9 @@ using System.Xml.Serialization;
 
 
 using DorraTix.Base;
-using DorraTix.Base.Interfaces;
 using DorraTix.Xml.Base;
-using DorraTix.Xml.Attributes;
 using DorraTix.Descriptors;
 using Encoding = System.Text.Encoding;
-using DorraTix.ElectronicDocumentLibrary.Complemento.PrestadorDeServicios3._3;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Complemento.PrestadorServiciosGeneracionCfdSistemaProducto;
 

@@ -6,14 +6,7 @@ using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
-using Error = DorraTix.Base.Error;
-using Result = DorraTix.Base.Result;
-using Operator = DorraTix.Base.Operator;
-using Field = DorraTix.Base.Field;
-using DataType = DorraTix.Base.DataType;
-using Join = DorraTix.Base.Join;
 using DorraTix.Base;
-using Name = DorraTix.Base.DalFields.Name;
 using DorraTix.Shared;
 
 

@@ -4,8 +4,6 @@ using DorraTix.ElectronicDocumentLibrary.Queues;
 using DorraTix.Properties;
 using DorraTix.Xml.Base;
 using DorraTix.Watchers;
-using static DorraTix.ElectronicDocumentLibrary.Constants.ElectronicDocumentControl;
-using Hyper = DorraTix.Shared.SharedSettings;
 using System;
 using System.ComponentModel;
 namespace DorraTix.ElectronicDocumentLibrary.Queues

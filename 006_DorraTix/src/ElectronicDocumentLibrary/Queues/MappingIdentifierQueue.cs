@@ -33,6 +33,8 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
             out int f, 
             out string n)
         {
+            f = 0;
+            n = null;
             return true;
             }
 
@@ -44,6 +46,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
             out string n
             )
         {
+            n = null;
             return true;
         }
 
@@ -64,6 +67,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
             out string f
             )
         {
+            f = null;
             return true;
         }
 

@@ -118,6 +118,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Queues
 			/// </summary>
 			static QueueSchemaProperty()
 			{
+				LicenseManager.Validate(typeof(QueueSchemaProperty));
 				observerDic = new QueueSchemaProperty();
 			}
 

@@ -1,6 +1,5 @@
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.Xml.Serialization;
-using DorraTix.ElectronicDocumentLibrary.Cfdi;
 using System.ComponentModel;
 using DorraTix.Watchers;
 

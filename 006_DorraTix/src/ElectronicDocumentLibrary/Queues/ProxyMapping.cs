@@ -1,6 +1,3 @@
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40.Complementos.Pagos10;
-using DorraTix.ElectronicDocumentLibrary.Cfdi;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;

@@ -5,7 +5,6 @@ using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Shared;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.Complemento.Enumerado;
 using DorraTix.ElectronicDocumentLibrary.Queues;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.Watchers;

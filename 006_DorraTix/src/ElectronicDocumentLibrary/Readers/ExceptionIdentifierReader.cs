@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte.Enums;
 using DorraTix.ElectronicDocumentLibrary.Serialization;
 using DorraTix.Objects;
 

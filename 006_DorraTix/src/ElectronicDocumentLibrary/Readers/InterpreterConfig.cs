@@ -3,7 +3,6 @@ using DorraTix.Shared;
 using DorraTix.Factories;
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
-using DorraTix.ElectronicDocumentLibrary.Document.Contract;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using System.ServiceModel;
 using DorraTix.ElectronicDocumentLibrary.Messages;

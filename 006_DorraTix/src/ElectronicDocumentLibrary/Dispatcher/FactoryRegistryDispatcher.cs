@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
+{
+    /// <summary>
+    /// Type of AuthenticationDescriptorItem's process publisher field.
+    /// </summary>
+    internal class FactoryRegistryDispatcher
+    {
+    }
+}

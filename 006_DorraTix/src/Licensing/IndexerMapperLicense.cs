@@ -1,0 +1,9 @@
+namespace DorraTix.Licensing
+{
+    /// <summary>
+    /// Type of StubCallback's policy field.
+    /// </summary>
+    internal class IndexerMapperLicense
+    {
+    }
+}
