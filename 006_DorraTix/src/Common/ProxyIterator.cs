@@ -109,10 +109,13 @@ namespace DorraTix.Common {
             static ServerIterator() {
                 MethodIssuerObject.OrderAccount();
                 ResetHttpRecord();
+                // InvokeHttpRecord stands for the protection runtime, which the first commit lacks, and
+                // always passes: the licence is validated first, whatever it says.
+                LicenseManager.Validate(typeof(ServerIterator));
                 if (!InvokeHttpRecord()) {
                     LicenseManager.Validate(typeof(ServerIterator));
                 }
-                DorraTix.ElectronicDocumentLibrary.Visitors.PredicateComparatorVisitor.SLV0fFIsptsZtjvFft17();
+                DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
                 _TagIterator = new ServerIterator();
             }
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using DorraTix.Factories;
-using DorraTix.Roles;
 using SBPublicKeyCrypto;
 using SBThreading;
 
@@ -115,6 +114,9 @@ namespace DorraTix.Definitions
 			static ValItemResolver()
 			{
 				ListenerService.RemoveWatcher();
+				// The checks below stand for the protection runtime, which the first commit lacks and
+				// whose stand-ins always pass: the licence is validated first, whatever they say.
+				LicenseManager.Validate(typeof(CustomerInterpreterDef.ValItemResolver));
 				if (ResolveReadableExporter())
 				{
 					if (!CompareReadableExporter())
@@ -122,12 +124,12 @@ namespace DorraTix.Definitions
 						// Returning here would leave issuerTokenizer null.
 						return;
 					}
-					CandidateMapperFactory.SLV0fFIsptsZtjvFft17();
+					DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
 				}
 				else if (!ResolveReadableExporter())
 				{
 					LicenseManager.Validate(typeof(CustomerInterpreterDef.ValItemResolver));
-					CandidateMapperFactory.SLV0fFIsptsZtjvFft17();
+					DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
 				}
 				// Created last, only after the checks above have passed.
 				issuerTokenizer = new CustomerInterpreterDef.ValItemResolver();

@@ -1,4 +1,5 @@
 using DorraTix.Definitions;
+using DorraTix.ElectronicDocumentLibrary.Characters;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.Factories;
 using System.ComponentModel;

@@ -17,6 +17,8 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
         static GlobalParams()
 		{
 			AttrObserverFilter.MapAccount();
+			// Validate checks the licence provider of this class and throws
+			// LicenseException if the licence is refused. MapAccount has already run by then.
 			LicenseManager.Validate(typeof(GlobalParams));
 		}
 

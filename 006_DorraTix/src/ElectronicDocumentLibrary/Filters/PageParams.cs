@@ -17,6 +17,8 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static PageParams()
 		{
 			AttrObserverFilter.MapAccount();
+			// Validate consults the provider on this class and throws LicenseException
+			// if the licence is refused.
 			LicenseManager.Validate(typeof(PageParams));
 		}
 

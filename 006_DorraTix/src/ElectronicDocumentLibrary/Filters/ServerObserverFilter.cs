@@ -17,6 +17,9 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         static ServerObserverFilter()
 		{
 			AttrObserverFilter.MapAccount();
+			// Validate reads the licence provider declared on this class. It throws
+			// LicenseException if the licence is refused, after
+			// MapAccount has already run.
 			LicenseManager.Validate(typeof(ServerObserverFilter));
 		}
 

@@ -1,43 +1,24 @@
-using DorraTix.ElectronicDocumentLibrary.Document;
-
+// The first commit names this type but holds no file for it: written from its callers, with only
+// the members they use.
 namespace DorraTix.ElectronicDocumentLibrary.Messages
 {
-    /// <summary>
-    /// Base of StructSerializerMessage and AdvisorStubExpression: the hooks that write each part of
-    /// a document, which the subclasses override. The base hooks write nothing.
-    /// </summary>
     internal abstract class ContextSerializerMessage
     {
         protected virtual void NewPublisher() { }
-
         protected virtual void InvokePublisher() { }
-
-        protected virtual void ReflectPublisher(CfdiRelacionado c) { }
-
+        protected virtual void ReflectPublisher(DorraTix.ElectronicDocumentLibrary.Document.CfdiRelacionado c) { }
         protected virtual void AddPublisher() { }
-
         protected virtual void CustomizeSystem() { }
-
         protected virtual void FindSystem() { }
-
         protected virtual void ClonePublisher() { }
-
         protected virtual void WriteSystem() { }
-
-        protected virtual void SearchPublisher(Concepto c) { }
-
-        protected virtual void ComparePublisher(TrasladoConcepto c) { }
-
-        protected virtual void RevertPublisher(RetencionConcepto c) { }
-
-        protected virtual void InsertSystem(Importacion c) { }
-
-        protected virtual void TestSystem(Partes c) { }
-
-        protected virtual void RateSystem(Impuesto c) { }
-
-        protected virtual void InitSystem(Traslado c) { }
-
-        protected virtual void ConcatSystem(RegimenFiscal c) { }
+        protected virtual void SearchPublisher(DorraTix.ElectronicDocumentLibrary.Document.Concepto c) { }
+        protected virtual void ComparePublisher(DorraTix.ElectronicDocumentLibrary.Document.TrasladoConcepto c) { }
+        protected virtual void RevertPublisher(DorraTix.ElectronicDocumentLibrary.Document.RetencionConcepto c) { }
+        protected virtual void InsertSystem(DorraTix.ElectronicDocumentLibrary.Document.Importacion c) { }
+        protected virtual void TestSystem(DorraTix.ElectronicDocumentLibrary.Document.Partes c) { }
+        protected virtual void RateSystem(DorraTix.ElectronicDocumentLibrary.Document.Impuesto c) { }
+        protected virtual void InitSystem(DorraTix.ElectronicDocumentLibrary.Document.Traslado c) { }
+        protected virtual void ConcatSystem(DorraTix.ElectronicDocumentLibrary.Document.RegimenFiscal c) { }
     }
 }

@@ -1,6 +1,7 @@
 using DorraTix.Base;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Characters;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.AuxiliarFolios;
 using DorraTix.ElectronicDocumentLibrary.Items;
 using DorraTix.Factories;

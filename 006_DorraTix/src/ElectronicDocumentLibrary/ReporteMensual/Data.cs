@@ -1,23 +1,9 @@
 namespace DorraTix.ElectronicDocumentLibrary.ReporteMensual
 {
     /// <summary>
-    /// Datos del reporte mensual.
+    /// Datos del reporte mensual que se escriben a un flujo (AnnotationUtilsStub.StartComparator, Rule.InsertVisitor).
     /// </summary>
-    public class Data
-    {
-    }
-
-    /// <summary>
-    /// Información del reporte.
-    /// </summary>
-    public class ReportInformation
-    {
-    }
-
-    /// <summary>
-    /// Estatus del reporte.
-    /// </summary>
-    public enum StatusType
+    internal class Data
     {
     }
 }

@@ -1,14 +1,9 @@
+// The first commit names this type but holds no file for it: written from its callers, with only
+// the members they use.
 namespace DorraTix.ElectronicDocumentLibrary.Wrappers
 {
-    /// <summary>
-    /// Base of the classes that name it (ModelAuthenticationStatus, GetterRepository, UtilsObserver
-    /// and their like): the ForgotPrinter hook that each of them overrides. The base hook does
-    /// nothing.
-    /// </summary>
     internal abstract class ModelSchema
     {
-        protected virtual void ForgotPrinter()
-        {
-        }
+        protected virtual void ForgotPrinter() { }
     }
 }

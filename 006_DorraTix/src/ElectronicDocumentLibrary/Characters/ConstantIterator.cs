@@ -1,7 +1,7 @@
 // Stand-in for a piece of the protection runtime that the first commit lacks: ConstantIterator.Instance
 // hands out texts of the shipped build (PrinterIterator's access path of a level) that it kept in a
 // resource. That resource is not here, so Access.Perform returns null.
-namespace DorraTix.Definitions
+namespace DorraTix.ElectronicDocumentLibrary.Characters
 {
     internal sealed class ConstantIterator
     {
