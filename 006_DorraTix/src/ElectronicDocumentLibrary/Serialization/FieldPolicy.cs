@@ -1,12 +1,8 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using DorraTix.Compress;
 using DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte;
 using DorraTix.ElectronicDocumentLibrary.Serialization;
-using DorraTix.Extensions;
 using DorraTix.Objects;
-using DorraTix.Resource.Messages;
-using DorraTix.Utilities;
 
 namespace DorraTix.ElectronicDocumentLibrary.Serialization
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ComercioExterior;
-using DorraTix.ElectronicDocumentLibrary.Mocks;
 namespace DorraTix.ElectronicDocumentLibrary.Serialization
 {
     /// <summary>

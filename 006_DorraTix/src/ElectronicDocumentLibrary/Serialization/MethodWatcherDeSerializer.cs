@@ -3,19 +3,10 @@ using System.Xml;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
-using DorraTix.ElectronicDocumentLibrary.Readers;
 using DorraTix.ElectronicDocumentLibrary.Writers;
-using DorraTix.ElectronicDocumentLibrary.Mappers;
-using DorraTix.ElectronicDocumentLibrary.Allocators.Serialization;
-using DorraTix.ElectronicDocumentLibrary.Tokenizers;
-using DorraTix.ElectronicDocumentLibrary.Serializators;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.Filter;
-using DorraTix.ElectronicDocumentLibrary.Adapters;
-using DorraTix.ElectronicDocumentLibrary.Strategies;
-using DorraTix.ElectronicDocumentLibrary.Queries;
 using DorraTix.Base;
-using DorraTix.ElectronicDocumentLibrary.Policies;
 using DorraTix.ElectronicDocumentLibrary.Base;
 namespace DorraTix.ElectronicDocumentLibrary.Serialization
 {

@@ -7,17 +7,9 @@ using DorraTix.Base;
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.SelloDigital;
-using DorraTix.ElectronicDocumentLibrary.Extensions;
 using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.Strategies;
-using DorraTix.Exceptions;
-using DorraTix.Extensions;
 using DorraTix.Factories;
-using DorraTix.Pools;
-using DorraTix.Properties;
-using DorraTix.Resource.Facturacion;
 using DorraTix.Shared;
-using DorraTix.Strategies;
 
 namespace DorraTix.ElectronicDocumentLibrary.Specifications
 {

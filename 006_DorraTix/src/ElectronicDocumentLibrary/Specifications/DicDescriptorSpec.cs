@@ -2,7 +2,6 @@ using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.Factories;
-using DorraTix.Methods;
 using DorraTix.Shared;
 using System;
 using System.ComponentModel;

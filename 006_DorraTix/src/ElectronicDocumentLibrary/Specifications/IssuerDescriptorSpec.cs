@@ -6,13 +6,9 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-using DorraTix.ElectronicDocumentLibrary.Definitions;
-using DorraTix.ElectronicDocumentLibrary.Containers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.Items;
-using DorraTix.ElectronicDocumentLibrary.Expressions;
 
 using DorraTix.Factories;
 using DorraTix.Definitions;

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Mappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Specifications;
 

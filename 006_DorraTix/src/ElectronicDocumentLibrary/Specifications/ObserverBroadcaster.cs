@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DorraTix.Definitions;
-using DorraTix.Enumerations;
 using DorraTix.Factories;
-using DorraTix.Roles;
 namespace DorraTix.ElectronicDocumentLibrary.Specifications
 {
     /// <summary>

@@ -1,7 +1,7 @@
 using DorraTix.Definitions;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using static SBPKCS11Common;
+using SBPKCS11Common;
 
 namespace DorraTix.ElectronicDocumentLibrary.Specifications;
 

@@ -1,6 +1,5 @@
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Lists;
 using System;
 using System.ComponentModel;

@@ -3,15 +3,9 @@ namespace DorraTix.ElectronicDocumentLibrary.States;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using DorraTix.ElectronicDocumentLibrary.Clients;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 using DorraTix.Messages;
-using DorraTix.Misc.Utilities;
-using DorraTix.Monitors;
-using DorraTix.ElectronicDocumentLibrary.Utilidades;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Queues;
-using DorraTix.Selectors;
 
 /// <summary>
 /// Clase del hilo del estado global

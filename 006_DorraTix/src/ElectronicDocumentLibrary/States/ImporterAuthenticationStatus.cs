@@ -1,7 +1,6 @@
 using DorraTix.ElectronicDocumentLibrary.Cfdi;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;
-using DorraTix.ElectronicDocumentLibrary.Dashboard;
 using System.Xml.Serialization;
 using DorraTix.Shared;
 using System.ComponentModel;

@@ -3,7 +3,6 @@
 using System.ComponentModel;
 
 using DorraTix.Descriptors;
-using DorraTix.Resolver;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 
 #endregion

@@ -6,9 +6,7 @@ using DorraTix.Collections;
 using DorraTix.ElectronicDocumentLibrary.Candidates;
 using DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Hardware.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
-using DorraTix.Resources;
 using DorraTix.Watchers;
 using DorraTix.Xml.Base;
 

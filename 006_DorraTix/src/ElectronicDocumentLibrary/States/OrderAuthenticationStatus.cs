@@ -1,22 +1,12 @@
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
-using DorraTix.Data.Access;
-using DorraTix.Data.Documents;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ObrasArteAntiguedades;
-using DorraTix.Filters;
-using DorraTix.Xml.Properties;
-using DorraTix.Interfaces.Xml;
-using DorraTix.ElectronicDocumentLibrary;
-using DorraTix.Security.Cryptography;
 using System.Xml;
 using System.Xml.Serialization;
 using DorraTix.Xml.Base;
-using DorraTix.Xml.Structure;
-using DorraTix.Enumerators;
 using DorraTix.Factories;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
-using DorraTix.Strings;
 
 namespace DorraTix.ElectronicDocumentLibrary.States
 {

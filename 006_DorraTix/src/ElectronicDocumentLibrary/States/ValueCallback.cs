@@ -1,8 +1,5 @@
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Logging;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
-using DorraTix.Resource.Properties;
 using DorraTix.Serialization;
 
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DorraTix.Objects;
-using DorraTix.Common;
 using System.Runtime.CompilerServices;
 namespace DorraTix.ElectronicDocumentLibrary.Structs
 {

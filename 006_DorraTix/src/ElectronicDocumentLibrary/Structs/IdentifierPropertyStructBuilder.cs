@@ -2,9 +2,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Structs;
 
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Enums;
-using DorraTix.ElectronicDocumentLibrary.Readers;
-using DorraTix.ElectronicDocumentLibrary.Regex;
 using DorraTix.Objects;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

@@ -1,15 +1,9 @@
 using System.ComponentModel;
 using DorraTix.Base;
-using DorraTix.Tools;
-using DorraTix.Mocks;
-using DorraTix.Constantes;
 using DorraTix.Objects;
-using DorraTix.Structs;
-using DorraTix.Interface;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion;
 using static DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion.Inmueble;
 

@@ -1,11 +1,8 @@
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.CustomElements;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Shared;
-using DorraTix.Shared.Data;
 using DorraTix.Watchers;
-using DorraTix.Web.Extensions;
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Stubs;
 using DorraTix.Listeners;

@@ -1,5 +1,4 @@
 using System.Text;
-using DorraTix.ElectronicDocumentLibrary.ReporteMensual;
 using System.ComponentModel;
 using System.IO;
 using System.Runtime.CompilerServices;

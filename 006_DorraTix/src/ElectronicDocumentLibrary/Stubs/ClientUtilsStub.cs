@@ -1,4 +1,3 @@
-using DorraTix.ElectronicDocumentLibrary.Candidates;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ComercioExterior;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;

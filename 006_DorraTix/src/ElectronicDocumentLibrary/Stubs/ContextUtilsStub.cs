@@ -1,4 +1,3 @@
-using DorraTix.ElectronicDocumentLibrary.ReporteMensual;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 

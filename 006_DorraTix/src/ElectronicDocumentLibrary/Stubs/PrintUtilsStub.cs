@@ -1,11 +1,8 @@
 using DorraTix.Base;
-using DorraTix.Base.DependencyInjection;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.Files.Backups;
 using System.ComponentModel;
 using DorraTix.Watchers;
 using DorraTix.Shared;
-using DorraTix.Resource.DependencyInjection;
 
 namespace DorraTix.ElectronicDocumentLibrary.Stubs
 {

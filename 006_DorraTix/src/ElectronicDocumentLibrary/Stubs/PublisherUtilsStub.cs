@@ -1,10 +1,8 @@
 using System.ComponentModel;
 using System.IO;
 using DorraTix.Base;
-using DorraTix.Base.DependencyInjection;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.RecieptCancel;
 using DorraTix.Watchers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Stubs

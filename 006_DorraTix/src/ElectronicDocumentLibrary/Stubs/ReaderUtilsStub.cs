@@ -1,4 +1,3 @@
-using DorraTix.ElectronicDocumentLibrary.Candidates;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.Resources;
 using DorraTix.Shared;
 using DorraTix.Watchers;
 using System.ComponentModel;

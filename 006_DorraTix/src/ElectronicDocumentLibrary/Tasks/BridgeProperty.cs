@@ -1,13 +1,9 @@
 #pragma warning disable
 using System.ComponentModel;
 using System.Xml.Serialization;
-using DorraTix.SecurityLibrary;
-using DorraTix.Facturacion.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Writers;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.Reader;
 
 
 namespace DorraTix.ElectronicDocumentLibrary.Tasks

@@ -2,15 +2,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Base;
-using DorraTix.Base.Processors;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.ElectronicDocumentLibrary.Serialization;
-using DorraTix.Extensions;
 using DorraTix.Objects;
-using DorraTix.Schemas;
-using DorraTix.Utilities;
 
 namespace DorraTix.ElectronicDocumentLibrary.Tasks
 {

@@ -2,23 +2,14 @@ using System;
 using System.ComponentModel;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using DorraTix.ElectronicDocumentLibrary.LocalService;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Shared;
 using System.Xml.Schema;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
-using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.Complemento.Enumerado;
-using DorraTix.ElectronicDocumentLibrary.Complemento.ConsumoDeCombustibles;
-using DorraTix.ElectronicDocumentLibrary.Complemento.DonativoOtrasDeducciones;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
-using DorraTix.ElectronicDocumentLibrary.Complemento.PagoBienesDesincorporados;
 using DorraTix.Messages;
-using DorraTix.Resource;
-using DorraTix.Localized;
-using DorraTix.Browser;
 using DorraTix.Watchers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Tasks

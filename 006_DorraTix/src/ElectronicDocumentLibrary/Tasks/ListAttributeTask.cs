@@ -1,14 +1,10 @@
 using System.ComponentModel;
 using System.Xml;
 
-using DorraTix.ElectronicDocumentLibrary.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Items;
-using DorraTix.ElectronicDocumentLibrary.Collections;
-using DorraTix.ElectronicDocumentLibrary.Workers;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 
 using DorraTix.Factories;
 using DorraTix.Definitions;

@@ -3,16 +3,13 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using DorraTix.ElectronicDocumentLibrary.LocalService;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.Shared;
 using System.Xml.Schema;
-using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.Complemento.Enumerado;
 using DorraTix.Watchers;
 using DorraTix.ElectronicDocumentLibrary.Candidates;
 

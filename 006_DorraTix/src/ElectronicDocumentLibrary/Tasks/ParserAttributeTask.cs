@@ -1,8 +1,6 @@
 using System.ComponentModel;
-using DorraTix.ElectronicDocumentLibrary.Expressions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using System.Resources;
-using DorraTix.Resource;
 using System.Web.Services;
 using DorraTix.Definitions;
 using DorraTix.Shared;
@@ -11,11 +9,8 @@ using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using System.Xml.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible;
-using DorraTix.ElectronicDocumentLibrary.Spec.Contract;
-using DorraTix.ElectronicDocumentLibrary.Document.Utils;
 using DorraTix.Resolver;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 using Concepto = DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible.Concepto;
 using Traslado = DorraTix.ElectronicDocumentLibrary.Document.Traslado;
 

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.IO;
 using DorraTix.Xml.Base;
-using DorraTix.Xml.Tools;
 using System.Threading;
 using DorraTix.Watchers;
 using DorraTix.ElectronicDocumentLibrary.Filters;

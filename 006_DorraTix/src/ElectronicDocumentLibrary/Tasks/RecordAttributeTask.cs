@@ -3,20 +3,14 @@ using System.Web.Services;
 
 using System.Xml.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.Resource;
-using DorraTix.Specs;
 using DorraTix.Shared;
 using DorraTix.Factories;
 using System.Xml.Schema;
 using DorraTix.Base;
 using DorraTix.Definitions;
-using DorraTix.ElectronicDocumentLibrary.Expressions;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Document.Utils;
 using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Document.Contract;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 

@@ -1,4 +1,3 @@
-using DorraTix.ElectronicDocumentLibrary.Candidates;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

@@ -1,21 +1,14 @@
 using System;
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Configuration;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using System.Collections.Generic;
-using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.Shared;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.Complemento.Enumerado;
 using DorraTix.Messages;
-using DorraTix.Resource;
-using DorraTix.BarCodeLibrary;
 using DorraTix.Base;
 using DorraTix.Watchers;
 using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
-using DorraTix.ElectronicDocumentLibrary.Complemento.EspecieDeTipoCambio;
-using DorraTix.ElectronicDocumentLibrary.Complemento.EspecificacionesDeLaTransaccion;
 
 namespace DorraTix.ElectronicDocumentLibrary.Tasks
 {

@@ -7,12 +7,9 @@ using System.Runtime.CompilerServices;
 
 using DorraTix.Shared;
 
-using DorraTix.Mocks;
 using DorraTix.Base;
-using DorraTix.Resource;
 using DorraTix.Watchers;
 using DorraTix.Workers;
-using DorraTix.Properties;
 
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Queues;

@@ -1,8 +1,6 @@
 #pragma warning disable
 using System.ComponentModel;
 using System.Xml.Serialization;
-using DorraTix.SecurityLibrary;
-using DorraTix.ElectronicDocumentLibrary.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
 
 

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using DorraTix.Base;
 using DorraTix.Objects;
 using DorraTix.Messages;
-using DorraTix.Interface;
 using System.Security.Cryptography;
-using DorraTix.ElectronicDocumentLibrary.Basic;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 

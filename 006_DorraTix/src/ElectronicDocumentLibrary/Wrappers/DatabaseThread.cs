@@ -5,9 +5,7 @@ using DorraTix.ElectronicDocumentLibrary.Queues;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.States;
 using DorraTix.Messages;
-using DorraTix.Misc.Utilities;
 using System.Runtime.CompilerServices;
-using DorraTix.ElectronicDocumentLibrary.Repositories;
 
 /// <summary>
 /// Clase del hilo de la base de datos

@@ -1,4 +1,3 @@
-using DorraTix.Containers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Watchers;
 using System.Collections.Generic;

@@ -2,24 +2,10 @@
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.XPath;
-using DorraTix.Sat.Legales;
-using DorraTix.SecurityLibrary;
-using DorraTix.Util.Pdf;
-using DorraTix.Util.XPath;
-using DorraTix.ElectronicDocumentLibrary.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Preferencias;
-using DorraTix.ElectronicDocumentLibrary.Serializacion;
-using DorraTix.ElectronicDocumentLibrary.Serializacion.Version33;
-using DorraTix.ElectronicDocumentLibrary.Serializacion.Version40;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.LeyendasFiscales;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
-using DorraTix.ElectronicDocumentLibrary.ComplementoIedu;
-using DorraTix.ElectronicDocumentLibrary.Qr;
-using DorraTix.Util;
-using DorraTix.Limpiadora.XML;
-using DorraTix.Facturacion.Base;
 
 
 namespace DorraTix.ElectronicDocumentLibrary.Writers
