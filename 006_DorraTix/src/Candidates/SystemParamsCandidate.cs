@@ -1,21 +1,18 @@
-using System.Runtime.CompilerServices;
-
-namespace DorraTix.Candidates;
-
-/// <summary>
-/// Base of ListProcessMessage, TagWriter and WatcherMapperLicense. The first commit names it but
-/// holds no file for it: written from its subclasses, with the two hooks they override.
-/// </summary>
-internal abstract class SystemParamsCandidate
+namespace DorraTix.Candidates
 {
-	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected virtual void ResetFilter()
-	{
-	}
+    /// <summary>
+    /// Base of ListProcessMessage, WatcherMapperLicense and TagWriter: the Execute and ResetFilter
+    /// hooks that the classes below them override. The base hooks do nothing.
+    /// </summary>
+    internal abstract class SystemParamsCandidate
+    {
+        protected virtual string Execute()
+        {
+            return null;
+        }
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected virtual string Execute()
-	{
-		return null;
-	}
+        protected virtual void ResetFilter()
+        {
+        }
+    }
 }

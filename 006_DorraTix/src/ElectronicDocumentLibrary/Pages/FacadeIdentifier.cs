@@ -8,7 +8,6 @@ using System.Web.Script.Serialization;
 using System.Web.Security;
 using DorraTix.ElectronicDocumentLibrary.Containers;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Pages
 {

@@ -4,7 +4,6 @@ using DorraTix.Factories;
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 using DorraTix.ElectronicDocumentLibrary.Document.Contract;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using System.ServiceModel;
 using DorraTix.ElectronicDocumentLibrary.Messages;

@@ -1,5 +1,4 @@
 using DorraTix.Definitions;
-using DorraTix.ElectronicDocumentLibrary.Actions;
 using DorraTix.ElectronicDocumentLibrary.Containers;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
