@@ -8,7 +8,6 @@ namespace DorraTix.Collections
     using System.Runtime.CompilerServices;
     using DorraTix.Xml.Base;
     using DorraTix.Watchers;
-    using DorraTix.ElectronicDocumentLibrary.Rules;
     using DorraTix.ElectronicDocumentLibrary.Filters;
     using DorraTix.ElectronicDocumentLibrary.Wrappers;
     using DorraTix.ElectronicDocumentLibrary.Contabilidad;

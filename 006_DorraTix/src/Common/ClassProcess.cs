@@ -1,10 +1,8 @@
 namespace DorraTix.Common
 {
     using System.ComponentModel;
-    using DorraTix.Collection;
     using DorraTix.ElectronicDocumentLibrary.Complemento.Donatarias;
     using DorraTix.ElectronicDocumentLibrary.Messages;
-    using DorraTix.ElectronicDocumentLibrary.Readers;
     using DorraTix.Objects;
     using System.Runtime.CompilerServices;
 

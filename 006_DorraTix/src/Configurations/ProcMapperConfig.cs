@@ -2,7 +2,6 @@ using DorraTix.Base;
 using System.ComponentModel;
 using System.Collections.Generic;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ComercioExterior;
-using DorraTix.ElectronicDocumentLibrary.Knowledges;
 namespace DorraTix.Configurations
 {
     /// <summary>

@@ -4,9 +4,6 @@ using System.Runtime.CompilerServices;
 
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.SelloDigital;
-using DorraTix.ElectronicDocumentLibrary.Extensions;
-using DorraTix.Procedures;
-using DorraTix.Resource.Facturacion;
 
 namespace DorraTix.Factories
 {

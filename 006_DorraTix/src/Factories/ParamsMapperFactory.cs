@@ -7,17 +7,10 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-using DorraTix.ElectronicDocumentLibrary.Expressions;
-using DorraTix.ElectronicDocumentLibrary.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 using DorraTix.ElectronicDocumentLibrary.Containers;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Providers;
-using DorraTix.ElectronicDocumentLibrary.Builders;
-using DorraTix.ElectronicDocumentLibrary.Links;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 
 using PagosExtranjeros = DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PagosExtranjeros;
 

@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Xml.XPath;
 using System.Collections.Generic;
 using System.ServiceModel;
-using DorraTix.SecurityLibrary;
-using DorraTix.Facturacion.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.XPath;
-using Result = DorraTix.Base.Result;
 
 
 namespace DorraTix.Filter

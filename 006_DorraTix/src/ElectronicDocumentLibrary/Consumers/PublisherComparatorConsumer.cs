@@ -1,34 +1,12 @@
 #pragma warning disable
 using System.ComponentModel;
-using DorraTix.SecurityLibrary;
-using DorraTix.Facturacion.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Preferencias;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary.Writers;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.ElectronicDocumentLibrary.Serializacion;
-using DorraTix.ElectronicDocumentLibrary.ComprobantePago;
-using DorraTix.ElectronicDocumentLibrary.Factory;
-using DorraTix.ElectronicDocumentLibrary.Reader;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
-using DorraTix.ElectronicDocumentLibrary.Complemento.DivisasCanjeoLetra;
 using Timer = System.Timers.Timer;
-using DorraTix.Util;
 using DorraTix.Shared;
-using Error = DorraTix.Base.Error;
-using ListError = DorraTix.Base.ListError;
-using Result = DorraTix.Base.Result;
-using Operator = DorraTix.Base.Operator;
-using Field = DorraTix.Base.Field;
-using Table = DorraTix.Base.Table;
-using OrderByField = DorraTix.Base.OrderByField;
-using ResultDataSet = DorraTix.Base.ResultDataSet;
-using DataSetHelper = DorraTix.Base.DataSetHelper;
-using AbstractConnection = DorraTix.Base.AbstractConnection;
-using AbstractTransaction = DorraTix.Base.AbstractTransaction;
-using DorraTix.CfdiParams.NE;
 
 
 namespace DorraTix.ElectronicDocumentLibrary.Consumers

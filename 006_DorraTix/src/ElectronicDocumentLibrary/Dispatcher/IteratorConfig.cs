@@ -5,12 +5,8 @@ using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.Base;
 using DorraTix.Factories;
-using DorraTix.ElectronicDocumentLibrary.EDLClientRecovery;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 using System.Xml.XPath;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
-using DorraTix.ElectronicDocumentLibrary.Document.Utils;
-using DorraTix.Shared.Util;
 using DorraTix.Definitions;
 using Data = DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible.Data;
 using Concepto = DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible.Concepto;

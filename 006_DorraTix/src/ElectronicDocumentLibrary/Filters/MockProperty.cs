@@ -4,16 +4,8 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Serialization;
-using DorraTix.SecurityLibrary;
-using DorraTix.ElectronicDocumentLibrary.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Emisor;
-using DorraTix.ElectronicDocumentLibrary.Comun;
-using Version_ = DorraTix.ElectronicDocumentLibrary.Preferencias.Version;
 using DorraTix.Base;
-using DorraTix.Facturacion.Base;
-using DorraTix.ElectronicDocumentLibrary.Properties;
-using DorraTix.ElectronicDocumentLibrary.Bridges;
 
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters

@@ -46,7 +46,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Messages
             #endregion
         }
 
-        private void ManageClient(Contabilidad s)
+        private void ManageClient(Complemento.Ine.Contabilidad s)
         {
             #region code
             #endregion

@@ -4,7 +4,6 @@ using System;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages {
 	using Items = ElectronicDocumentLibrary.Items;
-	using Properties = ElectronicDocumentLibrary.Properties;
 	using Base = ElectronicDocumentLibrary.Base;
 
 	/// <summary>

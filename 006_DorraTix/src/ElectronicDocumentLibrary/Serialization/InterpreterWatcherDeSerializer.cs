@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ComercioExterior;
+using DorraTix.ElectronicDocumentLibrary.Mocks;
 namespace DorraTix.ElectronicDocumentLibrary.Serialization
 {
     /// <summary>

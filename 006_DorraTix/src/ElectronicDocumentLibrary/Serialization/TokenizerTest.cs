@@ -5,6 +5,7 @@ using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Mocks;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Visitors;
+using DorraTix.Candidates;
 using DorraTix.Configurations;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.SectorFinanciero;
 using DorraTix.Shared;

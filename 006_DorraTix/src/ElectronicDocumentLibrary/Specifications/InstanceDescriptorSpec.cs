@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using DorraTix.Factories;
 using DorraTix.Definitions;
+using DorraTix.Expressions;
 
 namespace DorraTix.ElectronicDocumentLibrary.Specifications
 {

@@ -2,7 +2,6 @@ namespace DorraTix.ElectronicDocumentLibrary.States
 {
     using Base;
     using Exceptions;
-    using ElectronicDocumentLibrary.Services;
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

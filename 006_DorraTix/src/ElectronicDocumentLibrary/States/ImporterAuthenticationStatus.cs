@@ -1,4 +1,3 @@
-using DorraTix.ElectronicDocumentLibrary.Cfdi;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;
 using System.Xml.Serialization;

@@ -2,7 +2,6 @@ using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.States;
 using DorraTix.Xml.Base;
-using static DorraTix.ElectronicDocumentLibrary.Constants.ElectronicDocumentControl;
 using System;
 using System.Xml;
 using System.ComponentModel;

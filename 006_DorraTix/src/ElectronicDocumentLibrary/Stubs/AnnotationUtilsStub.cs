@@ -1,4 +1,5 @@
 using System.Text;
+using DorraTix.ElectronicDocumentLibrary.ReporteMensual;
 using System.ComponentModel;
 using System.IO;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,6 @@
 namespace DorraTix.ElectronicDocumentLibrary.Stubs
 {
     using DorraTix.ElectronicDocumentLibrary.Filters;
-    using DorraTix.ElectronicDocumentLibrary.Resources;
     using DorraTix.ElectronicDocumentLibrary.Wrappers;
     using DorraTix.Watchers;
     using System.CodeDom.Compiler;

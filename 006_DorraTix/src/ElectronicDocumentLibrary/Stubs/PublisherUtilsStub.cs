@@ -3,6 +3,7 @@ using System.IO;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.RecieptCancel;
 using DorraTix.Watchers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Stubs

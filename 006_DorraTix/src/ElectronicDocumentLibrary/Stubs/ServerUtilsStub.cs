@@ -2,6 +2,7 @@ using System;
 using System.Xml;
 using System.ComponentModel;
 using DorraTix.Items;
+using DorraTix.Mocks;
 using DorraTix.Watchers;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;

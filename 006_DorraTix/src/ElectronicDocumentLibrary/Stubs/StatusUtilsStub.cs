@@ -4,18 +4,10 @@ namespace DorraTix.ElectronicDocumentLibrary.Stubs
         using System.Xml.XPath;
         using DorraTix.Base;
         using DorraTix.Shared;
-        using DorraTix.Resource;
-        using DorraTix.DataAccess.Shared;
-        using DorraTix.Base.Net;
-        using DorraTix.Xml.Shared;
-        using DorraTix.Base.Ast;
         using DorraTix.Xml.Base;
         using System.ComponentModel;
         using DorraTix.Watchers;
         using System.Runtime.CompilerServices;
-        using DorraTix.ElectronicDocumentLibrary.CatalogosSAT;
-        using DorraTix.ElectronicDocumentLibrary.Addendas.Dominio;
-        using DorraTix.ElectronicDocumentLibrary.ExodoPackages;
         using DorraTix.ElectronicDocumentLibrary.Complemento.Donatarias;
         using EntityProvider = DorraTix.ElectronicDocumentLibrary.Complemento.Donatarias.Data;
 

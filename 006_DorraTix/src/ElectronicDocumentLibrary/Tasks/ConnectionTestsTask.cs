@@ -11,7 +11,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
    internal sealed class ConnectionTestsTask : global::DorraTix.Xml.Base.SaveBase
    {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      internal void CallProducer(XmlNode node, Complemento.Data data, bool flag)
+      internal void CallProducer(XmlNode node, Complemento::Data data, bool flag)
       {
       }
 

@@ -3,7 +3,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Document;
     using DorraTix.ElectronicDocumentLibrary.Filters;
-    using DorraTix.ElectronicDocumentLibrary.Process;
     using DorraTix.ElectronicDocumentLibrary.Wrappers;
     using DorraTix.Watchers;
     using System.ComponentModel;

@@ -19,7 +19,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
 		//|	Valida la solicitud.
 		//| </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal string PatchAttr( Complemento.Data c )
+		internal string PatchAttr( Complemento::Data c )
 		{
 			// Returns null for any data.
 			return null;
@@ -42,7 +42,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
 		/// Empty, so related documents add nothing to the request.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void PushAttr( Complemento.DocumentoRelacionado c )
+		private void PushAttr( Complemento::DocumentoRelacionado c )
 		{
 		}
 
@@ -50,7 +50,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
 		//|	Elimina los registros del complemento.
 		//| </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void RegisterAttr( Complemento.Data c )
+		private void RegisterAttr( Complemento::Data c )
 		{
 		}
 

@@ -136,7 +136,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Tasks
 					LicenseManager.Validate(typeof(FieldWorker));
 					if (ClonePrincipalTests())
 					{
-						ServiceIndexerLicense.InitializeLicense();
+						ServiceIndexerLicense.Initialize();
 					}
 				}
 				// Assigned last, so the shared instance exists only after the licence checks have

@@ -9,18 +9,7 @@ using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
 using DorraTix.ElectronicDocumentLibrary.Complemento.VehiculoUsado;
 using Timer = System.Timers.Timer;
 using DorraTix.Base;
-using ListError = DorraTix.Base.ListError;
 using DorraTix.Shared;
-using Name = DorraTix.Base.DalFields.Name;
-using Error = DorraTix.Base.Error;
-using Result = DorraTix.Base.Result;
-using Operator = DorraTix.Base.Operator;
-using Table = DorraTix.Base.Table;
-using OrderByField = DorraTix.Base.OrderByField;
-using ResultDataSet = DorraTix.Base.ResultDataSet;
-using DataSetHelper = DorraTix.Base.DataSetHelper;
-using AbstractConnection = DorraTix.Base.AbstractConnection;
-using AbstractTransaction = DorraTix.Base.AbstractTransaction;
 
 
 namespace DorraTix.ElectronicDocumentLibrary.Tasks

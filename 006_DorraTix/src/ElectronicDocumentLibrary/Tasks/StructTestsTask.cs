@@ -1,4 +1,6 @@
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.Mocks;
+using DorraTix.Properties;
 using DorraTix.Watchers;
 using System.Collections.Generic;
 using System.ComponentModel;

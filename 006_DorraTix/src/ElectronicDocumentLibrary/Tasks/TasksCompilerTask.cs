@@ -7,9 +7,11 @@ using System.Runtime.CompilerServices;
 
 using DorraTix.Shared;
 
+using DorraTix.Mocks;
 using DorraTix.Base;
 using DorraTix.Watchers;
 using DorraTix.Workers;
+using DorraTix.Properties;
 
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Queues;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Runtime.CompilerServices;
 using DorraTix.Watchers;
+using DorraTix.ElectronicDocumentLibrary.Certificate;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 
 namespace DorraTix.ElectronicDocumentLibrary.Tasks

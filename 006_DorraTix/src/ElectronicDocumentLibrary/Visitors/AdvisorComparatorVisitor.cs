@@ -3,17 +3,12 @@ namespace DorraTix.ElectronicDocumentLibrary.Visitors
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Xml;
-    using DorraTix.Collection;
     using DorraTix.Common;
     using DorraTix.ElectronicDocumentLibrary.Complemento;
     using DorraTix.ElectronicDocumentLibrary.Complemento.Donatarias;
-    using DorraTix.ElectronicDocumentLibrary.Education;
     using DorraTix.ElectronicDocumentLibrary.Filters;
-    using DorraTix.ElectronicDocumentLibrary.Managers;
     using DorraTix.ElectronicDocumentLibrary.Messages;
-    using DorraTix.ElectronicDocumentLibrary.Readers;
     using DorraTix.ElectronicDocumentLibrary.Serialization;
-    using DorraTix.ElectronicDocumentLibrary.Services.Timbrado;
     using DorraTix.ElectronicDocumentLibrary.Structs;
     using DorraTix.Filter;
     using DorraTix.Objects;

@@ -1,3 +1,4 @@
+using DorraTix.Containers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Watchers;
 using System.Collections.Generic;

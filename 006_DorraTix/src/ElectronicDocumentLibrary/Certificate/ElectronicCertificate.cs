@@ -1,0 +1,9 @@
+namespace DorraTix.ElectronicDocumentLibrary.Certificate
+{
+    /// <summary>
+    /// Certificado electrónico que guardan las listas de certificados (WorkerItem, TestsProccesor).
+    /// </summary>
+    internal class ElectronicCertificate
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// The first commit names this type but holds no file for it: written from its callers, with only
+// the members they use.
+namespace DorraTix.ElectronicDocumentLibrary.Wrappers
+{
+    /// <summary>
+    /// Base of the complement readers that override its ForgotPrinter hook.
+    /// </summary>
+    internal abstract class ModelSchema
+    {
+        protected virtual void ForgotPrinter() { }
+    }
+}
