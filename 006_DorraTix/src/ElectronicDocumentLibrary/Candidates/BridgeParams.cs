@@ -18,6 +18,8 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
         static BridgeParams()
 		{
 			AttrObserverFilter.MapAccount();
+			// Validate consults the provider on this class and throws LicenseException on refusal.
+			// Account mapping on the line above has already run by then.
 			LicenseManager.Validate(typeof(BridgeParams));
 		}
 

@@ -3,6 +3,7 @@ using System.Xml;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
+using DorraTix.ElectronicDocumentLibrary.Readers;
 using DorraTix.ElectronicDocumentLibrary.Writers;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.Filter;

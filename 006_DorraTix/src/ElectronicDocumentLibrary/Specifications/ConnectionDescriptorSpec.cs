@@ -9,7 +9,10 @@ using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.SelloDigital;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.Factories;
+using DorraTix.Pools;
+using DorraTix.Properties;
 using DorraTix.Shared;
+using DorraTix.Strategies;
 
 namespace DorraTix.ElectronicDocumentLibrary.Specifications
 {

@@ -1,5 +1,6 @@
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Lists;
 using System;
 using System.ComponentModel;

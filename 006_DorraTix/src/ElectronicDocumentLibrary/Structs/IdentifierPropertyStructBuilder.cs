@@ -2,6 +2,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Structs;
 
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Readers;
 using DorraTix.Objects;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

@@ -2,9 +2,6 @@
 // the members they use.
 namespace DorraTix.ElectronicDocumentLibrary.Wrappers
 {
-    /// <summary>
-    /// Base of the complement readers that override its ForgotPrinter hook.
-    /// </summary>
     internal abstract class ModelSchema
     {
         protected virtual void ForgotPrinter() { }
