@@ -3,7 +3,6 @@ using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Properties;
 using DorraTix.Xml.Base;
 using DorraTix.Watchers;
-using static DorraTix.ElectronicDocumentLibrary.Constants.ElectronicDocumentControl;
 using System;
 using System.Xml;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using Version_ = DorraTix.ElectronicDocumentLibrary.Preferencias.Version;
 using DorraTix.Base;
 
 

@@ -13,6 +13,7 @@ using DorraTix.Pools;
 using DorraTix.Properties;
 using DorraTix.Shared;
 using DorraTix.Strategies;
+using Exception = System.Exception;
 
 namespace DorraTix.ElectronicDocumentLibrary.Specifications
 {

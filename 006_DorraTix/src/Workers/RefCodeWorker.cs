@@ -1,9 +1,8 @@
 // The first commit names this type but holds no file for it: written from its callers, with only
 // the members they use.
-namespace DorraTix.Watchers
+namespace DorraTix.Workers
 {
-    internal abstract class PrototypeIssuer
+    internal class RefCodeWorker
     {
-        protected virtual void ForgotPrinter() { }
     }
 }
