@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DorraTix.Factories;
 using DorraTix.Definitions;
-using DorraTix.Roles;
 
 namespace DorraTix.Listeners
 {

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Roles;
 namespace DorraTix.Listeners
 {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
-using DorraTix.Resource;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary;
 using System.Xml.Schema;

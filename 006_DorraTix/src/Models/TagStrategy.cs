@@ -6,7 +6,6 @@ using System.Reflection.Emit;
 using DorraTix.Xml.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Poliza;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Descriptors;
 
 namespace DorraTix.Models

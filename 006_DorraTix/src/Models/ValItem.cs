@@ -1,5 +1,4 @@
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 using System.ComponentModel;
 

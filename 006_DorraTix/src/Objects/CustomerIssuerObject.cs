@@ -7,7 +7,6 @@ using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Consumers;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.Dividendos;
-using DorraTix.Resource;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 
 namespace DorraTix.Objects

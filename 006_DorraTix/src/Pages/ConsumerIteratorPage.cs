@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using DorraTix.Factories;
 using DorraTix.Definitions;
-using DorraTix.Roles;
 
 namespace DorraTix.Pages
 {

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DorraTix.Definitions;
 using DorraTix.Factories;
-using DorraTix.Roles;
 namespace DorraTix.Properties
 {
     /// <summary>

@@ -2,15 +2,11 @@ using System;
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.SchemaCfdi;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.Licensing;
-using DorraTix.Schema.CartaPorte10;
 using DorraTix.Serialization;
-using DorraTix.Shared.Data;
 using DorraTix.Watchers;
-using DorraTix.Web.Extensions;
 
 namespace DorraTix.Shared
 {
