@@ -5,6 +5,7 @@ using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.Watchers;
 using DorraTix.Xml.Base;
+using ServicioParcialConstruccion = DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion;
 
 namespace DorraTix.Licensing
 {

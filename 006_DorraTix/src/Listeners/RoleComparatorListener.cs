@@ -10,6 +10,7 @@ using System.Runtime.CompilerServices;
 
 using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.Xml.Base;
+using ConstanciaRetenciones = DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones;
 using DorraTix.Messages;
 using DorraTix.Listeners;
 using DorraTix.Authentication;

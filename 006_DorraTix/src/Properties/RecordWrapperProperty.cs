@@ -2,6 +2,7 @@
 
 using System.ComponentModel;
 using System.Security.Cryptography;
+using System.Xml.XPath;
 
 #endregion
 
