@@ -95,6 +95,11 @@ namespace DorraTix.Items
         {
         }
 
+        /// <summary>
+        /// The code a subclass's LoadVersion hands back in its out value when it fails; nothing sets it.
+        /// </summary>
+        protected readonly int RuleError;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual bool LoadVersion(ComplementoConstanciaRetencionesType c, XmlNode e, out int f, out string n)
         {

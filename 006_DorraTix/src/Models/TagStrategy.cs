@@ -11,8 +11,6 @@ using DorraTix.Descriptors;
 
 namespace DorraTix.Models
 {
-   using static DorraTix.ElectronicDocumentLibrary.Identifiers.EqualityTypeID;
-   using static DorraTix.ElectronicDocumentLibrary.Identifiers.ConditionSwitchID;
 
   /// <summary>
   /// LicenseManager reads this attribute to pick the provider used when Validate runs for this

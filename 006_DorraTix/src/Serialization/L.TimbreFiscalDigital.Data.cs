@@ -12,7 +12,6 @@ using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Collections;
-using DorraTix.ElectronicDocumentLibrary.Complemento.TuristaPasajeroExtranjero.Data;
 namespace DorraTix.Serialization
 {
     using DorraTix.ElectronicDocumentLibrary.Complemento.TimbreFiscalDigital;

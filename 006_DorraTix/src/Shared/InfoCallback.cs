@@ -3,7 +3,6 @@ using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Logging;
 
-using SBASN1Tree;
 using SBPublicKeyCrypto;
 
 using System.ComponentModel;
@@ -126,8 +125,9 @@ namespace DorraTix.Shared
       // The result is discarded. The call exists only for its effects, and the shown body has
       // none.
       InvokeRef();
-      // Validation and InterruptChain run only when UpdateRef returns false. As shown, UpdateRef
-      // returns true, so this branch is skipped.
+      // UpdateRef stands for the protection runtime, which the first commit lacks, and always
+      // passes: the licence is validated first, whatever it says.
+      LicenseManager.Validate(typeof(InfoCallback));
       if (!UpdateRef())
       {
         LicenseManager.Validate(typeof(InfoCallback));

@@ -2,10 +2,16 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Printing;
 using DorraTix.Base;
+using DorraTix.Mocks;
 using DorraTix.Objects;
 using DorraTix.Messages;
+using DorraTix.ElectronicDocumentLibrary.Mocks;
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.Listeners;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
+using DorraTix.ElectronicDocumentLibrary.Visitors;
+using DorraTix.ElectronicDocumentLibrary.Readers;
+using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.ElectronicDocumentLibrary.Bridges;
 
 namespace DorraTix.ElectronicDocumentLibrary.Bridges

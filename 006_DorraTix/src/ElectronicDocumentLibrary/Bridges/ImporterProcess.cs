@@ -11,6 +11,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Bridges
     using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
     using DorraTix.ElectronicDocumentLibrary.Messages;
     using DorraTix.ElectronicDocumentLibrary.Readers;
+    using DorraTix.ElectronicDocumentLibrary.Visitors;
     using DorraTix.Filter;
     using DorraTix.Objects;
 

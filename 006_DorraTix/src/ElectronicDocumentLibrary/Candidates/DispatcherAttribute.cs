@@ -1,4 +1,6 @@
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.Tasks;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using static DorraTix.ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper;

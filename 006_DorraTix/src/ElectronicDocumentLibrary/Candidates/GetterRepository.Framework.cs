@@ -1,5 +1,6 @@
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.OperacionesConDerivados;
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.Watchers;
 using System.ComponentModel;
 

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Xml.Xsl;
 using System.Xml.XPath;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento;

@@ -3,6 +3,7 @@ using System.Xml.XPath;
 using System.ComponentModel;
 using DorraTix.Watchers;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PagosExtranjeros;
 

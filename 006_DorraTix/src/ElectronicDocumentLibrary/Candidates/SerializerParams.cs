@@ -4,6 +4,7 @@ using DorraTix.Watchers;
 using System.Runtime.CompilerServices;
 using SBPKCS11Common;
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Candidates
 {

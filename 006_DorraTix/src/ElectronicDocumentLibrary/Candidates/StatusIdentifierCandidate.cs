@@ -4,6 +4,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using DorraTix.ElectronicDocumentLibrary.Filters;
+    using DorraTix.ElectronicDocumentLibrary.Wrappers;
     using Watchers;
 
     /// <summary>

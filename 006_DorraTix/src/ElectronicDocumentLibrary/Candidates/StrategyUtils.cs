@@ -4,6 +4,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Complemento;
     using DorraTix.ElectronicDocumentLibrary.Filters;
+    using DorraTix.ElectronicDocumentLibrary.Queues;
     using DorraTix.Serialization;
     using DorraTix.Watchers;
     using System.ComponentModel;

@@ -9,7 +9,9 @@ using System.Runtime.CompilerServices;
 using System.Management;
 using DorraTix.Base;
 using DorraTix.Shared;
+using DorraTix.Resolver;
 using DorraTix.Readers;
+using DorraTix.Wrappers;
 using DorraTix.Descriptors;
 using System.Drawing.Drawing2D;
 

@@ -3,6 +3,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Classes
     using System;
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Complemento.Ine;
+    using DorraTix.Resolver;
     using Complement = Complemento.CSDLCOM;
 
     [System.ComponentModel.LicenseProviderAttribute(typeof(DorraTix.Descriptors.ListAttrDescriptor))]

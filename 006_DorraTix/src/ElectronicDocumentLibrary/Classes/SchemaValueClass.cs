@@ -10,6 +10,8 @@ using System.Runtime.CompilerServices;
 using System.Management;
 using DorraTix.Base;
 using DorraTix.Shared;
+using DorraTix.Resolver;
+using DorraTix.Wrappers;
 using DorraTix.Descriptors;
 using System.Drawing.Drawing2D;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;

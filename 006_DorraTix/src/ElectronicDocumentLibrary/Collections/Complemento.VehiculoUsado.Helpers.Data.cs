@@ -9,6 +9,7 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Collections;
 namespace DorraTix.ElectronicDocumentLibrary.Collections
 {

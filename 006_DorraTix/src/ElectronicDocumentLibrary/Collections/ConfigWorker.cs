@@ -1,6 +1,7 @@
 namespace DorraTix.ElectronicDocumentLibrary.Collections
 {
     using DorraTix.ElectronicDocumentLibrary.Exceptions;
+    using DorraTix.ElectronicDocumentLibrary.Identifiers;
     using DorraTix.Descriptors;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

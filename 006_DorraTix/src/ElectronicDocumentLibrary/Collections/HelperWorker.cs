@@ -2,6 +2,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Collections
 {
     using DorraTix.Descriptors;
     using DorraTix.ElectronicDocumentLibrary.Exceptions;
+    using DorraTix.ElectronicDocumentLibrary.Identifiers;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
 

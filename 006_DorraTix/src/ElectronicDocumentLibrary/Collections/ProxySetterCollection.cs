@@ -3,6 +3,7 @@ using DorraTix.ElectronicDocumentLibrary.Consumers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Filter;
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Models;
 using DorraTix.Serialization;
 using DorraTix.Shared;

@@ -1,6 +1,7 @@
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Complemento.LeyendasFiscales;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Xml.Base;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

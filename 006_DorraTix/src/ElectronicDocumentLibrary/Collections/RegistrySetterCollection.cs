@@ -3,6 +3,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Collections
 	using DorraTix.Descriptors;
 	using DorraTix.Base;
 	using DorraTix.Shared;
+	using DorraTix.ElectronicDocumentLibrary.Identifiers;
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
 	using DorraTix.ElectronicDocumentLibrary.Filters;
 	using DorraTix.ElectronicDocumentLibrary.Complemento;

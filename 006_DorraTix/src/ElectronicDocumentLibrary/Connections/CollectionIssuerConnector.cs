@@ -5,6 +5,7 @@ using DorraTix.Descriptors;
 using DorraTix.Xml.Base;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Connections
 {

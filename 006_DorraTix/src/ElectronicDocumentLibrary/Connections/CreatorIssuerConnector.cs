@@ -5,6 +5,10 @@ namespace DorraTix.ElectronicDocumentLibrary.Connections
     using DorraTix.Descriptors;
     using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PlataformasTecnologicas;
     using DorraTix.ElectronicDocumentLibrary.Exceptions;
+    using DorraTix.ElectronicDocumentLibrary.Identifiers;
+    using DorraTix.Models;
+    using DorraTix.Readers;
+    using DorraTix.Resolver;
     using System.Xml.XPath;
     using System.Runtime.CompilerServices;
     using System.ComponentModel;

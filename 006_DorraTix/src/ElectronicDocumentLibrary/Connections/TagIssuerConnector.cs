@@ -3,6 +3,7 @@ using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using DorraTix.Authentication;
 
 namespace DorraTix.ElectronicDocumentLibrary.Connections
 {

@@ -14,6 +14,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
 	using DorraTix.Filter;
 
 	using DorraTix.ElectronicDocumentLibrary.Messages;
+	using DorraTix.ElectronicDocumentLibrary.Readers;
 	using DorraTix.Factories;
 	using DorraTix.Licensing;
 

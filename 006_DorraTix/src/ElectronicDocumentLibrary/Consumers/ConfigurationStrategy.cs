@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using DorraTix.Descriptors;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Models;
 
 namespace DorraTix.ElectronicDocumentLibrary.Consumers

@@ -1,6 +1,8 @@
 #pragma warning disable
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Tasks;
+using DorraTix.ElectronicDocumentLibrary.Writers;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
 using Timer = System.Timers.Timer;

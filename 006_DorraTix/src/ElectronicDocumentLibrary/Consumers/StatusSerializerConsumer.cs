@@ -3,6 +3,7 @@
 using System.ComponentModel;
 
 using DorraTix.Descriptors;
+using DorraTix.Resolver;
 
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.Models;
 namespace DorraTix.ElectronicDocumentLibrary.Consumers
 {
     using Filter;

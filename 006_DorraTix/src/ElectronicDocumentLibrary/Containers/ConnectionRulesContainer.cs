@@ -2,6 +2,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Containers;
 
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.VentaVehiculos;
+using DorraTix.ElectronicDocumentLibrary.Structs;
 using DorraTix.Objects;
 using System;
 using System.ComponentModel;

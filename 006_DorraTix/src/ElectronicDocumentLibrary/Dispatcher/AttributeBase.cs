@@ -6,6 +6,7 @@ using DorraTix.Factories;
 using System.Runtime.CompilerServices;
 using SBRDN;
 using SBCryptoProv;
+using DorraTix.ElectronicDocumentLibrary.Messages;
 
 namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 {

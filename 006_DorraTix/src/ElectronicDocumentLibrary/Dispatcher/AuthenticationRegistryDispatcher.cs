@@ -1,6 +1,7 @@
 using DorraTix.ElectronicDocumentLibrary.Base; 
 using System.Collections.Generic; 
 using System.Runtime.CompilerServices;
+using DorraTix.Authentication;
 using DorraTix.Definitions; 
 
 namespace DorraTix.ElectronicDocumentLibrary.Dispatcher

@@ -2,6 +2,7 @@ using System.Xml.XPath;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Base;
+using DorraTix.Expressions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.Definitions;
 using pb = DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago;

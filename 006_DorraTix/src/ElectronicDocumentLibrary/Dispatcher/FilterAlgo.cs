@@ -5,6 +5,7 @@ using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.Definitions;
 using DorraTix.Base;
 using DorraTix.Factories;
+using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Ine;
 
@@ -41,7 +42,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
             #endregion
         }
 
-        internal void CompareClient(List<FieldBase> s, Contabilidad ie)
+        internal void CompareClient(List<FieldBase> s, Complemento.Ine.Contabilidad ie)
         {
             #region code
             #endregion

@@ -6,6 +6,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
   using DorraTix.Definitions;
   using DorraTix.ElectronicDocumentLibrary.Base;
   using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PlataformasTecnologicas;
+  using DorraTix.ElectronicDocumentLibrary.Items;
   using DorraTix.ElectronicDocumentLibrary.Messages;
   using DorraTix.Factories;
 

@@ -3,6 +3,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
   using DorraTix.Definitions;
   using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PlataformasTecnologicas;
   using DorraTix.Factories;
+  using DorraTix.ElectronicDocumentLibrary.Messages;
   using System.ComponentModel;
   using System.Runtime.CompilerServices;
 

@@ -7,6 +7,7 @@ using SBRDN;
 using DorraTix.Definitions;
 using DorraTix.Factories;
 using DorraTix.Rules;
+using DorraTix.ElectronicDocumentLibrary.Specifications;
 
 namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 {

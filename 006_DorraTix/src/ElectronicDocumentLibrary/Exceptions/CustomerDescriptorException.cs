@@ -4,6 +4,8 @@ namespace DorraTix.ElectronicDocumentLibrary.Exceptions
     using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PlanesRetiro;
     using DorraTix.Descriptors;
     using DorraTix.ElectronicDocumentLibrary.Identifiers;
+    using DorraTix.Models;
+    using DorraTix.Readers;
     using DorraTix.Serialization;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

@@ -3,6 +3,7 @@ using System.IO;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using DorraTix.Descriptors;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 {

@@ -8,6 +8,7 @@ using DorraTix.Base;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 
 namespace DorraTix.ElectronicDocumentLibrary.Exceptions

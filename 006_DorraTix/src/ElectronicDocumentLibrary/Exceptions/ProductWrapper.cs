@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using DorraTix.Descriptors;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 {

@@ -1,6 +1,7 @@
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.CatalogoCuentas;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Shared;
 using System;
 using System.ComponentModel;

@@ -11,6 +11,8 @@ using System.Runtime.CompilerServices;
 using System.Management;
 using DorraTix.Base;
 using DorraTix.Shared;
+using DorraTix.Resolver;
+using DorraTix.Wrappers;
 using DorraTix.Descriptors;
 using ImpuestosLocales = DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
 

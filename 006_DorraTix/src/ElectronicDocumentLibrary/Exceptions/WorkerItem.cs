@@ -1,6 +1,7 @@
 namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 {
     using Base;
+    using DorraTix.Expressions;
     using Certificate;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -5,6 +5,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filter
     using System.Xml;
     using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;
     using DorraTix.ElectronicDocumentLibrary.Exceptions;
+    using DorraTix.ElectronicDocumentLibrary.Identifiers;
     using DorraTix.Xml.Base;
 
     [LicenseProvider(typeof(DorraTix.Descriptors.ListAttrDescriptor))]

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Descriptors;
+using DorraTix.Resolver;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 namespace DorraTix.ElectronicDocumentLibrary.Filter
 {

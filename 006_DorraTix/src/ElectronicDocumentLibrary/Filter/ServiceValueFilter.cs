@@ -4,6 +4,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filter
 	using DorraTix.Base;
 	using DorraTix.Shared;
 	using DorraTix.ElectronicDocumentLibrary.Base;
+	using DorraTix.ElectronicDocumentLibrary.Identifiers;
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
 	using DorraTix.ElectronicDocumentLibrary.Complemento;
 	using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion;

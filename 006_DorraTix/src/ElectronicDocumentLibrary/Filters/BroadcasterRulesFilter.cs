@@ -8,10 +8,12 @@ using System.Runtime.CompilerServices;
 using System.Web.Services;
 
 using DorraTix.Base;
+using DorraTix.Common;
 using DorraTix.Shared;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Mocks;
 using DorraTix.ElectronicDocumentLibrary.Consumers;
+using DorraTix.ElectronicDocumentLibrary.Messages;
 
 
 

@@ -3,9 +3,11 @@ using System.ComponentModel;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Xml.XPath;
+using DorraTix.Resolver;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.Descriptors;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {

@@ -1,5 +1,6 @@
 using System.Xml.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.AuxiliarFolios;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.Base;
 using System.ComponentModel;
 using DorraTix.Watchers;

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using DorraTix.Watchers;
 using System.Runtime.CompilerServices;
 using SBWinCrypt;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {

@@ -5,6 +5,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
     using DorraTix.Collections;
     using System;
     using System.Security.Principal;
+    using DorraTix.ElectronicDocumentLibrary.Wrappers;
     using System.ComponentModel;
 	using System.Runtime.CompilerServices;
 

@@ -3,6 +3,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
 	using DorraTix.Descriptors;
 	using DorraTix.Base;
 	using DorraTix.Shared;
+	using DorraTix.ElectronicDocumentLibrary.Identifiers;
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
 	using DorraTix.ElectronicDocumentLibrary.Base;
 	using DorraTix.ElectronicDocumentLibrary.Complemento;

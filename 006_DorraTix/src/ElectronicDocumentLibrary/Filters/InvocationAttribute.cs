@@ -1,3 +1,6 @@
+using DorraTix.ElectronicDocumentLibrary.Candidates;
+using DorraTix.ElectronicDocumentLibrary.Tasks;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;

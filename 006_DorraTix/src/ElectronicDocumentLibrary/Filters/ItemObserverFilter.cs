@@ -2,6 +2,7 @@ using System;
 using System.Xml;
 using System.ComponentModel;
 
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using static DorraTix.Xml.Type.Helper;
 
 using static DorraTix.ElectronicDocumentLibrary.Complemento.ConsumoCombustibles.Schemas.Object;

@@ -6,6 +6,7 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.Base;
+using DorraTix.ElectronicDocumentLibrary.Bridges;
 
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using DorraTix.Watchers;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Xml.XPath;
 using DorraTix.Base;
 using DorraTix.Descriptors;
+using DorraTix.ElectronicDocumentLibrary.Filter;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using DorraTix.Base;
+using DorraTix.Mocks;
 using DorraTix.Objects;
 using DorraTix.Messages;
 

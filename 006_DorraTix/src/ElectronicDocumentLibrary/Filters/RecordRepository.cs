@@ -3,6 +3,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
+    using DorraTix.ElectronicDocumentLibrary.Wrappers;
     using DorraTix.Shared;
     using Watchers;
 

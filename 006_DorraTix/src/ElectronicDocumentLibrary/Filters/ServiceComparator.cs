@@ -1,6 +1,8 @@
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {
     using System.ComponentModel;
+    using DorraTix.ElectronicDocumentLibrary.States;
+    using DorraTix.ElectronicDocumentLibrary.Wrappers;
     using DorraTix.Watchers;
 
     [LicenseProvider(typeof(ObjectProccesorWatcher))]

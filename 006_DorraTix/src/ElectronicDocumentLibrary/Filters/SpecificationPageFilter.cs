@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using DorraTix.Descriptors;
+using DorraTix.ElectronicDocumentLibrary.Classes;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters

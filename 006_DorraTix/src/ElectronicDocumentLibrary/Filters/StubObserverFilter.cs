@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using DorraTix.Watchers;
 using System.Runtime.CompilerServices;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using DorraTix.Descriptors;
 using DorraTix.Importers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {

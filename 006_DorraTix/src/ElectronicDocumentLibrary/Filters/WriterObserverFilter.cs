@@ -1,4 +1,5 @@
 using DorraTix.ElectronicDocumentLibrary.Tasks;
+using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.Watchers;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

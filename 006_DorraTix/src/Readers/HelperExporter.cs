@@ -1,0 +1,15 @@
+namespace DorraTix.Readers
+{
+    /// <summary>
+    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// </summary>
+    internal class HelperExporter
+    {
+        private readonly System.DateTime m_Date;
+
+        internal HelperExporter(System.DateTime c)
+        {
+            m_Date = c;
+        }
+    }
+}
