@@ -1,7 +1,6 @@
 using System.ComponentModel;
 
 using DorraTix.ElectronicDocumentLibrary.Items;
-using DorraTix.ElectronicDocumentLibrary.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Messages;

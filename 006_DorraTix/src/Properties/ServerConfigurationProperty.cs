@@ -4,11 +4,7 @@ using System.Runtime.CompilerServices;
 using DorraTix.Base;
 using DorraTix.Pages;
 using DorraTix.Roles;
-using DorraTix.Layout;
-using DorraTix.Exceptions;
-using DorraTix.Setup;
 using DorraTix.Factories;
-using DorraTix.Registry;
 using DorraTix.Definitions;
 using pb = DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos;
 

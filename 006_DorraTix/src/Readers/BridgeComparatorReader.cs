@@ -1,14 +1,9 @@
-using DorraTix.Collections.Owner;
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Interfaces;
 using DorraTix.ElectronicDocumentLibrary.Readers;
-using DorraTix.Enums;
 using DorraTix.Xml.Base;
-using DorraTix.Xml.Helpers;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml;

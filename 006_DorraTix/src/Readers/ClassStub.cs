@@ -5,14 +5,10 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 using DorraTix.Base;
-using DorraTix.Resource;
 using DorraTix.Descriptors;
-using DorraTix.BarCodeLibrary;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.ReportEngine;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Resources;
 
 namespace DorraTix.Readers
 {

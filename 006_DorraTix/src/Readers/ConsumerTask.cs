@@ -1,24 +1,19 @@
 namespace DorraTix.Readers
 {
     using DorraTix.Descriptors;
-    using DorraTix.Attributes;
     using DorraTix.Base;
     using DorraTix.Shared;
-    using DorraTix.Exceptions;
     using DorraTix.ElectronicDocumentLibrary.Identifiers;
     using DorraTix.ElectronicDocumentLibrary.Exceptions;
-    using DorraTix.ElectronicDocumentLibrary.Globalizer;
     using DorraTix.ElectronicDocumentLibrary.Complemento;
     using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion;
 
     using System.Resources;
-    using System.Resources.NetStandard;
     using System.CodeDom.Compiler;
     using System.Runtime.CompilerServices;
     using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Linq.Expressions;
-    using DorraTix.Resource.Properties;
     using DorraTix.ElectronicDocumentLibrary.Consumers;
 
     [LicenseProvider(typeof(ListAttrDescriptor))]

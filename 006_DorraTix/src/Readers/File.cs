@@ -6,18 +6,11 @@ using System.Xml.Xsl;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.Descriptors;
-using DorraTix.Resource;
 using DorraTix.Resolver;
-using DorraTix.Shared.Identifiers;
-using DorraTix.Shared.Methods;
-using DorraTix.Shared.Types.Display;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
-using DorraTix.Rules.Authentication;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Default;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Filter;
-using DorraTix.ElectronicDocumentLibrary.ProductMethodSerializer;
 
 namespace DorraTix.Readers
 {

@@ -5,13 +5,11 @@ using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.EmisionPorCuentaDeTerceros;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Extection;
 using DorraTix.ElectronicDocumentLibrary.Filter;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Descriptors;
 using DorraTix.Base;
 using DorraTix.Resolver;
-using DorraTix.Resource;
 
 namespace DorraTix.Readers
 {

@@ -1,7 +1,7 @@
 using DorraTix.Definitions;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using static SBWinCrypt;
+using SBWinCrypt;
 
 namespace DorraTix.Resolver;
 

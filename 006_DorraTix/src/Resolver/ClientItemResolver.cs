@@ -4,7 +4,6 @@ using DorraTix.Base;
 using DorraTix.Definitions;
 using DorraTix.Factories;
 using DorraTix.Messages;
-using DorraTix.Resource;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 
 namespace DorraTix.Resolver;

@@ -1,16 +1,13 @@
 using System.ComponentModel;
 using System.Xml.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.Resource;
 using DorraTix.Definitions;
 using DorraTix.Shared;
 using DorraTix.Base;
 using DorraTix.Factories;
-using DorraTix.ElectronicDocumentLibrary.Expressions;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using Data = DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible.Data;
 using Concepto = DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaDeCombustible.Concepto;

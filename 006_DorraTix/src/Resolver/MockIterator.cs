@@ -1,5 +1,4 @@
 using DorraTix.Definitions;
-using DorraTix.ElectronicDocumentLibrary.Actions;
 using DorraTix.Factories;
 using DorraTix.Shared;
 using System.ComponentModel;

@@ -36,13 +36,13 @@ namespace DorraTix.Resolver
 		protected internal GraphCmdOutputFormat m_SpecificationConsumer;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override int GetAlgorithm()
+		protected internal override int GetAlgorithm()
 		{
 			return 0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override int GetAlgorithmClass()
+		protected internal override int GetAlgorithmClass()
 		{
 			return 0;
 		}
@@ -53,57 +53,57 @@ namespace DorraTix.Resolver
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override int GetKeySize()
+		protected internal override int GetKeySize()
 		{
 			return 0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void SetKeySize(int value)
+		protected internal override void SetKeySize(int value)
 		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override int GetBlockSize()
-		{
-			return 0;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void SetBlockSize(int value)
-		{
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override int GetDigestSize()
+		protected internal override int GetBlockSize()
 		{
 			return 0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void SetDigestSize(int value)
+		protected internal override void SetBlockSize(int value)
 		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override int GetMode()
-		{
-			return 0;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void SetMode(int value)
-		{
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override int GetPadding()
+		protected internal override int GetDigestSize()
 		{
 			return 0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void SetPadding(int value)
+		protected internal override void SetDigestSize(int value)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal override int GetMode()
+		{
+			return 0;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal override void SetMode(int value)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal override int GetPadding()
+		{
+			return 0;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal override void SetPadding(int value)
 		{
 		}
 

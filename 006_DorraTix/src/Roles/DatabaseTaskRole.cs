@@ -8,7 +8,6 @@ using SBCryptoProvBuiltIn;
 using SBUtils;
 using SBPKIAsync;
 using DorraTix.Shared;
-using DorraTix.Resource;
 using DorraTix.Definitions;
 using DorraTix.Factories;
 
@@ -47,7 +46,7 @@ namespace DorraTix.Roles
 				AssetReadableProcess();
 				if (!OrderReadableProcess())
 					LicenseManager.Validate(typeof(DatabaseTaskRole.PolicyDescriptorItem));
-				CandidateMapperFactory.SLV0fFIsptsZtjvFft17();
+				DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
 				// If any earlier call throws, this field stays unassigned and every later access
 				// to the type raises TypeInitializationException.
 				_AdvisorPublisher = new PolicyDescriptorItem();

@@ -9,8 +9,6 @@ using DorraTix.Strategies;
 using DorraTix.Resolver;
 using DorraTix.Expressions;
 using DorraTix.Pages;
-using DorraTix.Exceptions;
-using DorraTix.BarCodeLibrary;
 using DorraTix.ElectronicDocumentLibrary.Items;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary.Document;

@@ -5,7 +5,6 @@ using System;
 
 namespace DorraTix.Roles {
 	using Items = ElectronicDocumentLibrary.Items;
-	using Properties = ElectronicDocumentLibrary.Properties;
 	using Base = ElectronicDocumentLibrary.Base;
 
 	#region Handler

@@ -3,10 +3,8 @@ using System.Runtime.CompilerServices;
 
 using DorraTix.Base;
 using DorraTix.Definitions;
-using DorraTix.Exceptions;
 using DorraTix.Expressions;
 using DorraTix.Factories;
-using DorraTix.Resource.Exceptions;
 
 namespace DorraTix.Rules
 {

@@ -5,14 +5,8 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-using DorraTix.ElectronicDocumentLibrary.Expressions;
-using DorraTix.ElectronicDocumentLibrary.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Collections;
-using DorraTix.ElectronicDocumentLibrary.Builders;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 
 using DorraTix.Factories;
 using DorraTix.Definitions;

@@ -1,28 +1,22 @@
 namespace DorraTix.Rules
 {
 	using DorraTix.Descriptors;
-	using DorraTix.Attributes;
 	using DorraTix.Base;
-	using DorraTix.Resource;
 	using DorraTix.Shared;
-	using DorraTix.Exceptions;
 	using DorraTix.Resolver;
 	using DorraTix.ElectronicDocumentLibrary.Identifiers;
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
-	using DorraTix.ElectronicDocumentLibrary.Globalizer;
 	using DorraTix.ElectronicDocumentLibrary.Complemento;
 	using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
 	using Renovacion = DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos.Renovacion;
 	using Sustitucion = DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos.Sustitucion;
 
 	using System.Resources;
-	using System.Resources.NetStandard;
 	using System.CodeDom.Compiler;
 	using System.Runtime.CompilerServices;
 	using System.ComponentModel;
 	using System.ComponentModel.Design;
 	using System.Linq.Expressions;
-	using DorraTix.Resource.Properties;
 
 	[LicenseProvider(typeof(ListAttrDescriptor))]
 	internal sealed class ParamsItemRule : DescriptorComparatorResolver

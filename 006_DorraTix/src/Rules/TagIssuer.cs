@@ -2,21 +2,11 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-using DorraTix.Xml.Attributes;
-using DorraTix.Xml.Services;
 using DorraTix.Xml.Base;
 using DorraTix.Shared;
 using DorraTix.Descriptors;
-using DorraTix.Shared.Derivation;
-using DorraTix.Shared.Interfaces;
-using DorraTix.Resource;
 
-using DorraTix.ElectronicDocumentLibrary.Comprobante;
-using DorraTix.ElectronicDocumentLibrary.Comprobante.Emisor;
 
-using DorraTix.ElectronicDocumentLibrary.Comprobante.pagos10;
-using pago10 = DorraTix.ElectronicDocumentLibrary.Comprobante.pagos10;
-using DorraTix.Document;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 

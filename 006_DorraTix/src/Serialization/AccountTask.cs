@@ -1,26 +1,20 @@
 namespace DorraTix.Serialization
 {
 	using DorraTix.Descriptors;
-	using DorraTix.Attributes;
 	using DorraTix.Base;
-	using DorraTix.Resource;
 	using DorraTix.Shared;
-	using DorraTix.Exceptions;
 	using DorraTix.Resolver;
-	using DorraTix.ElectronicDocumentLibrary.Globalizer;
 	using DorraTix.ElectronicDocumentLibrary.Identifiers;
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
 	using DorraTix.ElectronicDocumentLibrary.Complemento;
 	using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion;
 
 	using System.Resources;
-	using System.Resources.NetStandard;
 	using System.CodeDom.Compiler;
 	using System.Runtime.CompilerServices;
 	using System.ComponentModel;
 	using System.ComponentModel.Design;
 	using System.Linq.Expressions;
-	using DorraTix.Resource.Properties;
 
 	[LicenseProvider(typeof(ListAttrDescriptor))]
 	internal class AccountTask : DescriptorComparatorResolver

@@ -1,11 +1,6 @@
-using DorraTix.Trackers;
-using DorraTix.Caching;
 using DorraTix.Descriptors;
 using DorraTix.Serialization;
-using DorraTix.Visitors;
 using DorraTix.Base;
-using DorraTix.Topology;
-using DorraTix.Distribution;
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
@@ -16,17 +11,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.BarCodeLibrary.OneDimensional;
-using DorraTix.Security.Identifiers;
-using DorraTix.Attributes.Collections;
-using DorraTix.ElectronicDocumentLibrary.Collections;
-using DorraTix.ElectronicDocumentLibrary.Collections.Helpers;
-using DorraTix.ElectronicDocumentLibrary.Functions;
-using DorraTix.Image.Functions;
-using DorraTix.Management;
-using DorraTix.XsltLibrary.Globals;
-using DorraTix.ElectronicDocumentLibrary.Complemento.TuristaPasajeroExtranjero.Data;
-using DorraTix.Resource.Xml.Complemento.TimbreFiscalDigital;
 namespace DorraTix.Serialization
 {
     using DorraTix.ElectronicDocumentLibrary.Complemento.TimbreFiscalDigital;

@@ -1,22 +1,16 @@
 using System.ComponentModel;
 
-using DorraTix.ElectronicDocumentLibrary.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
-using DorraTix.ElectronicDocumentLibrary.Expressions;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
-using DorraTix.ElectronicDocumentLibrary.Collections;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary.Items;
 using DorraTix.ElectronicDocumentLibrary.Containers;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 
 using DorraTix.Factories;
 using DorraTix.Definitions;
 using DorraTix.Expressions;
 using DorraTix.Workers;
-using DorraTix.Exceptions;
 
 using System.Xml;
 using OperacionesConDerivados = DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.OperacionesConDerivados;

@@ -2,22 +2,13 @@ using System;
 using static System.Threading.Tasks.Task;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using DorraTix.Resources;
-using DorraTix.Superclass.Factory;
-using DorraTix.ElectronicDocumentLibrary.Slots;
-using DorraTix.ElectronicDocumentLibrary.Global;
-using DorraTix.ElectronicDocumentLibrary.Resources;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Support;
-using DorraTix.ElectronicDocumentLibrary.Activators;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Descriptors;
 
 namespace DorraTix.Shared
 {
-  using static ElectronicDocumentLibrary.Identifiers.ConditionSwitchID;
-  using static Properties.Settings;
 
   /// <summary>
   /// The licence provider named here is the one consulted by Validate in the static constructor.

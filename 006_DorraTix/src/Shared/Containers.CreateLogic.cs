@@ -5,7 +5,6 @@ using DorraTix.Factories;
 
 namespace DorraTix.Shared {
 	using Items = ElectronicDocumentLibrary.Items;
-	using Properties = ElectronicDocumentLibrary.Properties;
 	using Base = ElectronicDocumentLibrary.Base;
 
 	/// <summary>

@@ -3,7 +3,6 @@ using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Logging;
 
-using SBASN1Tree;
 using SBPublicKeyCrypto;
 
 using System.ComponentModel;

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DorraTix.Definitions;
-using DorraTix.Enumerations;
 using DorraTix.Factories;
 using DorraTix.Roles;
 namespace DorraTix.Shared

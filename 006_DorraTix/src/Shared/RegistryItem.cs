@@ -9,18 +9,8 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-using DorraTix.ElectronicDocumentLibrary.Definitions;
-using DorraTix.ElectronicDocumentLibrary.Helpers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
-using DorraTix.ElectronicDocumentLibrary.Collections;
-using DorraTix.ElectronicDocumentLibrary.Services;
-using DorraTix.ElectronicDocumentLibrary.Builders;
-using DorraTix.ElectronicDocumentLibrary.Providers;
-using DorraTix.ElectronicDocumentLibrary.Workers;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 
-using DorraTix.BarCodeLibrary;
-using DorraTix.Resource.BarCodeLibrary;
 
 using DorraTix.Factories;
 using DorraTix.Definitions;

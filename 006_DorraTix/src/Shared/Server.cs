@@ -1,4 +1,3 @@
-using DorraTix.ElectronicDocumentLibrary;
 
 namespace DorraTix.Shared {
     [System.ComponentModel.LicenseProvider(typeof(DorraTix.Factories.ClassMapperFactory))]
@@ -19,7 +18,7 @@ internal sealed class Server {
             // license-validated here, unlike the other types.
             if (!CreatePredicate()) {
                 System.ComponentModel.LicenseManager.Validate(typeof(Server));
-                DorraTix.Factories.CandidateMapperFactory.SLV0fFIsptsZtjvFft17();
+                DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
             }
             // m_Method is assigned outside the branch, so it is set whatever CreatePredicate
             // returns.

@@ -1,7 +1,4 @@
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Cfdi;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40.Complementos.Pagos10;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.ComponentModel;

@@ -1,15 +1,9 @@
 using DorraTix.Base;
 using DorraTix.Definitions;
-using DorraTix.ElectronicDocumentLibrary.Actions;
 using DorraTix.ElectronicDocumentLibrary.Items;
 using DorraTix.ElectronicDocumentLibrary.Messages;
-using DorraTix.ElectronicDocumentLibrary.Recorders;
-using DorraTix.ElectronicDocumentLibrary.Results;
-using DorraTix.Entities;
 using DorraTix.Factories;
-using DorraTix.Methods;
 using DorraTix.Shared;
-using DorraTix.Tools;
 using System.ComponentModel;
 
 namespace DorraTix.Shared

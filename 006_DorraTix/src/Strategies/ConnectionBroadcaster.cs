@@ -2,9 +2,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DorraTix.Definitions;
-using DorraTix.Enumerations;
 using DorraTix.Factories;
-using DorraTix.Resource.DTO;
 using DorraTix.Roles;
 namespace DorraTix.Strategies
 {

@@ -2,11 +2,8 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DorraTix.Definitions;
-using DorraTix.Enumerations;
 using DorraTix.Factories;
-using DorraTix.Resource.DTO;
 using DorraTix.Roles;
-using DorraTix.Shared.Properties;
 namespace DorraTix.Strategies
 {
     /// <summary>

@@ -3,9 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using DorraTix.Definitions;
-using DorraTix.Enumerations;
 using DorraTix.Factories;
-using DorraTix.Resource.DTO;
 using DorraTix.Roles;
 namespace DorraTix.Strategies
 {

@@ -1,7 +1,6 @@
 using DorraTix.Definitions;
 using DorraTix.Base;
 using DorraTix.Factories;
-using DorraTix.Plugins;
 using DorraTix.Resolver;
 using DorraTix.Shared;
 using DorraTix.Strategies;

@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
-using DorraTix.ElectronicDocumentLibrary.Configuration;
-using DorraTix.Resource;
 using DorraTix.Base;
-using DorraTix.BarCodeLibrary;
 using DorraTix.Shared;
 using DorraTix.Watchers;
 

@@ -1,9 +1,5 @@
-using DorraTix.ElectronicDocumentLibrary.Dashboard;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Light;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40;
-using DorraTix.ElectronicDocumentLibrary.Cfdi.Comprobante.V40.Complementos.Pagos10;
 using DorraTix.Shared;
 using System.ComponentModel;
 using DorraTix.Watchers;

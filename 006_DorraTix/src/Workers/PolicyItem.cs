@@ -7,17 +7,10 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-using DorraTix.ElectronicDocumentLibrary.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Collections;
-using DorraTix.ElectronicDocumentLibrary.Services;
-using DorraTix.ElectronicDocumentLibrary.Builders;
-using DorraTix.ElectronicDocumentLibrary.Providers;
 using DorraTix.ElectronicDocumentLibrary.Items;
-using DorraTix.ElectronicDocumentLibrary.Expressions;
-using DorraTix.ElectronicDocumentLibrary.Properties;
 
 using DorraTix.Factories;
 using DorraTix.Definitions;

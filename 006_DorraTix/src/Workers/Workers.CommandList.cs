@@ -5,7 +5,6 @@ using System.Xml.XPath;
 
 namespace DorraTix.Workers {
 	using Items = ElectronicDocumentLibrary.Items;
-	using Properties = ElectronicDocumentLibrary.Properties;
 	using Base = ElectronicDocumentLibrary.Base;
 
 	/// <summary>

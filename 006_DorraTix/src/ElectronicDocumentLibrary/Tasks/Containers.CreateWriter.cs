@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 namespace DorraTix.ElectronicDocumentLibrary.Tasks {
 	using Items = ElectronicDocumentLibrary.Items;
-	using Properties = ElectronicDocumentLibrary.Properties;
 	using Base = ElectronicDocumentLibrary.Base;
 
 	#region Principal

@@ -9,7 +9,6 @@ using DorraTix.Shared;
 
 using DorraTix.Mocks;
 using DorraTix.Base;
-using DorraTix.Resource;
 using DorraTix.Watchers;
 using DorraTix.Workers;
 using DorraTix.Properties;

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using System.Management;
 using System.Security.Cryptography;
-using DorraTix.BarCodeLibrary;
 
 namespace DorraTix.ElectronicDocumentLibrary.Wrappers
 {

@@ -1,0 +1,10 @@
+namespace DorraTix.ElectronicDocumentLibrary.Wrappers
+{
+    /// <summary>
+    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// </summary>
+    internal class ModelSchema
+    {
+        protected virtual void ForgotPrinter() { }
+    }
+}

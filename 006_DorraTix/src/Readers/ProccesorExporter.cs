@@ -1,0 +1,13 @@
+using DorraTix.ElectronicDocumentLibrary.Document;
+
+namespace DorraTix.Readers
+{
+    /// <summary>
+    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// </summary>
+    internal class ProccesorExporter
+    {
+        protected virtual void NewPublisher() { }
+        protected virtual void ConcatSystem(RegimenFiscal c) { }
+    }
+}

@@ -1,0 +1,13 @@
+namespace DorraTix.Resolver
+{
+    /// <summary>
+    /// Valores numéricos con nombre que usan las validaciones (la primera versión no los trae).
+    /// </summary>
+    internal static class ValidateExtension
+    {
+        internal static class NumberBuffer
+        {
+            internal const int Zero = 0;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorraTix.Shared
+{
+    /// <summary>
+    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// </summary>
+    internal abstract class PrototypeIssuer
+    {
+    }
+}
