@@ -1,9 +1,14 @@
-// Stand-in for a piece of the protection runtime that the first commit lacks: InterruptChain is
-// the set-up that static constructors call after the licence check. It does nothing.
+using System.Runtime.CompilerServices;
+
 namespace DorraTix.Descriptors
 {
+    /// <summary>
+    /// Stands for the protection runtime's set-up, which the first commit lacks: RequestTaskState
+    /// calls InterruptChain before its licence check. It does nothing here.
+    /// </summary>
     internal static class MapperAttrDescriptor
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InterruptChain()
         {
         }

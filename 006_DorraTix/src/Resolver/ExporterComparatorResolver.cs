@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using DorraTix.Base;
 using System.Xml.XPath;
 using DorraTix.Shared;
+using DorraTix.Common;
 using DorraTix.ElectronicDocumentLibrary.States;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Filters;

@@ -23,12 +23,13 @@ namespace DorraTix.Resolver
         internal static string m_BaseIterator;
 
         /// <summary>
-        /// This type runs no LicenseManager check. Its initializer only fills m_BaseIterator, once
-        /// per application domain.
+        /// The initializer validates the licence that the LicenseProvider attribute names, then
+        /// fills m_BaseIterator, once per application domain.
         /// </summary>
         static MockIterator()
         {
             ListenerService.RemoveWatcher();
+            LicenseManager.Validate(typeof(MockIterator));
             m_BaseIterator = ListenerService.CustomizeWatcher(1072);
         }
 

@@ -14,8 +14,9 @@ internal sealed class Server {
 
         static Server() {
             DorraTix.Definitions.ListenerService.RemoveWatcher();
-            // CreatePredicate always returns true, so this branch never runs and Server is not
-            // license-validated here, unlike the other types.
+            // CreatePredicate stands for the protection runtime, which the first commit lacks, and
+            // always passes: the licence is validated first, whatever it says.
+            System.ComponentModel.LicenseManager.Validate(typeof(Server));
             if (!CreatePredicate()) {
                 System.ComponentModel.LicenseManager.Validate(typeof(Server));
                 DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();

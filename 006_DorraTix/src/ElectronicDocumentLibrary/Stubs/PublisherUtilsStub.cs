@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.IO;
 using DorraTix.Base;
-using DorraTix.Base.DependencyInjection;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.RecieptCancel;

@@ -1,9 +1,8 @@
+// The first commit names this type but holds no file for it: written from its callers, with only
+// the members they use.
 namespace DorraTix.ElectronicDocumentLibrary.Wrappers
 {
-    /// <summary>
-    /// Written for the files that use it (the first commit lacks it), with only what they use.
-    /// </summary>
-    internal class ModelSchema
+    internal abstract class ModelSchema
     {
         protected virtual void ForgotPrinter() { }
     }

@@ -1,9 +1,9 @@
 namespace DorraTix.Shared.Hash
 {
     /// <summary>
-    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// Tipo de hash que devuelven TemplateStub (PopComparator, CollectComparator) e InstanceIdentifier.
     /// </summary>
-    internal struct HashType
+    internal enum HashType
     {
     }
 }
