@@ -1,11 +1,11 @@
-// The first commit names this type but holds no file for it: written from its callers, with only
-// the members they use.
 namespace DorraTix.Resolver
 {
     /// <summary>
-    /// Base of InstanceTaskState and the like, with the PushSystem hook they override.
+    /// Base of the complement readers that name it (BaseCallbackID, TemplateCallbackID,
+    /// PropertyCallbackID, GlobalSerializer and their like): the version hooks of the complement
+    /// base, and the PushSystem hook that each of them overrides. The base hook does nothing.
     /// </summary>
-    internal abstract class DescriptorComparatorResolver
+    internal abstract class DescriptorComparatorResolver : DorraTix.ElectronicDocumentLibrary.Complemento.Base
     {
         protected virtual void PushSystem()
         {

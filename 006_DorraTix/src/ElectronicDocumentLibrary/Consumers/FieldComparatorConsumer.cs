@@ -29,7 +29,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Consumers
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ComplementoType NewOrder()
 		{
-			return (null);
+			return (default(ComplementoType));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,9 +1,9 @@
 namespace DorraTix.ElectronicDocumentLibrary.Readers
 {
     /// <summary>
-    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// Base of AdapterVisitorPool, and the type of InvocationTaskRole's field configuration.
     /// </summary>
-    internal class IdentifierSpecification
+    internal abstract class IdentifierSpecification
     {
     }
 }
