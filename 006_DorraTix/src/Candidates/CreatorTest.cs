@@ -4,6 +4,7 @@ using System.Xml;
 using System.Xml.XPath;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones;
+using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Writers;
 using DorraTix.Filter;
 using DorraTix.Objects; // It's for InterpreterIssuerObject

@@ -1,3 +1,4 @@
+using DorraTix.ElectronicDocumentLibrary.ReporteMensual;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 

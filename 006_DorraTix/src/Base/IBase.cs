@@ -1,0 +1,9 @@
+namespace DorraTix.Base
+{
+    /// <summary>
+    /// Interfaz base de las entidades del modelo (compañía emisora, ...).
+    /// </summary>
+    internal interface IBase
+    {
+    }
+}
