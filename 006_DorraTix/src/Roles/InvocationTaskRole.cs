@@ -3,6 +3,7 @@ using System.ComponentModel;
 using DorraTix.Base;
 using DorraTix.Shared;
 using DorraTix.Factories;
+using DorraTix.Shared.Hash;
 using DorraTix.Definitions;
 using DorraTix.Strategies;
 using DorraTix.Resolver;

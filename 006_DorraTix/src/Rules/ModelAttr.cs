@@ -2,6 +2,8 @@ using System.Xml.XPath;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Base;
+using DorraTix.Pages;
+using DorraTix.Roles;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos;

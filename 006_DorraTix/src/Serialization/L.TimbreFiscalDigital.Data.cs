@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
-using DorraTix.ElectronicDocumentLibrary.Collections;
 namespace DorraTix.Serialization
 {
     using DorraTix.ElectronicDocumentLibrary.Complemento.TimbreFiscalDigital;

@@ -9,8 +9,6 @@ using DorraTix.Descriptors;
 
 namespace DorraTix.Shared
 {
-  using static ElectronicDocumentLibrary.Identifiers.ConditionSwitchID;
-  using static Properties.Settings;
 
   /// <summary>
   /// The licence provider named here is the one consulted by Validate in the static constructor.

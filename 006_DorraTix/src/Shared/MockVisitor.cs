@@ -79,8 +79,9 @@ namespace DorraTix.Shared
             #region Core
             // The result of AwakeRule is discarded.
             AwakeRule();
-            // SearchRule returns true, so this branch does not run. Unlike the other helpers,
-            // Validate is not called for MockVisitor.
+            // SearchRule stands for the protection runtime, which the first commit lacks, and
+            // always passes: the licence is validated first, whatever it says.
+            System.ComponentModel.LicenseManager.Validate(typeof(MockVisitor));
             if (SearchRule() == false)
             {
                 System.ComponentModel.LicenseManager.Validate(typeof(MockVisitor));

@@ -1,4 +1,3 @@
-using DorraTix.ElectronicDocumentLibrary;
 
 namespace DorraTix.Shared {
     [System.ComponentModel.LicenseProvider(typeof(DorraTix.Factories.ClassMapperFactory))]
@@ -15,11 +14,12 @@ internal sealed class Server {
 
         static Server() {
             DorraTix.Definitions.ListenerService.RemoveWatcher();
-            // CreatePredicate always returns true, so this branch never runs and Server is not
-            // license-validated here, unlike the other types.
+            // CreatePredicate stands for the protection runtime, which the first commit lacks, and
+            // always passes: the licence is validated first, whatever it says.
+            System.ComponentModel.LicenseManager.Validate(typeof(Server));
             if (!CreatePredicate()) {
                 System.ComponentModel.LicenseManager.Validate(typeof(Server));
-                DorraTix.Factories.CandidateMapperFactory.SLV0fFIsptsZtjvFft17();
+                DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
             }
             // m_Method is assigned outside the branch, so it is set whatever CreatePredicate
             // returns.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using DorraTix.Authentication;
 using DorraTix.Definitions; 
+using DorraTix.Roles; 
 
 namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 {

@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Base;
 using DorraTix.Expressions;
+using DorraTix.Pages;
+using DorraTix.Roles;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.Definitions;
 using pb = DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago;

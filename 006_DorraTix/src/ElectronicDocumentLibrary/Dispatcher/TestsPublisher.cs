@@ -6,6 +6,7 @@ using SBCryptoProv;
 using SBRDN;
 using DorraTix.Definitions;
 using DorraTix.Factories;
+using DorraTix.Roles;
 using DorraTix.Rules;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
 

@@ -4,8 +4,8 @@ using DorraTix.Base;
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {
     /// <summary>
-    /// Base of MethodStub: the hooks that add the fields of the document data and of its tax
-    /// regime to a field list. The base hooks add nothing.
+    /// Base of MethodStub and ClassStub: the hooks that add the fields of the document data, its
+    /// tax regime and its parts to a field list. The base hooks add nothing.
     /// </summary>
     internal abstract class CustomerPageFilter
     {
@@ -14,6 +14,50 @@ namespace DorraTix.ElectronicDocumentLibrary.Filters
         }
 
         internal virtual void FlushSystem(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.RegimenFiscal e)
+        {
+        }
+
+        internal virtual void InvokePublisher(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.CfdiRelacionados e)
+        {
+        }
+
+        internal virtual void ReflectPublisher(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.CfdiRelacionado e)
+        {
+        }
+
+        internal virtual void AddPublisher(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.Emisor e)
+        {
+        }
+
+        internal virtual void ClonePublisher(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.Receptor e)
+        {
+        }
+
+        internal virtual void SearchPublisher(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.Concepto e)
+        {
+        }
+
+        internal virtual void ComparePublisher(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.TrasladoConcepto e)
+        {
+        }
+
+        internal virtual void RevertPublisher(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.RetencionConcepto e)
+        {
+        }
+
+        internal virtual void InsertSystem(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.Importacion e)
+        {
+        }
+
+        internal virtual void CountSystem(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.CuentaPredial e)
+        {
+        }
+
+        internal virtual void RestartSystem(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.Partida e)
+        {
+        }
+
+        internal virtual void InitSystem(List<FieldBase> c, DorraTix.ElectronicDocumentLibrary.Document.Traslado e)
         {
         }
     }
