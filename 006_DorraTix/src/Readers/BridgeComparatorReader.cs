@@ -1,5 +1,4 @@
 using DorraTix.Descriptors;
-using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;

@@ -8,7 +8,6 @@ using SBCryptoProvBuiltIn;
 using SBUtils;
 using SBPKIAsync;
 using DorraTix.Shared;
-using DorraTix.Resource;
 using DorraTix.Definitions;
 using DorraTix.Factories;
 
@@ -45,9 +44,12 @@ namespace DorraTix.Roles
 			{
 				ListenerService.RemoveWatcher();
 				AssetReadableProcess();
+				// OrderReadableProcess stands for the protection runtime, which the first commit lacks,
+				// and always passes: the licence is validated first, whatever it says.
+				LicenseManager.Validate(typeof(DatabaseTaskRole.PolicyDescriptorItem));
 				if (!OrderReadableProcess())
 					LicenseManager.Validate(typeof(DatabaseTaskRole.PolicyDescriptorItem));
-				CandidateMapperFactory.SLV0fFIsptsZtjvFft17();
+				DorraTix.Licensing.ServiceIndexerLicense.SLV0fFIsptsZtjvFft17();
 				// If any earlier call throws, this field stays unassigned and every later access
 				// to the type raises TypeInitializationException.
 				_AdvisorPublisher = new PolicyDescriptorItem();

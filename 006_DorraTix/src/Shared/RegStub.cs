@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using DorraTix;
 using DorraTix.Base;
 using System.Xml.XPath;
-using DorraTix.Lists;
 using DorraTix.Shared;
 using DorraTix.Common;
 using DorraTix.ElectronicDocumentLibrary.States;
@@ -11,7 +9,6 @@ using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.Serialization;
 using DorraTix.Resolver;
-using DorraTix.ElectronicDocumentLibrary.Collections;
 using DorraTix.ElectronicDocumentLibrary.Connections;
 using DorraTix.Expressions;
 using DorraTix.ElectronicDocumentLibrary.Messages;

@@ -61,7 +61,9 @@ namespace DorraTix.Shared
         {
             // The library start-up routine runs first, before any licence check for this type.
             DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
-            // LicenseManager.Validate runs only when both helper results allow it.
+            // The helper checks stand for the protection runtime, which the first commit lacks, and
+            // their stand-ins always pass: the licence is validated first, whatever they say.
+            System.ComponentModel.LicenseManager.Validate(typeof(ServiceBroadcaster));
             if (PrepareContainer() && !DisableContainer())
             {
                 // If the licence is not valid, this throws LicenseException, and the lock object

@@ -7,6 +7,7 @@ using DorraTix.Factories;
 using DorraTix.Definitions;
 using SBSymmetricCrypto;
 using SBUtils;
+using DorraTix.Roles;
 
 namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 {

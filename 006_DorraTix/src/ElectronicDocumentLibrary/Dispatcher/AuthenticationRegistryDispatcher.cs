@@ -1,7 +1,9 @@
 using DorraTix.ElectronicDocumentLibrary.Base; 
 using System.Collections.Generic; 
 using System.Runtime.CompilerServices;
+using DorraTix.Authentication;
 using DorraTix.Definitions; 
+using DorraTix.Roles; 
 
 namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 {

@@ -6,7 +6,9 @@ using SBCryptoProv;
 using SBRDN;
 using DorraTix.Definitions;
 using DorraTix.Factories;
+using DorraTix.Roles;
 using DorraTix.Rules;
+using DorraTix.ElectronicDocumentLibrary.Specifications;
 
 namespace DorraTix.ElectronicDocumentLibrary.Dispatcher
 {
