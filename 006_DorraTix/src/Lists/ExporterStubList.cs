@@ -2,6 +2,7 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.Lists;
 

@@ -1,6 +1,7 @@
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Balanza;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -2,6 +2,7 @@ using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.CatalogoCuentas;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Importers;
 using System;
 using System.ComponentModel;

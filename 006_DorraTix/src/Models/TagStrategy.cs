@@ -6,6 +6,7 @@ using System.Reflection.Emit;
 using DorraTix.Xml.Base;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.Poliza;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Descriptors;
 
 namespace DorraTix.Models

@@ -1,4 +1,5 @@
 using DorraTix.Descriptors;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 using System.ComponentModel;
 

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using DorraTix.Factories;
 using DorraTix.Definitions;
+using DorraTix.Roles;
 
 namespace DorraTix.Pages
 {
