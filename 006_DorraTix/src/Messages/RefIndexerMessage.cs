@@ -1,6 +1,7 @@
 namespace DorraTix.Messages
 {
     using DorraTix.ElectronicDocumentLibrary.Base;
+    using DorraTix.ElectronicDocumentLibrary.Complemento;
     using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones;
     using DorraTix.ElectronicDocumentLibrary.Filters;
     using Containers;
@@ -16,6 +17,7 @@ namespace DorraTix.Messages
     using Licensing;
     using Resolver;
     using Watchers;
+    using Workers;
 
     /// <summary>
     /// The fields below are never assigned here, so they stay null until something sets them.
@@ -86,7 +88,7 @@ namespace DorraTix.Messages
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool PublishAttribute(string c, out ComplementoConstanciaRetencionesType e, out string f)
         {
-            e = null;
+            e = default;
             f = null;
             return true;
         }
