@@ -5,6 +5,10 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos
     /// </summary>
     public class Data
     {
+        /// <summary>
+        /// Documentos relacionados con el ingreso.
+        /// </summary>
+        public DocumentosRelacionados cadenaOriginalCartaPorte { get; set; }
     }
 
     public class DocumentosRelacionados
