@@ -1,8 +1,0 @@
-// The first commit names this type but holds no file for it: written from its callers, with only
-// the members they use.
-namespace DorraTix.ElectronicDocumentLibrary.States
-{
-    internal class CallbackAuthenticationStatus
-    {
-    }
-}
