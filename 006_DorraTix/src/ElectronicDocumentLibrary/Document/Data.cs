@@ -159,19 +159,5 @@ namespace DorraTix.ElectronicDocumentLibrary.Document
     /// </summary>
     public class Traslado
     {
-        /// <summary>
-        /// Obtiene o establece la clave del tipo de factor (Tasa, Cuota o Exento).
-        /// </summary>
-        public string TipoFactor { get; set; }
-
-        /// <summary>
-        /// Obtiene o establece el valor de la tasa o cuota del impuesto.
-        /// </summary>
-        public string TasaOCuota { get; set; }
-
-        /// <summary>
-        /// Obtiene o establece el importe del impuesto trasladado.
-        /// </summary>
-        public string Importe { get; set; }
     }
 }

@@ -5,19 +5,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte
     /// </summary>
     public class FiguraTransporte
     {
-        public string TipoFigura { get; set; }
-
-        public string RFCFigura { get; set; }
-
-        public string NumLicencia { get; set; }
-
-        public string NombreFigura { get; set; }
-
-        public string NumRegIdTribFigura { get; set; }
-
-        public string ResidenciaFiscalFigura { get; set; }
-
-        public Domicilio Domicilio { get; set; }
     }
 
     /// <summary>

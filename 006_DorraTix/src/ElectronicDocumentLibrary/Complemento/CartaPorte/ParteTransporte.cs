@@ -6,8 +6,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte
     /// </summary>
     public class ParteTransporte
     {
-        public string Transporte { get; set; }
-
         public string ClaveTransporteMaritimo { get; set; }
     }
 
@@ -23,12 +21,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte
         public string NombreAseg { get; set; }
 
         public string NumPolizaSeguro { get; set; }
-
-        public IdentificacionVehicular IdentificacionVehicular { get; set; }
-
-        public Seguros Seguros { get; set; }
-
-        public Remolque[] Remolques { get; set; }
     }
 
     /// <summary>
@@ -92,14 +84,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte
     /// </summary>
     public class TransporteMaritimo : ParteTransporte
     {
-        public string PermSCT { get; set; }
-
-        public string NumPermisoSCT { get; set; }
-
-        public string NombreAseg { get; set; }
-
-        public string NumPolizaSeguro { get; set; }
-
         public string TipoEmbarcacion { get; set; }
 
         public string Matricula { get; set; }
@@ -107,8 +91,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte
         public string NumeroOMI { get; set; }
 
         public int? AnioEmbarcacion { get; set; }
-
-        public string NombreEmbarcacion { get; set; }
 
         public string NacionalidadEmbarc { get; set; }
 
@@ -129,10 +111,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte
         public string NombreAgenteNaviero { get; set; }
 
         public string NumAutorizacionNaviero { get; set; }
-
-        public string NumViaje { get; set; }
-
-        public string NumConocEmbarc { get; set; }
     }
 
     /// <summary>

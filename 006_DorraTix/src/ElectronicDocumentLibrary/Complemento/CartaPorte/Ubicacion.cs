@@ -5,37 +5,15 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte
     /// </summary>
     public class Ubicacion
     {
-        public string IDUbicacion { get; set; }
-
         public string IdOrigen { get; set; }
 
         public string IdDestino { get; set; }
 
-        public string RFCRemitenteDestinatario { get; set; }
-
-        public string NombreRemitenteDestinatario { get; set; }
-
-        public string NumRegIdTrib { get; set; }
-
-        public string ResidenciaFiscal { get; set; }
-
-        public string NumEstacion { get; set; }
-
-        public string NombreEstacion { get; set; }
-
-        public string NavegacionTrafico { get; set; }
-
         public string FechaHoraSalidaLlegada { get; set; }
-
-        public string FechaHoraSalida { get; set; }
-
-        public string FechaHoraLlegada { get; set; }
 
         public string TipoEstacion { get; set; }
 
         public decimal? DistanciaRecorrida { get; set; }
-
-        public decimal? Distancia { get; set; }
 
         public Domicilio Domicilio { get; set; }
     }

@@ -5,18 +5,5 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago
     /// </summary>
     public class Totales
     {
-        /// <summary>
-        /// Suma de los montos de los pagos.
-        /// </summary>
-        public string MontoTotalPagos { get; set; }
-
-        /// <summary>
-        /// El mismo valor que <see cref="MontoTotalPagos"/>.
-        /// </summary>
-        public string Total
-        {
-            get { return MontoTotalPagos; }
-            set { MontoTotalPagos = value; }
-        }
     }
 }
