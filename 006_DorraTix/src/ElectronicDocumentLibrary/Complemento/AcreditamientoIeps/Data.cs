@@ -5,9 +5,5 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.AcreditamientoIeps
     /// </summary>
     public class Data
     {
-        /// <summary>
-        /// Pago mensual del impuesto.
-        /// </summary>
-        public string MonthlyTaxPayment { get; set; }
     }
 }
