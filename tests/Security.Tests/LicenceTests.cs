@@ -32,6 +32,13 @@ namespace Security.Tests
             return false;
         }
 
+        // A struct carries no provider attribute, so the walk above does not reach this one.
+        [Fact]
+        public void CollectionWorkerIsRefused()
+        {
+            Assert.True(Refused(Type.GetType("DorraTix.ElectronicDocumentLibrary.States.CollectionWorker, DorraTix.ElectronicDocumentLibrary", true)));
+        }
+
         [Fact]
         public void CancelCfdiIsRefused()
         {

@@ -28,7 +28,8 @@ namespace DorraTix.ElectronicDocumentLibrary.States
             // Runs once, before the first use of this struct, so this setup call precedes the
             // license check below and any field access.
             DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
-            System.ComponentModel.LicenseManager.Validate(typeof(CollectionWorker));
+            // A struct carries no provider attribute: it validates the licence of ServiceSingleton, which holds these records.
+            System.ComponentModel.LicenseManager.Validate(typeof(DorraTix.Serialization.ServiceSingleton));
         }
 
         // Token: 0x06000736 RID: 1846 RVA: 0x0004EDE3 File Offset: 0x0004CFE3
