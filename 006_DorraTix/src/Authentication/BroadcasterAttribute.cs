@@ -4,6 +4,7 @@ using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
+using static DorraTix.ElectronicDocumentLibrary.Wrappers.RulesInvocationWrapper;
 
 namespace DorraTix.Authentication
 {

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using DorraTix.Properties;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Document;
+using DorraTix.ElectronicDocumentLibrary.Mocks;
 
 namespace DorraTix.Candidates
 {

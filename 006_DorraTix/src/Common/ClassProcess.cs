@@ -3,6 +3,7 @@ namespace DorraTix.Common
     using System.ComponentModel;
     using DorraTix.ElectronicDocumentLibrary.Complemento.Donatarias;
     using DorraTix.ElectronicDocumentLibrary.Messages;
+    using DorraTix.ElectronicDocumentLibrary.Readers;
     using DorraTix.Objects;
     using System.Runtime.CompilerServices;
 

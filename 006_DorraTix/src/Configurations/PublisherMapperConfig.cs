@@ -3,6 +3,7 @@ using DorraTix.Base;
 using DorraTix.Objects;
 using System.ComponentModel;
 using DorraTix.Properties;
+using DorraTix.Mocks;
 using DorraTix.Messages;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Structs;

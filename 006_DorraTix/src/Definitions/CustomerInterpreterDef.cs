@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using DorraTix.Factories;
+using DorraTix.Roles;
 using SBPublicKeyCrypto;
 using SBThreading;
 

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Factories;
+using DorraTix.Roles;
 using SBUtils;
 using SBX509;
 

@@ -9,6 +9,7 @@ using DorraTix.Containers;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PlanesRetiro;
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.States;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.Watchers;
 

@@ -7,6 +7,7 @@ namespace DorraTix.Descriptors
 
     using DorraTix.ElectronicDocumentLibrary.Complemento.ComercioExterior;
     using DorraTix.ElectronicDocumentLibrary.Exceptions;
+    using DorraTix.ElectronicDocumentLibrary.Identifiers;
     using DorraTix.Xml.Base;
 
 

@@ -1,3 +1,4 @@
+using DorraTix.ElectronicDocumentLibrary.Classes;
 using System.ComponentModel;
 
 namespace DorraTix.Descriptors

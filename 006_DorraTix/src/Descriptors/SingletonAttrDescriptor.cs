@@ -1,4 +1,5 @@
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

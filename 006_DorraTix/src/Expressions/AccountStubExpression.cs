@@ -7,6 +7,7 @@ namespace DorraTix.Expressions
 	using DorraTix.Descriptors;
 	using DorraTix.ElectronicDocumentLibrary.Complemento.SectorDeVentasAlDetalle;
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
+	using DorraTix.ElectronicDocumentLibrary.Identifiers;
 	using DorraTix.Xml.Base;
 
 	[LicenseProvider(typeof(ListAttrDescriptor))]

@@ -8,6 +8,7 @@ using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.Expressions
 {

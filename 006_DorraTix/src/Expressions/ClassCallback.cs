@@ -1,4 +1,7 @@
 using DorraTix.Descriptors;
+using DorraTix.ElectronicDocumentLibrary.Filter;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
+using DorraTix.ElectronicDocumentLibrary.Logging;
 
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,6 +3,7 @@ namespace DorraTix.Expressions
 	using DorraTix.Descriptors;
 	using DorraTix.Base;
 	using DorraTix.Shared;
+	using DorraTix.ElectronicDocumentLibrary.Identifiers;
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
 	using DorraTix.ElectronicDocumentLibrary.Complemento;
 	using DorraTix.ElectronicDocumentLibrary.Complemento.ServicioParcialConstruccion;

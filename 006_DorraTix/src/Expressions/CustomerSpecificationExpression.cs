@@ -5,6 +5,7 @@ using System.Xml.XPath;
 using DorraTix.Common;
 using DorraTix.Definitions;
 using DorraTix.Factories;
+using DorraTix.Roles;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
 

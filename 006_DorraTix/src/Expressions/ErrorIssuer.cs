@@ -7,6 +7,7 @@ using DorraTix.Shared;
 using DorraTix.Descriptors;
 
 
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 
 using DorraTix.ElectronicDocumentLibrary.Complemento.PersonaFisicaIntegranteCoordinado;

@@ -1,5 +1,6 @@
 using DorraTix.Base;
 using DorraTix.Definitions;
+using DorraTix.ElectronicDocumentLibrary.Characters;
 using DorraTix.ElectronicDocumentLibrary.Contabilidad.AuxiliarFolios;
 using DorraTix.ElectronicDocumentLibrary.Dispatcher;
 using DorraTix.ElectronicDocumentLibrary.Messages;

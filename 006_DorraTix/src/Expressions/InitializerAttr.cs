@@ -1,6 +1,7 @@
 using System.Xml.XPath;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using DorraTix.Roles;
 using DorraTix.Base;
 using DorraTix.Expressions;
 using pb = DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos;

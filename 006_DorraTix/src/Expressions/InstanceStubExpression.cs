@@ -8,6 +8,8 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Management;
 using DorraTix.Shared;
+using DorraTix.Resolver;
+using DorraTix.Wrappers;
 using DorraTix.Descriptors;
 using System.Xml.XPath; 
 using ImpuestosLocales = DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using DorraTix.Factories;
 using DorraTix.Definitions;
+using DorraTix.Roles;
 
 namespace DorraTix.Expressions
 {

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using DorraTix.Definitions;
 using DorraTix.Factories;
+using DorraTix.Roles;
 using SBCryptoProv;
 using SBCryptoProvBuiltIn;
 using SBPKIAsync;

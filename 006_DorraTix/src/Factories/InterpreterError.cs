@@ -2,6 +2,7 @@ using System.Xml;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using FinalMessages = DorraTix.ElectronicDocumentLibrary.Complemento.Hidrocarburos.Ingresos.Data;
+using DorraTix.Roles;
 using DorraTix.Expressions;
 using DorraTix.Rules;
 using DorraTix.ElectronicDocumentLibrary.Base;

@@ -1,5 +1,6 @@
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

@@ -7,6 +7,7 @@ using DorraTix.Descriptors;
 
 using DorraTix.ElectronicDocumentLibrary.Serialization;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.Factories
 {

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.Factories
 {

@@ -7,6 +7,7 @@ namespace DorraTix.Filter
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
     using DorraTix.ElectronicDocumentLibrary.Filters;
+    using DorraTix.ElectronicDocumentLibrary.Visitors;
     using DorraTix.Objects;
 
     [LicenseProvider(typeof(InterpreterIssuerObject))]

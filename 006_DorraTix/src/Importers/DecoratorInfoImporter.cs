@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.Importers
 {

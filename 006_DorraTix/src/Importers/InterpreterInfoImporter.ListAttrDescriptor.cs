@@ -10,6 +10,8 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
+using DorraTix.ElectronicDocumentLibrary.Collections;
 namespace DorraTix.Importers
 {
     using DorraTix.ElectronicDocumentLibrary.Complemento.VehiculoUsado;

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using DorraTix.Base;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 namespace DorraTix.Importers
 {
     /// <summary>

@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Management;
 using DorraTix.Base;
+using DorraTix.Readers;
 using DorraTix.Descriptors;
 using DorraTix.Serialization;
 

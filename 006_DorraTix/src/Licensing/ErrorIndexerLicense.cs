@@ -13,6 +13,7 @@ using DorraTix.Base;
 using System.ComponentModel;
 using DorraTix.Watchers;
 using DorraTix.Shared;
+using DorraTix.Resolver;
 
 namespace DorraTix.Licensing
 {

@@ -1,5 +1,6 @@
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
+using DorraTix.ElectronicDocumentLibrary.Logging;
 
 using System.ComponentModel;
 

@@ -4,9 +4,13 @@ namespace DorraTix.Objects
     using System.Runtime.CompilerServices;
     using System.Xml.XPath;
     using DorraTix.ElectronicDocumentLibrary.Base;
+    using DorraTix.ElectronicDocumentLibrary.Bridges;
     using DorraTix.ElectronicDocumentLibrary.Complemento.Donatarias;
     using DorraTix.ElectronicDocumentLibrary.Listeners;
+    using DorraTix.ElectronicDocumentLibrary.Pages;
     using DorraTix.ElectronicDocumentLibrary.Readers;
+    using DorraTix.ElectronicDocumentLibrary.Structs;
+    using DorraTix.ElectronicDocumentLibrary.Visitors;
 
     [LicenseProvider(typeof(InterpreterIssuerObject))]
     internal class ConfigurationProcess : LoadBase

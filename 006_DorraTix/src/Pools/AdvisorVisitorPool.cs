@@ -8,6 +8,7 @@ using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.ElectronicDocumentLibrary.Readers;
 using DorraTix.Factories;
 using DorraTix.Shared;
+using DorraTix.Strategies;
 
 namespace DorraTix.Pools
 {

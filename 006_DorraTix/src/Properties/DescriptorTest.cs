@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones;
 using DorraTix.ElectronicDocumentLibrary.Writers;
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.Mocks;
 
 using System.ComponentModel; // It's for LicenseProviderAttribute
 using DorraTix.Objects; // It's for InterpreterIssuerObject

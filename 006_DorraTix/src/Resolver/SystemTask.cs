@@ -7,6 +7,7 @@ namespace DorraTix.Resolver
 	using DorraTix.ElectronicDocumentLibrary.Exceptions;
 	using DorraTix.ElectronicDocumentLibrary.Complemento;
 	using DorraTix.ElectronicDocumentLibrary.Complemento.LeyendasFiscales;
+	using DorraTix.ElectronicDocumentLibrary;
 	
 	using System.Resources;
 	using System.CodeDom.Compiler;
@@ -15,6 +16,7 @@ namespace DorraTix.Resolver
 	using System.ComponentModel.Design;
 	using System.Linq.Expressions;
 	using DorraTix.ElectronicDocumentLibrary.Filters;
+	using DorraTix.ElectronicDocumentLibrary.Collections;
 	using System.Windows.Forms;
 
 	/// <summary>

@@ -7,6 +7,7 @@ using System.Xml.Xsl;
 
 using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Collections;
 
 using DorraTix.Factories;
 using DorraTix.Definitions;

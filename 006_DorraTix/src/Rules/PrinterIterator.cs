@@ -1,6 +1,7 @@
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Characters;
 using DorraTix.ElectronicDocumentLibrary.Messages;
+using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.Factories;
 using System.ComponentModel;
 

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
+using DorraTix.ElectronicDocumentLibrary.Collections;
 namespace DorraTix.Serialization
 {
     using DorraTix.ElectronicDocumentLibrary.Complemento.TimbreFiscalDigital;

@@ -1,6 +1,8 @@
 using System.Windows.Forms;
+using DorraTix;
 using DorraTix.Base;
 using System.Xml.XPath;
+using DorraTix.Lists;
 using DorraTix.Shared;
 using DorraTix.Common;
 using DorraTix.ElectronicDocumentLibrary.States;
@@ -9,6 +11,7 @@ using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.Serialization;
 using DorraTix.Resolver;
+using DorraTix.ElectronicDocumentLibrary.Collections;
 using DorraTix.ElectronicDocumentLibrary.Connections;
 using DorraTix.Expressions;
 using DorraTix.ElectronicDocumentLibrary.Messages;

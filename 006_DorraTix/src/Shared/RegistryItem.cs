@@ -10,6 +10,7 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Collections;
 
 
 using DorraTix.Factories;

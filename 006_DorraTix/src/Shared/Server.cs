@@ -1,3 +1,4 @@
+using DorraTix.ElectronicDocumentLibrary;
 
 namespace DorraTix.Shared {
     [System.ComponentModel.LicenseProvider(typeof(DorraTix.Factories.ClassMapperFactory))]

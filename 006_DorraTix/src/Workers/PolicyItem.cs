@@ -10,6 +10,7 @@ using System.Xml.Xsl;
 using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Collections;
 using DorraTix.ElectronicDocumentLibrary.Items;
 
 using DorraTix.Factories;

@@ -8,6 +8,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Listeners
     using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
     using DorraTix.ElectronicDocumentLibrary.Filters;
     using DorraTix.ElectronicDocumentLibrary.Readers;
+    using DorraTix.ElectronicDocumentLibrary.Visitors;
     using DorraTix.Objects;
 
     [LicenseProvider(typeof(InterpreterIssuerObject))]

@@ -8,6 +8,8 @@ using DorraTix.ElectronicDocumentLibrary.Mocks;
 using DorraTix.ElectronicDocumentLibrary.Readers; 
 using DorraTix.ElectronicDocumentLibrary.Messages; 
 using DorraTix.ElectronicDocumentLibrary.Filters; 
+using DorraTix.ElectronicDocumentLibrary.Structs; 
+using DorraTix.Mocks; 
 using System.Xml.XPath;
 
 namespace DorraTix.ElectronicDocumentLibrary.Listeners

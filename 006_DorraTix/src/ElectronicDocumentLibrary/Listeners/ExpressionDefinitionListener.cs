@@ -3,6 +3,7 @@ using System.Resources;
 using System.Xml;
 
 using DorraTix.Base;
+using DorraTix.ElectronicDocumentLibrary.Bridges;
 using DorraTix.ElectronicDocumentLibrary.Readers;
 using DorraTix.Licensing;
 
@@ -15,6 +16,7 @@ using Ventas=DorraTix.ElectronicDocumentLibrary.Complemento.ObrasArteAntiguedade
 namespace DorraTix.ElectronicDocumentLibrary.Listeners
 {
 	using Catalogos = Filter.CountFilter;
+	using DorraTix.Filter;
 
 	//| <summary>
 	//|	Clase que representa el procesamiento del Complemento de Obras de Arte y Antigüedades.

@@ -5,6 +5,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Listeners
     using DorraTix.ElectronicDocumentLibrary.Base;
     using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
     using DorraTix.ElectronicDocumentLibrary.Filters;
+    using DorraTix.ElectronicDocumentLibrary.Visitors;
     using DorraTix.Objects;
 
     [LicenseProvider(typeof(InterpreterIssuerObject))]

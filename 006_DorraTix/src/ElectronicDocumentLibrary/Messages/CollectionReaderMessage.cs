@@ -1,8 +1,11 @@
 using System.Xml.XPath;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using DorraTix.Roles;
+using DorraTix.Pages;
 using DorraTix.Workers;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Specifications;
 using pb = DorraTix.ElectronicDocumentLibrary.Complemento.ObrasArteAntiguedades;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.Factories;

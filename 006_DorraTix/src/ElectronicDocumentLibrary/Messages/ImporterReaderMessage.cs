@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Xml.XPath;
 using DorraTix.Definitions;
 using DorraTix.Factories;
+using DorraTix.Roles;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos;
 using Renovacion = DorraTix.ElectronicDocumentLibrary.Complemento.RenovacionSustitucionVehiculos.Renovacion;

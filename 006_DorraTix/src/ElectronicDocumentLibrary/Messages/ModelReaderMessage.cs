@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Base;
+using DorraTix.Pages;
+using DorraTix.Roles;
 using DorraTix.Factories;
 using DorraTix.Definitions;
 

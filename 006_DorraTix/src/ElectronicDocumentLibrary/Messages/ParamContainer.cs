@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Definitions;
 using DorraTix.Factories;
+using DorraTix.Roles;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages;
 

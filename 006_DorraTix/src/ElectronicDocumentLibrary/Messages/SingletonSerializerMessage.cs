@@ -2,6 +2,7 @@ using DorraTix;
 using DorraTix.Base;
 using System.Xml.XPath;
 using System.ComponentModel;
+using DorraTix.Shared.Hash;
 using DorraTix.ElectronicDocumentLibrary.Identifiers;
 using DorraTix.Expressions;
 using DorraTix.ElectronicDocumentLibrary.Filters;

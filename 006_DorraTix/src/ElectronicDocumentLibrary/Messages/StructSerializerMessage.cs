@@ -18,6 +18,7 @@ using DorraTix.ElectronicDocumentLibrary.Messages;
 using DorraTix.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using System.ComponentModel;
+using DorraTix.Readers;
 using DorraTix.Rules;
 using DorraTix.Descriptors;
 using System.Runtime.CompilerServices;

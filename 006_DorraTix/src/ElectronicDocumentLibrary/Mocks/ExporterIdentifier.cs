@@ -14,6 +14,7 @@ using System.Web.Services;
 
 
 using DorraTix.Base;
+using DorraTix.Common;
 
 namespace DorraTix.ElectronicDocumentLibrary.Mocks
 {

@@ -4,6 +4,9 @@ using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.SectorFinanciero;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Serialization;
+using DorraTix.ElectronicDocumentLibrary.Pages;
+using DorraTix.ElectronicDocumentLibrary.Writers;
+using DorraTix.ElectronicDocumentLibrary.Containers;
 
 using System.ComponentModel; // It's for LicenseProviderAttribute
 using DorraTix.Objects; // It's for InterpreterIssuerObject

@@ -2,6 +2,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Readers;
 
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary;
+using DorraTix.ElectronicDocumentLibrary.Structs;
 using DorraTix.Objects;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

@@ -1,6 +1,7 @@
 using DorraTix.Definitions;
 using DorraTix.ElectronicDocumentLibrary.Containers;
 using DorraTix.ElectronicDocumentLibrary.Messages;
+using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.Factories;
 using DorraTix.Properties;
 using DorraTix.Shared;

@@ -7,6 +7,7 @@ using System.Xml.XPath;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Mocks;
+using DorraTix.ElectronicDocumentLibrary.Bridges;
 
 namespace DorraTix.ElectronicDocumentLibrary.Readers
 {

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using DorraTix.Definitions;
 using DorraTix.Factories;
+using DorraTix.Roles;
 using SBUtils;
 
 namespace DorraTix.ElectronicDocumentLibrary.Readers

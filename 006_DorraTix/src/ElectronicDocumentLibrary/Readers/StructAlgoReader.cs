@@ -2,6 +2,7 @@ using DorraTix.Definitions;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Containers;
 using DorraTix.ElectronicDocumentLibrary.Messages;
+using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.Factories;
 using DorraTix.Strategies;
 using System.ComponentModel;

@@ -4,6 +4,7 @@ using System.Xml.XPath;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Mocks;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Pages;
 using DorraTix.ElectronicDocumentLibrary.Visitors;
 using DorraTix.Candidates;
 using DorraTix.Configurations;

@@ -2,6 +2,7 @@ using System.Collections.Concurrent;
 using System.ComponentModel;
 using DorraTix.Factories;
 using DorraTix.Definitions;
+using DorraTix.Roles;
 
 namespace DorraTix.ElectronicDocumentLibrary.Specifications
 {

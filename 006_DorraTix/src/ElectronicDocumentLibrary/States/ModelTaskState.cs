@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
 
 namespace DorraTix.ElectronicDocumentLibrary.States;
 

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ObrasArteAntiguedades;
+using DorraTix.ElectronicDocumentLibrary;
 using System.Xml;
 using System.Xml.Serialization;
 using DorraTix.Xml.Base;

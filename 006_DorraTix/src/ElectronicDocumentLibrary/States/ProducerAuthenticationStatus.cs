@@ -1,3 +1,4 @@
+using DorraTix.ElectronicDocumentLibrary.Candidates;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using System.ComponentModel;

@@ -5,6 +5,7 @@ using DorraTix.Watchers;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
+using DorraTix.ElectronicDocumentLibrary.Candidates;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PlataformasTecnologicas;
 
 namespace DorraTix.ElectronicDocumentLibrary.States

@@ -1,5 +1,7 @@
 using DorraTix.Descriptors;
 using DorraTix.ElectronicDocumentLibrary.Filters;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
+using DorraTix.ElectronicDocumentLibrary.Logging;
 
 using System.ComponentModel;
 

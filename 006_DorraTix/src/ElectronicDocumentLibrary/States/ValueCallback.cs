@@ -1,4 +1,6 @@
 using DorraTix.Descriptors;
+using DorraTix.ElectronicDocumentLibrary.Identifiers;
+using DorraTix.ElectronicDocumentLibrary.Logging;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.Serialization;
 

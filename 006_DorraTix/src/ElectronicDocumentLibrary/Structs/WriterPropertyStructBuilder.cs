@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using DorraTix.Base;
+using DorraTix.Mocks;
 using DorraTix.Objects;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Messages;

@@ -7,6 +7,7 @@ using DorraTix.Shared;
 using System.Xml.Schema;
 using DorraTix.ElectronicDocumentLibrary.Wrappers;
 using DorraTix.ElectronicDocumentLibrary.Tasks;
+using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Complemento.ImpuestosLocales;
 using DorraTix.Messages;

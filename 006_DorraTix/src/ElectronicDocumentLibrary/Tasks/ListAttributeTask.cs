@@ -5,6 +5,7 @@ using DorraTix.ElectronicDocumentLibrary.Specifications;
 using DorraTix.ElectronicDocumentLibrary.Exceptions;
 using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Items;
+using DorraTix.ElectronicDocumentLibrary.Collections;
 
 using DorraTix.Factories;
 using DorraTix.Definitions;

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DorraTix.Definitions;
 using DorraTix.Factories;
+using DorraTix.Roles;
 namespace DorraTix.ElectronicDocumentLibrary.Tasks
 {
     /// <summary>

@@ -6,6 +6,7 @@ using System.Xml.XPath;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
 using DorraTix.ElectronicDocumentLibrary.Base;
+using DorraTix.ElectronicDocumentLibrary.Collections;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Filters;
 

@@ -8,6 +8,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Visitors
     using DorraTix.ElectronicDocumentLibrary.Complemento.Donatarias;
     using DorraTix.ElectronicDocumentLibrary.Filters;
     using DorraTix.ElectronicDocumentLibrary.Messages;
+    using DorraTix.ElectronicDocumentLibrary.Readers;
     using DorraTix.ElectronicDocumentLibrary.Serialization;
     using DorraTix.ElectronicDocumentLibrary.Structs;
     using DorraTix.Filter;

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using DorraTix.Objects;
+using DorraTix.Common;
 using System.Runtime.CompilerServices;
 namespace DorraTix.ElectronicDocumentLibrary.Visitors
 {

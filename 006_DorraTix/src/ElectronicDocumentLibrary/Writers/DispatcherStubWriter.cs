@@ -1,6 +1,7 @@
 using System.ComponentModel; // It's for LicenseProviderAttribute
 using System.Xml.Serialization;
 using System.Xml.XPath;
+using DorraTix.Common;
 using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones;
 using DorraTix.ElectronicDocumentLibrary.Filters;
