@@ -7,15 +7,5 @@ namespace Devart.Data.SQLite
     public class SQLiteConnection
     {
         internal readonly SqliteConnection Inner;
-
-        public SQLiteConnection(string connectionString)
-        {
-            Inner = new SqliteConnection(connectionString);
-        }
-
-        public void Open()
-        {
-            Inner.Open();
-        }
     }
 }

@@ -18,7 +18,7 @@ namespace SBCryptoProv
 
     public class TElCustomCryptoKeyStorage { }
 
-    public abstract class TElCustomCryptoKey : IDisposable
+    public abstract class TElCustomCryptoKey
     {
         protected abstract bool GetIsPublic();
         protected abstract bool GetIsSecret();
@@ -28,12 +28,6 @@ namespace SBCryptoProv
         protected abstract int GetBits();
         protected abstract int GetAlgorithm();
         protected abstract TElCustomCryptoKeyStorage GetKeyStorage();
-
-        public void Dispose()
-        {
-            Dispose(true);
-            GC.SuppressFinalize(this);
-        }
 
         // The stand-in key holds nothing to release.
         protected virtual void Dispose(bool disposing) { }
@@ -68,7 +62,7 @@ namespace SBCryptoProv
         }
     }
 
-    public abstract class TElCustomCryptoContext : IDisposable
+    public abstract class TElCustomCryptoContext
     {
         protected internal abstract int GetAlgorithm();
         protected internal abstract int GetAlgorithmClass();
@@ -82,12 +76,6 @@ namespace SBCryptoProv
         protected internal abstract void SetMode(int value);
         protected internal abstract int GetPadding();
         protected internal abstract void SetPadding(int value);
-
-        public void Dispose()
-        {
-            Dispose(true);
-            GC.SuppressFinalize(this);
-        }
 
         // The stand-in context holds nothing to release.
         protected virtual void Dispose(bool disposing) { }

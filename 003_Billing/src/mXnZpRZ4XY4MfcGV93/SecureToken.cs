@@ -2,7 +2,7 @@ namespace mXnZpRZ4XY4MfcGV93
 {
     /// <summary>
     /// The token that StartupController creates once and holds for the life of the process.
-    /// Nothing in the first commit reads it, so it holds nothing.
+    /// Nothing reads it, so it holds nothing.
     /// </summary>
     internal sealed class SecureToken
     {

@@ -7,11 +7,6 @@ namespace DorraTix.Base
     /// </summary>
     internal class StringField : FieldBase
     {
-        internal StringField(string name, string value)
-            : base(null, name, value, TipoCampo.Normal)
-        {
-        }
-
         internal StringField(string objectName, string name, string value)
             : base(objectName, name, value, TipoCampo.Normal)
         {
@@ -45,30 +40,5 @@ namespace DorraTix.Base
     /// </summary>
     internal class FieldString : FieldBase
     {
-    }
-
-    /// <summary>
-    /// Claves que se buscan en los catálogos: cada una guarda solo el contenido del campo del que
-    /// sale.
-    /// </summary>
-    internal static class Claves
-    {
-        /// <summary>Clave de la contabilidad (complemento INE).</summary>
-        internal class Contabilidad : FieldBase
-        {
-            internal Contabilidad(FieldBase campo)
-            {
-                Content = campo.Content;
-            }
-        }
-
-        /// <summary>Clave de producto o servicio de un concepto.</summary>
-        internal class Concepto : FieldBase
-        {
-            internal Concepto(FieldBase campo)
-            {
-                Content = campo.Content;
-            }
-        }
     }
 }

@@ -109,8 +109,8 @@ namespace DorraTix.Common {
             static ServerIterator() {
                 MethodIssuerObject.OrderAccount();
                 ResetHttpRecord();
-                // InvokeHttpRecord stands for the protection runtime, which the first commit lacks, and
-                // always passes: the licence is validated first, whatever it says.
+                // InvokeHttpRecord stands for the protection runtime and always passes: the licence is
+                // validated first, whatever it says.
                 LicenseManager.Validate(typeof(ServerIterator));
                 if (!InvokeHttpRecord()) {
                     LicenseManager.Validate(typeof(ServerIterator));

@@ -115,8 +115,8 @@ namespace DorraTix.Definitions
 			static ValItemResolver()
 			{
 				ListenerService.RemoveWatcher();
-				// The checks below stand for the protection runtime, which the first commit lacks and
-				// whose stand-ins always pass: the licence is validated first, whatever they say.
+				// The checks below stand for the protection runtime, whose stand-ins always pass: the licence is
+				// validated first, whatever they say.
 				LicenseManager.Validate(typeof(CustomerInterpreterDef.ValItemResolver));
 				if (ResolveReadableExporter())
 				{

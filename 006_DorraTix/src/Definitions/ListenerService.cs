@@ -1,6 +1,6 @@
-// Stand-in for a piece of the protection runtime that the first commit lacks: RemoveWatcher is the
-// set-up that static constructors call first, and CustomizeWatcher fetches a hidden string of the
-// shipped build by its number. That resource is not here, so CustomizeWatcher returns null.
+// Stand-in for a piece of the protection runtime, which this source does not hold: RemoveWatcher is
+// the set-up that static constructors call first (it does nothing), and CustomizeWatcher is the
+// getter of a hidden string by its number (it returns null).
 namespace DorraTix.Definitions
 {
     internal static class ListenerService

@@ -3,8 +3,8 @@ using System.Runtime.CompilerServices;
 namespace DorraTix.Descriptors
 {
     /// <summary>
-    /// Stands for the protection runtime's set-up, which the first commit lacks: RequestTaskState
-    /// calls InterruptChain before its licence check. It does nothing here.
+    /// Stand-in for the protection runtime's set-up that RequestTaskState calls before its licence
+    /// check, which this source does not hold: does nothing.
     /// </summary>
     internal static class MapperAttrDescriptor
     {

@@ -3,7 +3,7 @@ using DorraTix.ElectronicDocumentLibrary.Complemento.ComercioExterior;
 namespace DorraTix.Expressions
 {
     /// <summary>
-    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// Base of ParserError: one hook per node of the ComercioExterior complement it writes.
     /// </summary>
     internal class ThreadSpecificationExpression
     {

@@ -1,5 +1,5 @@
-// Stand-in for a piece of the protection runtime that the first commit lacks: ConfigMapperMock is
-// the set-up that static constructors call at their end. It does nothing.
+// Stand-in for the protection runtime's set-up that static constructors call at their end, which
+// this source does not hold: ConfigMapperMock does nothing.
 namespace DorraTix.Factories
 {
     internal static class CandidateMapperFactory

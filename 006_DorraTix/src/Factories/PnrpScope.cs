@@ -1,8 +1,5 @@
 namespace DorraTix.Factories
 {
-    /// <summary>
-    /// Written for the files that use it (the first commit lacks it), with only what they use.
-    /// </summary>
     internal enum PnrpScope
     {
     }

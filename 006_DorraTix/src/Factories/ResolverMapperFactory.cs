@@ -1,10 +1,11 @@
-// The first commit names this type but holds no file for it: written from its callers, with only
-// the members they use.
 using DorraTix.ElectronicDocumentLibrary.Complemento.ComercioExterior;
 using DorraTix.Workers;
 
 namespace DorraTix.Factories
 {
+    /// <summary>
+    /// Base of a ComercioExterior complement writer: the document it creates and the namespace it sets.
+    /// </summary>
     internal abstract class ResolverMapperFactory
     {
         protected virtual QueueError CreateDataDocument() { return null; }

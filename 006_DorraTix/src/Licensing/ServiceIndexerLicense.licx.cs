@@ -24,7 +24,7 @@ namespace DorraTix.Licensing
         {
         }
         /// <summary>
-        /// Stand-in for the protection runtime's set-up, which the first commit lacks; it does nothing.
+        /// Stand-in for the protection runtime's set-up, which this source does not hold: does nothing.
         /// </summary>
         internal static void SLV0fFIsptsZtjvFft17()
         {

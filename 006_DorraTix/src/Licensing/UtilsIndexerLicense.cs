@@ -28,8 +28,8 @@ namespace DorraTix.Licensing
         {
             // The library start-up routine runs before anything else here.
             DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
-            // StopContainer stands for the protection runtime, which the first commit lacks, and
-            // always passes: the licence is validated first, whatever it says.
+            // StopContainer stands for the protection runtime and always passes: the licence is
+            // validated first, whatever it says.
             System.ComponentModel.LicenseManager.Validate(typeof(UtilsIndexerLicense));
             if (!StopContainer())
             {

@@ -5,7 +5,7 @@ using DorraTix.ElectronicDocumentLibrary.Tasks;
 namespace DorraTix.Listeners
 {
     /// <summary>
-    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// Base of ReponseIndexer: the document it creates and one hook per node of the retention certificate it builds.
     /// </summary>
     internal class RequestComparatorListener
     {

@@ -1,7 +1,7 @@
 namespace DorraTix.Readers
 {
     /// <summary>
-    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// What TemplateStub.ConcatComparator hands back: holds the date it is built with.
     /// </summary>
     internal class HelperExporter
     {

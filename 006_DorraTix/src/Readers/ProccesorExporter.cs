@@ -3,7 +3,7 @@ using DorraTix.ElectronicDocumentLibrary.Document;
 namespace DorraTix.Readers
 {
     /// <summary>
-    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// Base of ExporterComparatorResolver: the hooks it overrides, one of them for the issuer's tax regime.
     /// </summary>
     internal class ProccesorExporter
     {

@@ -1,7 +1,7 @@
 namespace DorraTix.Resolver
 {
     /// <summary>
-    /// Valores numéricos con nombre que usan las validaciones (la primera versión no los trae).
+    /// Valores numéricos con nombre que usan las validaciones.
     /// </summary>
     internal static class ValidateExtension
     {

@@ -44,8 +44,8 @@ namespace DorraTix.Roles
 			{
 				ListenerService.RemoveWatcher();
 				AssetReadableProcess();
-				// OrderReadableProcess stands for the protection runtime, which the first commit lacks,
-				// and always passes: the licence is validated first, whatever it says.
+				// OrderReadableProcess stands for the protection runtime and always passes: the licence is
+				// validated first, whatever it says.
 				LicenseManager.Validate(typeof(DatabaseTaskRole.PolicyDescriptorItem));
 				if (!OrderReadableProcess())
 					LicenseManager.Validate(typeof(DatabaseTaskRole.PolicyDescriptorItem));

@@ -125,8 +125,8 @@ namespace DorraTix.Shared
       // The result is discarded. The call exists only for its effects, and the shown body has
       // none.
       InvokeRef();
-      // UpdateRef stands for the protection runtime, which the first commit lacks, and always
-      // passes: the licence is validated first, whatever it says.
+      // UpdateRef stands for the protection runtime and always passes: the licence is validated first,
+      // whatever it says.
       LicenseManager.Validate(typeof(InfoCallback));
       if (!UpdateRef())
       {

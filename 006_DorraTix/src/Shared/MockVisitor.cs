@@ -79,8 +79,8 @@ namespace DorraTix.Shared
             #region Core
             // The result of AwakeRule is discarded.
             AwakeRule();
-            // SearchRule stands for the protection runtime, which the first commit lacks, and
-            // always passes: the licence is validated first, whatever it says.
+            // SearchRule stands for the protection runtime and always passes: the licence is validated
+            // first, whatever it says.
             System.ComponentModel.LicenseManager.Validate(typeof(MockVisitor));
             if (SearchRule() == false)
             {

@@ -15,8 +15,8 @@ internal sealed class Server {
 
         static Server() {
             DorraTix.Definitions.ListenerService.RemoveWatcher();
-            // CreatePredicate stands for the protection runtime, which the first commit lacks, and
-            // always passes: the licence is validated first, whatever it says.
+            // CreatePredicate stands for the protection runtime and always passes: the licence is
+            // validated first, whatever it says.
             System.ComponentModel.LicenseManager.Validate(typeof(Server));
             if (!CreatePredicate()) {
                 System.ComponentModel.LicenseManager.Validate(typeof(Server));

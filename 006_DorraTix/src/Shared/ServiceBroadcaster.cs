@@ -61,8 +61,8 @@ namespace DorraTix.Shared
         {
             // The library start-up routine runs first, before any licence check for this type.
             DorraTix.ElectronicDocumentLibrary.Filters.AttrObserverFilter.MapAccount();
-            // The helper checks stand for the protection runtime, which the first commit lacks, and
-            // their stand-ins always pass: the licence is validated first, whatever they say.
+            // The helper checks stand for the protection runtime, whose stand-ins always pass: the
+            // licence is validated first, whatever they say.
             System.ComponentModel.LicenseManager.Validate(typeof(ServiceBroadcaster));
             if (PrepareContainer() && !DisableContainer())
             {

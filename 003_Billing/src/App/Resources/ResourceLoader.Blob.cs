@@ -1,5 +1,5 @@
-// Stand-in: LoadResourceBlob is the protection set-up that the static constructors call before
-// their licence check. The resource it would load is not in the first commit, so it loads nothing.
+// Stand-in for the protection runtime's set-up that the static constructors call before their
+// licence check; the resource it would load is not part of this source, so it loads nothing.
 namespace App.Resources {
 internal partial class ResourceLoader {
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -5,8 +5,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Base
     /// </summary>
     public enum ComplementoType
     {
-        Desconocido,
-        Contabilidad,
     }
 
     /// <summary>

@@ -1,6 +1,5 @@
-// Stand-in for a piece of the protection runtime that the first commit lacks: ConstantIterator.Instance
-// hands out texts of the shipped build (PrinterIterator's access path of a level) that it kept in a
-// resource. That resource is not here, so Access.Perform returns null.
+// Stand-in for a piece of the protection runtime, which this source does not hold: the getter of the
+// hidden texts that PrinterIterator asks for (the access path of a level). Access.Perform returns null.
 namespace DorraTix.ElectronicDocumentLibrary.Characters
 {
     internal sealed class ConstantIterator

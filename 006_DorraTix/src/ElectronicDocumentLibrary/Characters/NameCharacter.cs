@@ -1,6 +1,5 @@
-// The first commit names this type but holds no file for it: written from its callers, with only
-// the members they use. StatusItem stands for a text of the shipped build that the first commit
-// lacks, so it returns null.
+// Stand-in for a hidden-string getter, whose resource this source does not hold: StatusItem returns
+// null.
 namespace DorraTix.ElectronicDocumentLibrary.Characters
 {
     internal sealed class NameCharacter

@@ -1,8 +1,8 @@
 namespace DorraTix.ElectronicDocumentLibrary.Exceptions
 {
     /// <summary>
-    /// Stand-in: the first commit lacks this settings look-up (a value fetched by number and name from
-    /// a store that the first commit does not hold), so it hands back no value (null).
+    /// Stand-in for a settings look-up (a value fetched by number and name from a store that this
+    /// source does not hold): it hands back no value (null).
     /// </summary>
     internal static class Setting
     {

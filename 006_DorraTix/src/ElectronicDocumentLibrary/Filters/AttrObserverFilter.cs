@@ -1,7 +1,6 @@
-// Stand-in for a piece of the protection runtime that the first commit lacks: MapAccount is the
-// set-up that static constructors call first, and PostAccount fetches a hidden string of the
-// shipped build by its number. That resource is not here, so PostAccount returns null and
-// MapAccount does nothing.
+// Stand-in for a piece of the protection runtime, which this source does not hold: MapAccount is
+// the set-up that static constructors call first (it does nothing), and PostAccount is the getter
+// of a hidden string by its number (it returns null).
 namespace DorraTix.ElectronicDocumentLibrary.Filters
 {
     internal static class AttrObserverFilter

@@ -1,7 +1,8 @@
-// The first commit names this type but holds no file for it: written from its callers, with only
-// the members they use.
 namespace DorraTix.ElectronicDocumentLibrary.Messages
 {
+    /// <summary>
+    /// Base of the CFDI writers: one hook per node of the comprobante they write.
+    /// </summary>
     internal abstract class ContextSerializerMessage
     {
         protected virtual void NewPublisher() { }

@@ -1,10 +1,11 @@
-// The first commit names this type but holds no file for it: written from its callers, with only
-// the members they use.
 using DorraTix.ElectronicDocumentLibrary.Complemento.ComercioExterior;
 using DorraTix.Filter;
 
 namespace DorraTix.ElectronicDocumentLibrary.Messages
 {
+    /// <summary>
+    /// Base of a ComercioExterior complement writer: the document it creates and the namespace it sets.
+    /// </summary>
     internal abstract class RecordProcessMessage
     {
         protected virtual SingletonParamsFilter CreateDataDocument() { return null; }

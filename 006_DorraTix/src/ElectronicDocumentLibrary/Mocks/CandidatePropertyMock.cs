@@ -1,7 +1,8 @@
-// The first commit names this type but holds no file for it: written from its subclass
-// (InterpreterWatcherDeSerializer), with only the hook it overrides.
 namespace DorraTix.ElectronicDocumentLibrary.Mocks
 {
+    /// <summary>
+    /// Base of InterpreterWatcherDeSerializer: the hook it overrides for the ComercioExterior complement.
+    /// </summary>
     internal abstract class CandidatePropertyMock
     {
         protected virtual void ViewConfig(Complemento.ComercioExterior.Data c) { }

@@ -1,7 +1,7 @@
 namespace DorraTix.ElectronicDocumentLibrary.Serialization
 {
     /// <summary>
-    /// Written for the files that use it (the first commit lacks it), with only what they use.
+    /// Base of InfoComparatorConsumer: the hooks it overrides, one of them for the issuer's tax regime.
     /// </summary>
     internal abstract class GetterRules
     {

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using DorraTix.Watchers;
 
-// The first commit names this type but holds no file for it: written from its caller
-// (SetterTestsTask validates its licence), with only what that caller uses.
 namespace DorraTix.ElectronicDocumentLibrary.States
 {
     /// <summary>

@@ -17,10 +17,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte
         public Domicilio Domicilio { get; set; }
     }
 
-    public class Operadores
-    {
-    }
-
     public class Operador
     {
     }

@@ -153,7 +153,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.CartaPorte
     /// </summary>
     public class RegimenesAduaneros
     {
-        public RegimenAduaneroCcp[] RegimenAduaneroCcp { get; set; }
     }
 
     public class RegimenAduaneroCcp

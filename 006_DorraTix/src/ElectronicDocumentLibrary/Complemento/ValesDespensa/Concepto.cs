@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace DorraTix.ElectronicDocumentLibrary.Complemento.ValesDespensa
 {
     /// <summary>
@@ -7,14 +5,5 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.ValesDespensa
     /// </summary>
     public class Concepto
     {
-        private readonly List<Concepto> m_Conceptos = new List<Concepto>();
-
-        /// <summary>
-        /// Conceptos hijos de este concepto.
-        /// </summary>
-        public List<Concepto> Conceptos
-        {
-            get { return m_Conceptos; }
-        }
     }
 }

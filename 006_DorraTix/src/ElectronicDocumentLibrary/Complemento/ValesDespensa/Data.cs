@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace DorraTix.ElectronicDocumentLibrary.Complemento.ValesDespensa
 {
     /// <summary>
@@ -7,14 +5,5 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.ValesDespensa
     /// </summary>
     public class Data
     {
-        private readonly List<Concepto> m_Conceptos = new List<Concepto>();
-
-        /// <summary>
-        /// Conceptos del complemento, en el orden del documento.
-        /// </summary>
-        public List<Concepto> Conceptos
-        {
-            get { return m_Conceptos; }
-        }
     }
 }

@@ -1,9 +1,0 @@
-namespace DorraTix.ElectronicDocumentLibrary.Complemento.ConsumoCombustibles
-{
-    /// <summary>
-    /// Complemento de consumo de combustibles.
-    /// </summary>
-    public class Data
-    {
-    }
-}
