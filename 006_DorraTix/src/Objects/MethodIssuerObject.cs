@@ -1,5 +1,5 @@
-// Stand-in for the protection runtime's set-up that static constructors call first; the first
-// commit lacks it, so it does nothing.
+// Stand-in for the protection runtime's set-up that static constructors call first, which this
+// source does not hold: does nothing.
 namespace DorraTix.Objects
 {
     internal static class MethodIssuerObject
