@@ -106,6 +106,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
                     p_MessageError = m;
                     return true;
                 }
+                p_MessageError = m;
             }
             catch (XmlException xEx) { p_MessageError = xEx.Message; }
             catch (InvalidOperationException invEx) { p_MessageError = invEx.Message; }
