@@ -21,9 +21,9 @@ namespace DorraTix.Factories
             [MethodImpl(MethodImplOptions.NoInlining)]
             public AttributeWriterFactory() : base() {}
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public AttributeWriterFactory(string message) {}
+            public AttributeWriterFactory(string message) : base(message) {}
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public AttributeWriterFactory(string message, Exception inner) {}
+            public AttributeWriterFactory(string message, Exception inner) : base(message, inner) {}
             [MethodImpl(MethodImplOptions.NoInlining)]
             protected AttributeWriterFactory(
             System.Runtime.Serialization.SerializationInfo info,
