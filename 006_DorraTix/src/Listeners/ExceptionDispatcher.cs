@@ -147,6 +147,43 @@ namespace DorraTix.Listeners
 			if (ImpuestosDocumento != null)
 			{
 				ImpuestoPagoDocumento(c.ImpuestosDocumento, ImpuestosDocumento);
+				ImpuestoPago(c.ImpuestosDocumento, ImpuestosDocumento);
+			}
+		}
+		private void ImpuestoPago(ImpuestosDocumento c, XmlNode e)
+		{
+			XmlNode TrasladosNode = e.SelectSingleNode("pago20:TrasladosP", c.AdvancedNamespaceManager);
+			if (TrasladosNode != null)
+			{
+				XmlNodeList nodes = TrasladosNode.SelectNodes("pago20:TrasladoP", c.AdvancedNamespaceManager);
+				Traslado[] items = new Traslado[nodes.Count];
+				for (int i = 0; i < items.Length; i++)
+				{
+					items[i] = new Traslado();
+					items[i].BaseDRValue = nodes[i].Attr("BaseP");
+					items[i].ImpuestoDRCode = nodes[i].Attr("ImpuestoP");
+					items[i].TipoFactorDRCode = nodes[i].Attr("TipoFactorP");
+					items[i].TasaOCuotaDRValue = nodes[i].Attr("TasaOCuotaP");
+					items[i].ImporteDRValue = nodes[i].Attr("ImporteP");
+				}
+				Traslados DPTraslados = new Traslados();
+				DPTraslados.Items = items;
+				c.Traslados = DPTraslados;
+			}
+			XmlNode RetencionesNode = e.SelectSingleNode("pago20:RetencionesP", c.AdvancedNamespaceManager);
+			if (RetencionesNode != null)
+			{
+				XmlNodeList list = RetencionesNode.SelectNodes("pago20:RetencionP", c.AdvancedNamespaceManager);
+				Retencion[] Items = new Retencion[list.Count];
+				for (int i = 0; i < Items.Length; i++)
+				{
+					Items[i] = new Retencion();
+					Items[i].ImpuestoDRCode = list[i].Attr("ImpuestoP");
+					Items[i].ImporteDRValue = list[i].Attr("ImporteP");
+				}
+				Retenciones DPRetenciones = new Retenciones();
+				DPRetenciones.Items = Items;
+				c.Retenciones = DPRetenciones;
 			}
 		}
 		private void ReadFacade(DocumentoRelacionado c, XmlNode e)
