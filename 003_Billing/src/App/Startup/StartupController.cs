@@ -18,7 +18,7 @@ namespace App.Startup
         /// Created once, when the class is first used, and held for the life of the process; no
         /// member shown here reads it.
         /// </summary>
-        private static object token = new mXnZpRZ4XY4MfcGV93.SecureToken();
+        private static object token = new SecureToken();
 
         /// <summary>
         /// Both flags start false, and nothing shown here ever sets them.
@@ -69,7 +69,7 @@ namespace App.Startup
         /// <summary>
         /// Always returns null rather than the static token, so callers must handle a null result.
         /// </summary>
-        public static mXnZpRZ4XY4MfcGV93.SecureToken CreateToken()
+        public static SecureToken CreateToken()
         {
             return null;
         }

@@ -1,4 +1,4 @@
-namespace mXnZpRZ4XY4MfcGV93
+namespace App.Startup
 {
     /// <summary>
     /// The token that StartupController creates once and holds for the life of the process.
