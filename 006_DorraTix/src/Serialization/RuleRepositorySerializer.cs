@@ -12,7 +12,7 @@ namespace DorraTix.Serialization
         DecoratorGetter _ModelGetter;
         internal bool GetMapping(string p_XmlFileName, ref ElectronicDocumentLibrary.Contabilidad.SelloDigital.Data p_Data, out string p_MessageError)
         {
-            // Opens the file once with no retry, unlike NewComparator. An open failure throws here
+            // Opens the file once with no retry, unlike ValidateFile. An open failure throws here
             // instead of returning false.
             using (Stream _Stream = File.Open(p_XmlFileName, FileMode.Open, FileAccess.Read))
             {

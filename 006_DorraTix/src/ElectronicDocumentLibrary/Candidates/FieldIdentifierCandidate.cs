@@ -11,11 +11,11 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
     [System.ComponentModel.LicenseProvider(typeof(ObjectProccesorWatcher))]
     sealed class FieldIdentifierCandidate
     {
-        XmlReader m_ObserverGetter;
+        XmlReader m_Reader;
         readonly WorkerInvocationWrapper authenticationGetter;
-        readonly System.Xml.Schema.XmlSchemaSet identifierGetter;
-        readonly System.Xml.XmlReaderSettings testsGetter;
-        bool m_InvocationGetter;
+        readonly System.Xml.Schema.XmlSchemaSet schemas;
+        readonly System.Xml.XmlReaderSettings settings;
+        bool m_Valid;
         string _SerializerGetter;
         FacadeTestsTask dispatcherGetter;
         #region Eventos
@@ -38,29 +38,29 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
         /// <param name="p_Stream">Stream que continee la estructura del CFDi.</param>
         /// <param name="p_Fecha">Fecha obtenida del Comprobante.</param>
         /// <param name="p_MessageError">Si hay un error la descripción de este.</param>
-        internal bool SortMapping(Stream p_Stream, out DateTime? p_Fecha, out string p_MessageError)
+        internal bool ValidateStructure(Stream p_Stream, out DateTime? p_Fecha, out string p_MessageError)
         {
             string _Error = String.Empty;
             DateTime? _Fecha = null;
-            // The date comes from CallMapping before the stream is read, not from the validation
+            // The date comes from ReadFecha before the stream is read, not from the validation
             // pass.
-            CallMapping(out _Fecha);
-            // The reader is not disposed here. ListComparator closes the stream afterwards.
-            m_ObserverGetter = XmlReader.Create(p_Stream, testsGetter);
+            ReadFecha(out _Fecha);
+            // The reader is not disposed here. ValidateStream closes the stream afterwards.
+            m_Reader = XmlReader.Create(p_Stream, settings);
             // The empty loop drives the reader to the end of the document. Checks set in
-            // testsGetter run only as nodes are read, and malformed XML raises XmlException only
+            // settings run only as nodes are read, and malformed XML raises XmlException only
             // when reached. Without the loop, nothing past the first node is checked.
-            while (m_ObserverGetter.Read()) { }
+            while (m_Reader.Read()) { }
             p_Fecha = _Fecha;
             // Always empty here. Errors leave as exceptions for the caller to catch.
             p_MessageError = _Error;
-            return m_InvocationGetter;
+            return m_Valid;
         }
         /// <summary>
         /// Función que extrae la información del XML de una factura.
         /// </summary>
         /// <param name="ret">Fecha extraída.</param>
-        private void CallMapping(out DateTime? ret)
+        private void ReadFecha(out DateTime? ret)
         {
             ret = null;
         }
@@ -77,17 +77,17 @@ namespace DorraTix.ElectronicDocumentLibrary.Candidates
         /// </summary>
         /// <param name="sender">La instancia.</param>
         /// <param name="e">Evento del proceso de lectura.</param>
-        private void PrepareMapping(object sender, ValidationEventArgs e)
+        private void ValidationCallback(object sender, ValidationEventArgs e)
         {
         }
         #endregion
         /// <summary>
-        /// Private, so instances come only from PostMapping.
+        /// Private, so instances come only from Create.
         /// </summary>
         private FieldIdentifierCandidate()
         {
         }
-        internal static FieldIdentifierCandidate PostMapping()
+        internal static FieldIdentifierCandidate Create()
         {
             return null;
         }

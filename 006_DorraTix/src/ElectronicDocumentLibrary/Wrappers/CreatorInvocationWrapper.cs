@@ -18,7 +18,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
     {
         readonly TElSignedCMSMessage _BroadcasterGetter;
         readonly FieldIdentifierCandidate _ConfigurationGetter;
-        DateTime? _IndexerGetter;
+        DateTime? m_Fecha;
         int m_ErrorGetter;
         int m_RepositoryGetter;
         FacadeTestsTask _SchemaGetter;
@@ -53,21 +53,21 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
         /// Null until a read succeeds. A failed read leaves the date from the last successful read
         /// unchanged.
         /// </summary>
-        internal DateTime? Fecha { get { return _IndexerGetter; } }
+        internal DateTime? Fecha { get { return m_Fecha; } }
         /// <summary>
         /// Valida la lectura/archivo del CFDi.
         /// </summary>
         /// <param name="p_FileName">Define el archivo de entrada.</param>
         /// <param name="p_MessageError">Define el mensaje de error producido por la lectura.</param>
         /// <returns>Indica si la lectura se realizó satisfactoriamente o no.</returns>
-        internal bool NewComparator(string p_FileName, out string p_MessageError)
+        internal bool ValidateFile(string p_FileName, out string p_MessageError)
         {
             FileStream _FileStream = null;
-            int p_Invocation = 0;
+            int _Delay = 0;
             p_MessageError = string.Empty;
             // Tries up to 128 opens. After each failure the pause grows by 2 ms (0, 2, 4 … 254
             // ms), so giving up takes about 16.3 s in all.
-            for(int i=0;i < 128; i++, p_Invocation += 2)
+            for(int i=0;i < 128; i++, _Delay += 2)
             {
                 try
                 {
@@ -80,29 +80,29 @@ namespace DorraTix.ElectronicDocumentLibrary.Wrappers
                     // waits the full time.
                     _FileStream = null;
                 }
-                Thread.Sleep(p_Invocation);
+                Thread.Sleep(_Delay);
             }
             // If the file never opens, the result is false and p_MessageError stays empty.
             if (_FileStream == null)
                 return false;
-            // The stream is handed over here, and ListComparator disposes it.
-            return ListComparator(_FileStream, out p_MessageError);
+            // The stream is handed over here, and ValidateStream disposes it.
+            return ValidateStream(_FileStream, out p_MessageError);
         }
         /// <summary>
         /// Valida la lectura/archivo del CFDi.
         /// </summary>
-        internal bool ListComparator(Stream p_Stream, out string p_MessageError)
+        internal bool ValidateStream(Stream p_Stream, out string p_MessageError)
         {
             p_MessageError = string.Empty;
             FieldIdentifierCandidate ValidHelperCFDiArchivo = default;
             try
             {
-                ValidHelperCFDiArchivo = FieldIdentifierCandidate.PostMapping();
-                if (ValidHelperCFDiArchivo.SortMapping(p_Stream, out DateTime? _Fecha, out string m))
+                ValidHelperCFDiArchivo = FieldIdentifierCandidate.Create();
+                if (ValidHelperCFDiArchivo.ValidateStructure(p_Stream, out DateTime? _Fecha, out string m))
                 {
                     // The date is stored only on success.
-                    _IndexerGetter = _Fecha;
-                    // A successful read can still return a message from SortMapping.
+                    m_Fecha = _Fecha;
+                    // A successful read can still return a message from ValidateStructure.
                     p_MessageError = m;
                     return true;
                 }
