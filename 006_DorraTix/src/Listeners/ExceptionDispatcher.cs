@@ -44,14 +44,14 @@ namespace DorraTix.Listeners
 		}
 		#endregion
 
-		internal void DestroyFacade(System.Xml.XmlNode c, DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago.Data e, bool f)
+		internal void Read(System.Xml.XmlNode c, DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago.Data e, bool f)
 		{
 			// The payments are read only when at least one Pago sits under Pagos; otherwise the
 			// node is left untouched and nothing is filled.
 			if (c.SelectSingleNode("pago20:Pagos/pago20:Pago", e.AdvancedNamespaceManager) != null)
 			{
 				Pagos Pagos = ChildResult(c, "Pagos");
-				ReflectFacade(Pagos, c);
+				ReadPagos(Pagos, c);
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace DorraTix.Listeners
 				e.AddAttribute("MontoTotalPagos", c.MontoTotalPagos);
 			}
 		}
-		internal ExceptionDispatcher DisableFacade()
+		internal ExceptionDispatcher Write()
 		{
 			DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago.Data info = new DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago.Data();
 			info.Version = new DorraTix.Math.Fraction("2.0");
@@ -108,18 +108,18 @@ namespace DorraTix.Listeners
 			return null;
 		}
 
-		private void ReflectFacade(Pagos c, XmlNode e)
+		private void ReadPagos(Pagos c, XmlNode e)
 		{
 			XmlNode node = e.SelectSingleNode("pago20:Pagos/pago20:Pago", c.AdvancedNamespaceManager);
-			// FillFacade is passed as the callback that fills each payment object from its node.
-			c.Render(node, node, FillFacade);
+			// ReadPago is passed as the callback that fills each payment object from its node.
+			c.Render(node, node, ReadPago);
 			c.Versions = Net;
 			// The totals are read from the parent Pagos element, not from the Pago node; this
 			// relies on the Pago having been found under Pagos by the query above.
 			c.TotalRetencion = ((XmlElement)node.ParentNode).Attr("TotalRetencionesIVA");
 			c.TotalImpuesto = ((XmlElement)node.ParentNode).Attr("TotalImpuestosTrasladados");
 		}
-		private void FillFacade(Pago c, XmlNode e)
+		private void ReadPago(Pago c, XmlNode e)
 		{
 			c.FechaPagoValue = e.Attr("FechaPago");
 			c.FormaDePagoPCode = e.Attr("FormaDePagoP");
@@ -137,7 +137,7 @@ namespace DorraTix.Listeners
 			for (int i = 0; i < Items.Length; i++)
 			{
 				DocumentoRelacionado DocumentoRelacionado = new DocumentoRelacionado();
-				ReadFacade(DocumentoRelacionado, list[i]);
+				ReadDocumentoRelacionado(DocumentoRelacionado, list[i]);
 				Items[i] = DocumentoRelacionado;
 			}
 			c.Items = Items;
@@ -186,7 +186,7 @@ namespace DorraTix.Listeners
 				c.Retenciones = DPRetenciones;
 			}
 		}
-		private void ReadFacade(DocumentoRelacionado c, XmlNode e)
+		private void ReadDocumentoRelacionado(DocumentoRelacionado c, XmlNode e)
 		{
 			c.Value = e.Attr("IdDocumento");
 			c.IdCrmValue = e.Attr("Serie");
@@ -220,7 +220,7 @@ namespace DorraTix.Listeners
 			{
 				Traslados DPTraslados = new Traslados();
 
-				PatchFacade(DPTraslados, TrasladosNode);
+				ReadTraslados(DPTraslados, TrasladosNode);
 
 				c.Traslados = DPTraslados;
 			}
@@ -230,12 +230,12 @@ namespace DorraTix.Listeners
 			{
 				Retenciones DPRetenciones = new Retenciones();
 
-				DefineFacade(DPRetenciones, RetencionesNode);
+				ReadRetenciones(DPRetenciones, RetencionesNode);
 
 				c.Retenciones = DPRetenciones;
 			}
 		}
-		private void SelectFacade(DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago.Impuesto c, XmlNode e)
+		private void ReadImpuesto(DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago.Impuesto c, XmlNode e)
 		{
 			c.BaseValue = e.Attr("Base");
 			c.ImporteValue = e.Attr("Importe");
@@ -243,41 +243,41 @@ namespace DorraTix.Listeners
 			c.TipoFactorCode = e.Attr("TipoFactor");
 			c.TasaOCuotaValue = e.Attr("TasaOCuota");
 		}
-		private void PatchFacade(Traslados c, XmlNode e)
+		private void ReadTraslados(Traslados c, XmlNode e)
 		{
 			XmlNodeList nodes = e.SelectNodes("pago20:TrasladoDR", c.AdvancedNamespaceManager);
 			Traslado[] items = new Traslado[nodes.Count];
 			for (int i = 0; i < items.Length; i++)
 			{
 				Traslado value = new Traslado();
-				ResetFacade(value, nodes[i]);
+				ReadTraslado(value, nodes[i]);
 				items[i] = value;
 			}
 			c.Items = items;
 		}
-		private void DefineFacade(Retenciones c, XmlNode e)
+		private void ReadRetenciones(Retenciones c, XmlNode e)
 		{
 			XmlNodeList list = e.SelectNodes("pago20:RetencionDR", c.AdvancedNamespaceManager);
 			Retencion[] Items = new Retencion[list.Count];
 			for (int i = 0; i < Items.Length; i++)
 			{
 				Retencion Retencion = new Retencion();
-				ComputeFacade(Retencion, list[i]);
+				ReadRetencion(Retencion, list[i]);
 				Items[i] = Retencion;
 			}
 			c.Items = Items;
 		}
-		private void ResetFacade(Traslado c, XmlNode e)
+		private void ReadTraslado(Traslado c, XmlNode e)
 		{
 			// Transfers and withholdings carry the same five DR attributes, so this reader and
-			// ComputeFacade map them identically.
+			// ReadRetencion map them identically.
 			c.BaseDRValue = e.Attr("BaseDR");
 			c.ImpuestoDRCode = e.Attr("ImpuestoDR");
 			c.TipoFactorDRCode = e.Attr("TipoFactorDR");
 			c.TasaOCuotaDRValue = e.Attr("TasaOCuotaDR");
 			c.ImporteDRValue = e.Attr("ImporteDR");
 		}
-		private void ComputeFacade(Retencion c, XmlNode e)
+		private void ReadRetencion(Retencion c, XmlNode e)
 		{
 			c.BaseDRValue = e.Attr("BaseDR");
 			c.ImpuestoDRCode = e.Attr("ImpuestoDR");
