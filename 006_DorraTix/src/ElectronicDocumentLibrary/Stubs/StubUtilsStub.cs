@@ -13,15 +13,15 @@ namespace DorraTix.ElectronicDocumentLibrary.Stubs
     [LicenseProvider(typeof(ObjectProccesorWatcher))]
     static class StubUtilsStub
     {
-        internal static string Cantidad => (string)ResolveDispatcher();
+        internal static string Cantidad => ResolveDispatcher();
 
-        internal static string Unidad => (string)ResolveDispatcher();
+        internal static string Unidad => ResolveDispatcher();
 
-        internal static string Descripcion => (string)ResolveDispatcher();
+        internal static string Descripcion => ResolveDispatcher();
 
-        internal static string ValorUnitario=> (string)ResolveDispatcher();
+        internal static string ValorUnitario=> ResolveDispatcher();
 
-        internal static string Importe  => (string)ResolveDispatcher();
+        internal static string Importe  => ResolveDispatcher();
 
         /// <summary>
         /// Runs once, before the first member is used. If validation throws, every later access to
