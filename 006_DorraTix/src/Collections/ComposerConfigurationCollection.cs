@@ -45,6 +45,15 @@ namespace DorraTix.Collections
 					GetRequest(node, carta.ObtenerDomicilio());
 				}
 
+				// Origin and destination locations, each written in array order.
+				if (null != carta.Ubicaciones)
+				{
+					foreach (var ubicacion in carta.Ubicaciones)
+					{
+						QueryRequest(node, ubicacion);
+					}
+				}
+
 				ComputeRequest(node, carta.Transporte);
 
 				ChangeRequest(node, carta.Mercancias);
