@@ -44,17 +44,16 @@ namespace DorraTix.ElectronicDocumentLibrary.States
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void WriteRegimenesAduaneros(System.Xml.XmlNode node, RegimenesAduaneros regimenes)
 		{
-			var regimenesNode = node.AgregarElemento(CartaPorte.RegimenesAd.RegimenAduaneroCcp, NameSpace());
-
 			if (regimenes.RegimenAduaneroCcp == null || 0 == regimenes.RegimenAduaneroCcp.Length)
 			{
 				return;
 			}
 
+			var regimenesNode = node.AgregarElemento(CartaPorte.RegimenesAd.RegimenesAduaneros, NameSpace());
+
 			foreach (var regimen in regimenes.RegimenAduaneroCcp)
 			{
-				// Each regime adds its own child inside the container, and that child uses the
-				// same element name as the container.
+				// Each regime adds its own RegimenAduaneroCCP child inside the container.
 				FlushRequest(regimenesNode, regimen);
 			}
 		}
@@ -111,9 +110,7 @@ namespace DorraTix.ElectronicDocumentLibrary.States
 		{
 			var regimenNode = node.AgregarElemento(CartaPorte.RegimenesAd.RegimenAduaneroCcp, NameSpace());
 
-			// The attribute name is made by joining two constants, and the whole regimen object is
-			// passed as its value.
-			regimenNode.EstablecerAtributo(CartaPorte.RegimenesAd.RegimenAduaneroCcp + CartaPorte.AduInfo.AttrRfccPaises, regimen);
+			regimenNode.EstablecerAtributo(CartaPorte.RegimenesAd.RegimenAduanero, regimen.RegimenAduanero);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
