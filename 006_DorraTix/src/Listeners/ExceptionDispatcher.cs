@@ -93,8 +93,7 @@ namespace DorraTix.Listeners
 					XmlPago.AddAttribute("FechaPago", value.FechaPago.Value);
 					XmlPago.AddAttribute("FormaDePagoP", value.FormaDePagoP.Code);
 					XmlPago.AddAttribute("MonedaP", value.MonedaP.Value);
-					// TipoCambioP is always written as "1", whatever the MonedaP value is.
-					XmlPago.AddAttribute("TipoCambioP", "1");
+					XmlPago.AddAttribute("TipoCambioP", value.TipoCambioP.Value);
 					XmlPago.AddAttribute("Monto", value.Monto);
 					XmlPago.AddAttribute("RfcEmisorCtaOrd", value.RfcEmisorCtaOrd.Value);
 					XmlPago.AddAttribute("NomBancoOrdExt", value.NomBancoOrdExt.Value);
@@ -124,6 +123,7 @@ namespace DorraTix.Listeners
 			c.FechaPagoValue = e.Attr("FechaPago");
 			c.FormaDePagoPCode = e.Attr("FormaDePagoP");
 			c.MonedaPValue = e.Attr("MonedaP");
+			c.TipoCambioPValue = e.Attr("TipoCambioP");
 			c.NumPagoValue = e.Attr("NumOperacion");
 			c.In.Quantity = e.Attr("Monto");
 			c.RfcEmisorCtaOrdValue = e.Attr("RfcEmisorCtaOrd");
